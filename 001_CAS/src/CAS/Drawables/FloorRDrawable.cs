@@ -1,0 +1,59 @@
+using Android.Graphics;
+
+namespace CAS.Drawables
+{
+    /// <summary>
+    /// Right floor mark: a vertical stroke with a foot that turns left. It stretches to
+    /// desiredHeight.
+    /// </summary>
+    public class FloorRDrawable : DrawableStretch
+    {
+        public FloorRDrawable(float desiredHeight, Paint paint) : base(desiredHeight, paint)
+        {
+            Padding.Right = 0;
+        }
+        
+        public FloorRDrawable(Paint paint) : base(paint)
+        {
+            Padding.Right = 0;
+        }
+
+        public override void PreDraw(Canvas canvas)
+        {
+            // The path is rebuilt only while Dirty is set.
+            if (!Dirty) return;
+            _path = new Path();
+            var unit = _paint.TextSize;
+            // s is the stretch added to the vertical stroke.
+            var s = _desiredHeight - unit * 0.73f;
+            var scale = 1f;
+            // Short heights clamp s to 0.515 × unit and shrink the whole glyph by scale, so the
+            // foot keeps its proportions.
+            if (s < unit * 0.515f)
+            {
+                s = unit * 0.515f;
+                scale = _desiredHeight / (unit + s);
+            }
+            
+            _path.MoveTo(unit * 0.6289063f, unit * 0.3007813f);
+            // Only points carrying + s move down as the mark stretches. The top end stays fixed.
+            _path.LineTo(unit * 0.6289063f, unit * 1.000977f + s);
+            _path.LineTo(unit * 0.2788086f, unit * 1.000977f + s);
+            _path.LineTo(unit * 0.2788086f, unit * 0.9360352f + s);
+            _path.LineTo(unit * 0.5639648f, unit * 0.9360352f + s);
+            _path.LineTo(unit * 0.5639648f, unit * 0.3007813f);
+            var matrix = new Matrix();
+            // The shape is shifted toward the padding origin, then multiplied by Density × scale
+            // to get pixels.
+            matrix.PreTranslate(unit * scale * -0.2788086f + Padding.Left, unit * scale * -0.3007813f + Padding.Top);
+            matrix.PostScale(Density * scale, Density * scale);
+            _path.Transform(matrix);
+            
+            // Right and Bottom give the size seen by layout. Bottom always equals desiredHeight
+            // plus the vertical padding.
+            Right = 0.35f * unit * scale + Padding.Horizontal;
+            Bottom = _desiredHeight + Padding.Vertical;
+            Dirty = false;
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using CAS.Drawables;
+using Org.Renvavo.Core.Expression;
+using Org.Renvavo.Core.Interfaces;
+using CAS.resx;
+
+namespace CAS.Math
+{
+	/// <summary>
+	/// Node for the one-argument BooleanQ test, drawn as a named function in monospace.
+	/// </summary>
+	public class MathBooleanQ : MathFunctionBase
+	{
+		public MathBooleanQ(PaintSet paintSet, params MathBase[] parameters) : base(paintSet, "BooleanQ", parameters)
+		{
+			// Exactly one argument is accepted; BooleanQ read back from the engine with extra
+			// arguments throws here.
+			if (parameters.Length != 1) { throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name)); }
+		}
+
+		public static IExpr ValueMaker(params IExpr[] parameters)
+		{
+			if (parameters.Length == 1) { return F.BooleanQ(parameters[0]); }
+			throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name));
+		}
+
+		public static MathBase FromIExpr(IExpr expr, PaintSet paintSet)
+		{
+			// Returns null when the head is not BooleanQ, letting the caller try other node types.
+			if (!(expr.IsAST && expr.Head().ToString() == "BooleanQ")) { return null; }
+			// Index 0 is the head, so arguments run from 1 to Size()-1; BooleanQ[a] yields one
+			// child.
+			var MathBases = Enumerable.Range(1, expr.Size() - 1).Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToArray();
+			return new MathBooleanQ(paintSet, MathBases);
+		}
+
+		public override IConsoleDrawable ToConsole(CASCalculator.Controls.MathStack mathStack, PaintSet paintSet, Action requestDraw)
+		{
+			// The constructor already guarantees one child, so the throw below is reached only if
+			// Child changes after construction.
+			if (Child.Count == 1)
+			{
+				return ToConsoleFunc1(mathStack, paintSet, requestDraw,
+					(p, x) => EditDrawableMaker(p, () => p.Monospace, "BooleanQ", x),
+					(p, x) => new MathBooleanQ(p, x));
+			}
+			throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name));
+		}
+
+		public static System.Windows.Input.ICommand RPN_BooleanQ(CASCalculator.Controls.IStackSource p)
+		{
+			return BasicAction1(p, x => new MathBooleanQ(p.QuestionPaintSet, x));
+		}
+
+		public static System.Windows.Input.ICommand ALG_BooleanQ(CASCalculator.Controls.IConsole console)
+		{
+			return ALG_FrontFunction1(console, EditTextDrawable.AcceptanceType.Functions,
+				x => EditDrawableMaker(console.PaintSet, () => console.PaintSet.Monospace, "BooleanQ", x),
+				(p, x) => new MathBooleanQ(p, x));
+		}
+
+		public static Func<PaintSet, IDrawable> Icon { get { return BlankIcon; } }
+		public static string CatalogRPN { get { return @"BooleanQ[x]"; } }
+		public static string CatalogAlg { get { return @"BooleanQ[▢]"; } }
+	}
+}

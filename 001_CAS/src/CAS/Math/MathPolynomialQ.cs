@@ -1,0 +1,133 @@
+using Android.Graphics;
+
+using CAS.Drawables;
+using CAS.resx;
+
+using CASCalculator.Controls;
+
+using Org.Renvavo.Core.Expression;
+using Org.Renvavo.Core.Interfaces;
+
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Input;
+
+
+
+namespace CAS.Math
+{
+    /// <summary>
+    /// Stack node for the one-argument PolynomialQ test. Construction, the engine value, console
+    /// editing and the catalog entry all require exactly one child.
+    /// </summary>
+    public class MathPolynomialQ : MathFunctionBase
+    {
+        public MathPolynomialQ(PaintSet paintSet, params MathBase[] parameters) : base(paintSet, "PolynomialQ", parameters)
+        {
+            // Every path that builds this node ends here, so a wrong argument count fails at
+            // construction time.
+            if (parameters.Length != 1)
+            {
+                throw new ArgumentException
+                (
+                    string.Format
+                    (
+                        AllResources.MathBase_InvalidArgumentException,
+                        MethodBase.GetCurrentMethod().DeclaringType.Name,
+                        MethodBase.GetCurrentMethod().Name
+                    )
+                );
+            }
+        }
+
+
+
+        /// <summary>
+        /// The engine is always handed exactly one argument. Any other count throws instead of
+        /// building a partial call.
+        /// </summary>
+        public static IExpr ValueMaker(params IExpr[] parameters)
+        {
+            if (parameters.Length == 1)
+            {
+                // Builds the call directly as a one-argument AST headed by the built-in
+                // PolynomialQ symbol, so the head prints as "PolynomialQ" and FromIExpr can match
+                // it.
+                return F.UnaryAST1(F.IBuiltInSymbol.PolynomialQ, parameters[0]);
+            }
+            else
+            {
+                throw new ArgumentException
+                (
+                    string.Format
+                    (
+                        AllResources.MathBase_InvalidArgumentException,
+                        MethodBase.GetCurrentMethod().DeclaringType.Name,
+                        MethodBase.GetCurrentMethod().Name
+                    )
+                );
+            }
+        }
+        public static MathBase FromIExpr(IExpr expr, PaintSet paintSet)
+        {
+            // Matching is by the head's printed name. Any other expression returns null so the
+            // caller can try another converter.
+            if (!expr.IsAST || (expr.Head().ToString() != "PolynomialQ")) { return null; }
+
+            // Size() counts the head too. For PolynomialQ[x], Size() is 2, so the range yields
+            // only index 1.
+            MathBase[] parameters = Enumerable.Range(1, expr.Size() - 1).
+            Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToArray();
+
+            // If the engine expression has two arguments, this throws in the constructor instead
+            // of returning null.
+            return new MathPolynomialQ(paintSet, parameters);
+        }
+        public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)
+        {
+            if (Child.Count == 1)
+            {
+                // Editing rebuilds the text as "PolynomialQ" plus its argument, and accepting the
+                // edit builds a new node through the factory.
+                return ToConsoleFunc1
+                (
+                    mathStack,
+                    paintSet,
+                    requestDraw,
+                    (p, x) => EditDrawableMaker(p, () => p.Monospace, "PolynomialQ", x),
+                    (p, x) => new MathPolynomialQ(p, x)
+                );
+            }
+            else
+            {
+                throw new ArgumentException
+                (
+                    String.Format
+                    (
+                        AllResources.MathBase_InvalidArgumentException,
+                        MethodBase.GetCurrentMethod().DeclaringType.Name,
+                        MethodBase.GetCurrentMethod().Name
+                    )
+                );
+            }
+        }
+
+
+
+        /// <summary>
+        /// Stack mode wraps the top entry and draws it with the question paint set.
+        /// </summary>
+        public static ICommand RPN_PolynomialQ(IStackSource p) => BasicAction1(p, x => new MathPolynomialQ(p.QuestionPaintSet, x));
+        public static ICommand ALG_PolynomialQ(IConsole console) => 
+            ALG_FrontFunction1(console, EditTextDrawable.AcceptanceType.Functions, x => EditDrawableMaker(console.PaintSet, () => console.PaintSet.Monospace, "PolynomialQ", x), (p, x) => new MathPolynomialQ(p, x));
+
+
+        public static Func<PaintSet, IDrawable> Icon { get => BlankIcon; }
+        public static string CatalogRPN { get => "PolynomialQ[x]"; }
+        /// <summary>
+        /// The box marks the slot the cursor enters in algebraic mode.
+        /// </summary>
+        public static string CatalogAlg { get => "PolynomialQ[▢]"; }
+    }
+}
