@@ -48,7 +48,7 @@ namespace CAS
             float AdpatedDensity = RawDensity;
 
             // The shorter side in pixels, whatever the current orientation.
-            CASCalculator.AdvancedDisplayPage.NarrowPixels = (uint)Math.Min(displayMetrics.HeightPixels, displayMetrics.WidthPixels);
+            CASCalculator.AdvancedDisplayPage.NarrowPixels = (uint)System.Math.Min(displayMetrics.HeightPixels, displayMetrics.WidthPixels);
 
             object res;
             // A saved ScreenDensity overrides the measured value, but only if it was stored as a
@@ -74,7 +74,7 @@ namespace CAS
             {
                 // Pixels over dots per inch gives inches. A shorter side under 3.363 inches counts
                 // as a phone, so 1080 px at 400 dpi (2.7 in) is a phone.
-                CAS.Drawables.DrawableBase.IsPhone = Math.Min(displayMetrics.HeightPixels / AdpatedDensity, displayMetrics.WidthPixels / AdpatedDensity) < 3.363;
+                CAS.Drawables.DrawableBase.IsPhone = System.Math.Min(displayMetrics.HeightPixels / AdpatedDensity, displayMetrics.WidthPixels / AdpatedDensity) < 3.363;
             }
 
             //force orientation portrait on phones

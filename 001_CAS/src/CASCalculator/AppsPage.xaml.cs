@@ -29,7 +29,7 @@ namespace CASCalculator
             var item = e.Item as AddOnBase;
             if (item != null && await item.OnLaunch())
             {
-                Return();
+                Return(true);
             }
             else
             {

@@ -23,6 +23,54 @@ namespace CASCalculator
         /// </summary>
         public static int CatalogHistory = 5;
 
+        private Label TitleLabel;
+        private CatalogListView MyListView;
+
+        /// <summary>
+        /// Opens the menu of the property named menu (e.g. "TopMenuAlg"), headed by the entries
+        /// last chosen under prefix
+        /// </summary>
+        public Catalog(string menu, TaskCompletionSource<Func<MathStack, ICommand>> tcs, string prefix, string title) : base(tcs)
+        {
+            Initialize(History(prefix).Concat((IEnumerable<RowData>)GetType().GetProperty(menu).GetValue(this)), prefix, title);
+        }
+
+        /// <summary>
+        /// Opens a sub-menu
+        /// </summary>
+        public Catalog(IEnumerable<RowData> menu, TaskCompletionSource<Func<MathStack, ICommand>> tcs, string prefix, string title) : base(tcs)
+        {
+            Initialize(menu, prefix, title);
+        }
+
+        private void Initialize(IEnumerable<RowData> menu, string prefix, string title)
+        {
+            InitializeComponent();
+            _prefix = prefix;
+            TitleLabel.Text = title ?? TitleLabel.Text;
+            MyListView.ItemTemplate = CreateItemTemplate();
+            MyListView.ItemsSource = menu.OrderBy(x => x.SortOrder).ToList();
+        }
+
+        /// <summary>
+        /// The history slots 1, 2, ... saved by Handle_ItemTapped, up to the first empty one
+        /// </summary>
+        private static List<RowData> History(string prefix)
+        {
+            var p = Application.Current.Properties;
+            return Enumerable.Range(1, CatalogHistory)
+                .TakeWhile(i => prefix != null && p.ContainsKey(prefix + "CommandProperty" + i))
+                .Select(i => new RowData
+                {
+                    Text = p[prefix + "Label" + i] as string,
+                    IconAssembly = p[prefix + "IconAssembly" + i] as string,
+                    IconProperty = p[prefix + "IconProperty" + i] as string,
+                    CommandAssembly = p[prefix + "CommandAssembly" + i] as string,
+                    CommandProperty = p[prefix + "CommandProperty" + i] as string,
+                    SortOrder = i,
+                }).ToList();
+        }
+
         /// <summary>
         /// Present a modal dialog asking for an operation to perform
         /// </summary>

@@ -11,8 +11,6 @@ using CAS.Drawables;
 
 namespace CASCalculator
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Dialogs/Catalog/Catalog.xaml")]
     public partial class Catalog : CatalogBase
     {
         #region UI data lists

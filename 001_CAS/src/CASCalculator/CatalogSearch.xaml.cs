@@ -1,5 +1,5 @@
 using CAS;
-using Catalog;
+using static CASCalculator.Catalog;
 using System;
 using System.Collections.Generic;
 using System.Linq;

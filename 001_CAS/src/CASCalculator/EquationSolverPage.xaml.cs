@@ -7,7 +7,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using CAS.Math;
 using CAS.Controls;
-using Org.Renvavo.Core.Form.Mathml;
 using CAS.Drawables;
 using Org.Renvavo.Core.Interfaces;
 using CASCalculator.Controls;
@@ -279,7 +278,8 @@ namespace CASCalculator
 			foreach (var eqh in _equationHistory.OrderByDescending(e => e.Key))
 			{
 				AvailableEquations.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Star) });
-				var eq = new DrawableView { Drawable = eqh.Value.Item1.Clone(_variablePaintSet), Pickable = false, VerticalOptions = LayoutOptions.Center, GestureRecognizers = { new TapGestureRecognizer { Command = new Command(() => { Equation_Changed(eq.Drawable as MathBase); }) } } };
+				DrawableView eq = null;
+				eq = new DrawableView { Drawable = eqh.Value.Item1.Clone(_variablePaintSet), Pickable = false, VerticalOptions = LayoutOptions.Center, GestureRecognizers = { new TapGestureRecognizer { Command = new Command(() => { Equation_Changed(eq.Drawable as MathBase); }) } } };
 				AvailableEquations.Children.Add(eq, 0, n);
 				// Row 0 is the most recent equation, which is the one currently open, so it gets
 				// no delete button.
@@ -769,7 +769,7 @@ namespace CASCalculator
 
 					// SetIExpr completing is what triggers the page's solve check through
 					// SetIExprAvailable.
-					SetIExpr = _simplifiedIExpr.ContinueWith(t => Set(VariableIExpr, t.Result), _cancellation.Token);
+					SetIExpr = _simplifiedIExpr.ContinueWith<IExpr>(t => Set(VariableIExpr, t.Result), _cancellation.Token);
 
 					EquationDrawable = _simplifiedIExpr.ContinueWith<DrawableView>(t => new DrawableView { Drawable = MathBase.FromIExpr(Equal(VariableIExpr, t.Result), _paintSet), VerticalOptions = LayoutOptions.Center }, _cancellation.Token);
 				}
@@ -789,7 +789,7 @@ namespace CASCalculator
 
 				// The backing field is assigned directly, so SetIExprAvailable is not raised for
 				// the solved row and solving does not run again.
-				_setIExpr = _simplifiedIExpr.ContinueWith(t => Set(VariableIExpr, t.Result), (_cancellation ?? (_cancellation = new CancellationTokenSource())).Token);
+				_setIExpr = _simplifiedIExpr.ContinueWith<IExpr>(t => Set(VariableIExpr, t.Result), (_cancellation ?? (_cancellation = new CancellationTokenSource())).Token);
 
 				EquationDrawable = _simplifiedIExpr.ContinueWith<DrawableView>(t => new DrawableView { Drawable = new HorizontalOperatorDrawable("=", _paintSet.Serif, MathBase.FromIExpr(VariableIExpr, _paintSet), MathBase.FromIExpr(t.Result, _answerPaintSet)), VerticalOptions = LayoutOptions.Center }, _cancellation.Token);
 			}

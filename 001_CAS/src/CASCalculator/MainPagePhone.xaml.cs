@@ -66,7 +66,7 @@ namespace CASCalculator
             {
                 if (task.IsCompletedSuccessfully)
                 {
-                    Platform.CurrentActivity.FinishAffinity();
+                    Xamarin.Essentials.Platform.CurrentActivity.FinishAffinity();
                 }
             });
             return true;

@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
-using CASCalculator.Controls.MathStack;
+using static CASCalculator.Controls.MathStack;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using CAS.resx;

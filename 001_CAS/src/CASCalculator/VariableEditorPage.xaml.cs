@@ -176,7 +176,7 @@ namespace CASCalculator
 
 				switch (drawable._labelFont)
 				{
-					case VariableDrawable.FontType.Mono:
+					case VariableDrawable.FontType.Monospace:
 						MainFontPicker.SelectedIndex = 0;
 						break;
 
@@ -191,7 +191,7 @@ namespace CASCalculator
 
 				switch (drawable._postsubFont)
 				{
-					case VariableDrawable.FontType.Mono:
+					case VariableDrawable.FontType.Monospace:
 						PostSubFontPicker.SelectedIndex = 0;
 						break;
 
@@ -206,7 +206,7 @@ namespace CASCalculator
 
 				switch (drawable._postsupFont)
 				{
-					case VariableDrawable.FontType.Mono:
+					case VariableDrawable.FontType.Monospace:
 						PostSuperFontPicker.SelectedIndex = 0;
 						break;
 
@@ -221,7 +221,7 @@ namespace CASCalculator
 
 				switch (drawable._presubFont)
 				{
-					case VariableDrawable.FontType.Mono:
+					case VariableDrawable.FontType.Monospace:
 						PreSubFontPicker.SelectedIndex = 0;
 						break;
 
@@ -236,7 +236,7 @@ namespace CASCalculator
 
 				switch (drawable._presupFont)
 				{
-					case VariableDrawable.FontType.Mono:
+					case VariableDrawable.FontType.Monospace:
 						PreSuperFontPicker.SelectedIndex = 0;
 						break;
 

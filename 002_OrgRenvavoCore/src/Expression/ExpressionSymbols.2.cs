@@ -6,7 +6,7 @@ namespace Org.Renvavo.Core.Expression {
 	
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.renvavo.core.expression']/class[@name='F']"
-	public partial class ExpressionSymbols : global::Java.Lang.Object {
+	public partial class F : global::Java.Lang.Object {
 		
 		/// <summary>
 		/// Returns the JNI class reference that _members holds. _members still owns it, so callers
@@ -49,10 +49,10 @@ namespace Org.Renvavo.Core.Expression {
 		/// The runtime uses this constructor to wrap a Java object that already exists. transfer
 		/// tells the wrapper whether it takes over the given reference.
 		/// </summary>
-		protected ExpressionSymbols (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected F (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public unsafe ExpressionSymbols () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe F () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The handle is already set when this object is being built as the managed side of an
 			// existing Java instance. Creating another Java object at that point would leave two

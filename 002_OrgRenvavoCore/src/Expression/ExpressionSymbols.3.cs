@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Org.Renvavo.Core.Expression
 {
-    public partial class ExpressionSymbols : Java.Lang.Object
+    public partial class F : Java.Lang.Object
     {
 	public static partial class IBuiltInSymbol {
 			/// <summary>

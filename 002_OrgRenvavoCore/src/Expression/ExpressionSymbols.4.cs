@@ -4,7 +4,7 @@ using System;
 
 namespace Org.Renvavo.Core.Expression
 {
-    public partial class ExpressionSymbols
+    public partial class F
     {
         public static partial class IBuiltInSymbol
         {

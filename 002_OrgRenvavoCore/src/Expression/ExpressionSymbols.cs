@@ -6,7 +6,7 @@ using Org.Renvavo.Core.Interfaces;
 
 namespace Org.Renvavo.Core.Expression {
 	[global::Android.Runtime.Register ("org/renvavo/core/expression/F", DoNotGenerateAcw = true)]
-	public partial class ExpressionSymbols : Java.Lang.Object
+	public partial class F : Java.Lang.Object
 	{
 		/// <summary>
 		/// Reads a Java static field by its "name.descriptor" id. Every getter goes through here,
@@ -107,68 +107,68 @@ namespace Org.Renvavo.Core.Expression {
 		/// name in the field id are identical, and all three must change together.
 		/// </summary>
 		[Register ("AbsoluteTime")]
-		public static IBuiltInSymbol AbsoluteTime {
-			get { return GetStaticField<IBuiltInSymbol> ("AbsoluteTime.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol AbsoluteTime {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("AbsoluteTime.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("AbsoluteTiming")]
-		public static IBuiltInSymbol AbsoluteTiming {
-			get { return GetStaticField<IBuiltInSymbol> ("AbsoluteTiming.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol AbsoluteTiming {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("AbsoluteTiming.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("AdjacencyMatrix")]
-		public static IBuiltInSymbol AdjacencyMatrix {
-			get { return GetStaticField<IBuiltInSymbol> ("AdjacencyMatrix.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol AdjacencyMatrix {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("AdjacencyMatrix.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("AllowedHeads")]
-		public static IBuiltInSymbol AllowedHeads {
-			get { return GetStaticField<IBuiltInSymbol> ("AllowedHeads.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol AllowedHeads {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("AllowedHeads.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("ArgMax")]
-		public static IBuiltInSymbol ArgMax {
-			get { return GetStaticField<IBuiltInSymbol> ("ArgMax.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol ArgMax {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("ArgMax.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("ArgMin")]
-		public static IBuiltInSymbol ArgMin {
-			get { return GetStaticField<IBuiltInSymbol> ("ArgMin.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol ArgMin {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("ArgMin.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("ArrayRules")]
-		public static IBuiltInSymbol ArrayRules {
-			get { return GetStaticField<IBuiltInSymbol> ("ArrayRules.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol ArrayRules {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("ArrayRules.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("AssociateTo")]
-		public static IBuiltInSymbol AssociateTo {
-			get { return GetStaticField<IBuiltInSymbol> ("AssociateTo.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol AssociateTo {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("AssociateTo.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("Association")]
-		public static IBuiltInSymbol Association {
-			get { return GetStaticField<IBuiltInSymbol> ("Association.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol Association {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("Association.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("AssociationMap")]
-		public static IBuiltInSymbol AssociationMap {
-			get { return GetStaticField<IBuiltInSymbol> ("AssociationMap.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol AssociationMap {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("AssociationMap.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("AssociationQ")]
-		public static IBuiltInSymbol AssociationQ {
-			get { return GetStaticField<IBuiltInSymbol> ("AssociationQ.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol AssociationQ {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("AssociationQ.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("AssociationThread")]
-		public static IBuiltInSymbol AssociationThread {
-			get { return GetStaticField<IBuiltInSymbol> ("AssociationThread.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol AssociationThread {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("AssociationThread.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BSplineFunction")]
-		public static IBuiltInSymbol BSplineFunction {
-			get { return GetStaticField<IBuiltInSymbol> ("BSplineFunction.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BSplineFunction {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BSplineFunction.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BSymbol")]
@@ -187,133 +187,133 @@ namespace Org.Renvavo.Core.Expression {
 		}
 
 		[Register ("BarChart")]
-		public static IBuiltInSymbol BarChart {
-			get { return GetStaticField<IBuiltInSymbol> ("BarChart.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BarChart {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BarChart.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BarOrigin")]
-		public static IBuiltInSymbol BarOrigin {
-			get { return GetStaticField<IBuiltInSymbol> ("BarOrigin.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BarOrigin {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BarOrigin.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BartlettWindow")]
-		public static IBuiltInSymbol BartlettWindow {
-			get { return GetStaticField<IBuiltInSymbol> ("BartlettWindow.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BartlettWindow {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BartlettWindow.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BaseDecode")]
-		public static IBuiltInSymbol BaseDecode {
-			get { return GetStaticField<IBuiltInSymbol> ("BaseDecode.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BaseDecode {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BaseDecode.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BaseEncode")]
-		public static IBuiltInSymbol BaseEncode {
-			get { return GetStaticField<IBuiltInSymbol> ("BaseEncode.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BaseEncode {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BaseEncode.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BeginTestSection")]
-		public static IBuiltInSymbol BeginTestSection {
-			get { return GetStaticField<IBuiltInSymbol> ("BeginTestSection.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BeginTestSection {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BeginTestSection.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BesselJZero")]
-		public static IBuiltInSymbol BesselJZero {
-			get { return GetStaticField<IBuiltInSymbol> ("BesselJZero.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BesselJZero {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BesselJZero.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BesselYZero")]
-		public static IBuiltInSymbol BesselYZero {
-			get { return GetStaticField<IBuiltInSymbol> ("BesselYZero.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BesselYZero {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BesselYZero.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BetaDistribution")]
-		public static IBuiltInSymbol BetaDistribution {
-			get { return GetStaticField<IBuiltInSymbol> ("BetaDistribution.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BetaDistribution {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BetaDistribution.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BinaryDeserialize")]
-		public static IBuiltInSymbol BinaryDeserialize {
-			get { return GetStaticField<IBuiltInSymbol> ("BinaryDeserialize.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BinaryDeserialize {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BinaryDeserialize.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BinaryDistance")]
-		public static IBuiltInSymbol BinaryDistance {
-			get { return GetStaticField<IBuiltInSymbol> ("BinaryDistance.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BinaryDistance {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BinaryDistance.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BinarySerialize")]
-		public static IBuiltInSymbol BinarySerialize {
-			get { return GetStaticField<IBuiltInSymbol> ("BinarySerialize.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BinarySerialize {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BinarySerialize.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("Black")]
-		public static IBuiltInSymbol Black {
-			get { return GetStaticField<IBuiltInSymbol> ("Black.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol Black {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("Black.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BlackmanHarrisWindow")]
-		public static IBuiltInSymbol BlackmanHarrisWindow {
-			get { return GetStaticField<IBuiltInSymbol> ("BlackmanHarrisWindow.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BlackmanHarrisWindow {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BlackmanHarrisWindow.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BlackmanNuttallWindow")]
-		public static IBuiltInSymbol BlackmanNuttallWindow {
-			get { return GetStaticField<IBuiltInSymbol> ("BlackmanNuttallWindow.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BlackmanNuttallWindow {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BlackmanNuttallWindow.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BlackmanWindow")]
-		public static IBuiltInSymbol BlackmanWindow {
-			get { return GetStaticField<IBuiltInSymbol> ("BlackmanWindow.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BlackmanWindow {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BlackmanWindow.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("Blue")]
-		public static IBuiltInSymbol Blue {
-			get { return GetStaticField<IBuiltInSymbol> ("Blue.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol Blue {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("Blue.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("Booleans")]
-		public static IBuiltInSymbol Booleans {
-			get { return GetStaticField<IBuiltInSymbol> ("Booleans.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol Booleans {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("Booleans.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("Bottom")]
-		public static IBuiltInSymbol Bottom {
-			get { return GetStaticField<IBuiltInSymbol> ("Bottom.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol Bottom {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("Bottom.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("BoxWhiskerChart")]
-		public static IBuiltInSymbol BoxWhiskerChart {
-			get { return GetStaticField<IBuiltInSymbol> ("BoxWhiskerChart.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol BoxWhiskerChart {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("BoxWhiskerChart.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("Brown")]
-		public static IBuiltInSymbol Brown {
-			get { return GetStaticField<IBuiltInSymbol> ("Brown.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol Brown {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("Brown.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("Button")]
-		public static IBuiltInSymbol Button {
-			get { return GetStaticField<IBuiltInSymbol> ("Button.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol Button {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("Button.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("ByteArray")]
-		public static IBuiltInSymbol ByteArray {
-			get { return GetStaticField<IBuiltInSymbol> ("ByteArray.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol ByteArray {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("ByteArray.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("ByteArrayQ")]
-		public static IBuiltInSymbol ByteArrayQ {
-			get { return GetStaticField<IBuiltInSymbol> ("ByteArrayQ.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol ByteArrayQ {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("ByteArrayQ.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("ByteArrayToString")]
-		public static IBuiltInSymbol ByteArrayToString {
-			get { return GetStaticField<IBuiltInSymbol> ("ByteArrayToString.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol ByteArrayToString {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("ByteArrayToString.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		[Register ("ByteCount")]
-		public static IBuiltInSymbol ByteCount {
-			get { return GetStaticField<IBuiltInSymbol> ("ByteCount.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
+		public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol ByteCount {
+			get { return GetStaticField<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> ("ByteCount.Lorg/renvavo/core/interfaces/IBuiltInSymbol;"); }
 		}
 
 		/// <summary>

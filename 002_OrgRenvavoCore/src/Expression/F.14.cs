@@ -2,7 +2,6 @@ using Android.Runtime;
 using Java.Interop;
 using System;
 using Java.Lang;
-using Org.Renvavo.Core.Eval.Interfaces;
 using Org.Renvavo.Core.Interfaces;
 
 namespace Org.Renvavo.Core.Expression {

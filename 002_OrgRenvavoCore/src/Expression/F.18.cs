@@ -1,6 +1,4 @@
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Java.Lang;
 using System;
 

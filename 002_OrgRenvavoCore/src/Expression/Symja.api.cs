@@ -2,8 +2,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Org.Renvavo.Core.Generic;
-using Org.Renvavo.Core.Generic.Interfaces;
 using Org.Renvavo.Core.Interfaces;
 
 namespace Org.Renvavo.Core.Expression

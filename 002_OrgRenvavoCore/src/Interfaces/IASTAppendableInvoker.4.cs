@@ -478,7 +478,7 @@ namespace Org.Renvavo.Core.Interfaces
 			// The native callback forwards to the managed RemoveAtCopy of the object looked up
 			// from the handle. The delegate cached above is what binds this callback to the Java
 			// method.
-			global::Org.Renvavo.Core.Interfaces.IASTAppendable __ret = __this.RemoveAtCopy (p0);
+			global::Org.Renvavo.Core.Interfaces.IASTAppendable __ret = (global::Org.Renvavo.Core.Interfaces.IASTAppendable) __this.RemoveAtCopy (p0);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 

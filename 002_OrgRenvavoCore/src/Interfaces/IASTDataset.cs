@@ -4,39 +4,6 @@ using System;
 using Android.Runtime;
 
 namespace Org.Renvavo.Core.Interfaces {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IASTDataset']"
-	[global::Android.Runtime.Register ("org/renvavo/core/interfaces/IASTDataset", DoNotGenerateAcw=true)]
-	public partial interface IASTDataset : global::Org.Renvavo.Core.Interfaces.IASTMutable {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IASTDataset']/method[@name='columnNames' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("columnNames", "()Lorg/renvavo/core/interfaces/IASTAppendable;", "GetColumnNamesHandler")]
-		global::Org.Renvavo.Core.Interfaces.IASTAppendable ColumnNames ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IASTDataset']/method[@name='datasetToJSForm' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("datasetToJSForm", "()Ljava/lang/String;", "GetDatasetToJSFormHandler")]
-		string DatasetToJSForm ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IASTDataset']/method[@name='getValue' and count(parameter)=1 and parameter[1]/@type='org.renvavo.core.interfaces.IExpr']"
-		[global::Android.Runtime.Register ("getValue", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetGetValue_Lorg_renvavo_core_interfaces_IExpr_Handler")]
-		global::Org.Renvavo.Core.Interfaces.IExpr GetValue (global::Org.Renvavo.Core.Interfaces.IExpr p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IASTDataset']/method[@name='select' and count(parameter)=1 and parameter[1]/@type='org.renvavo.core.interfaces.IAST']"
-		[global::Android.Runtime.Register ("select", "(Lorg/renvavo/core/interfaces/IAST;)Lorg/renvavo/core/interfaces/IExpr;", "GetSelect_Lorg_renvavo_core_interfaces_IAST_Handler")]
-		global::Org.Renvavo.Core.Interfaces.IExpr Select (global::Org.Renvavo.Core.Interfaces.IAST p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IASTDataset']/method[@name='select' and count(parameter)=2 and parameter[1]/@type='org.renvavo.core.interfaces.IExpr' and parameter[2]/@type='org.renvavo.core.interfaces.IExpr']"
-		[global::Android.Runtime.Register ("select", "(Lorg/renvavo/core/interfaces/IExpr;Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetSelect_Lorg_renvavo_core_interfaces_IExpr_Lorg_renvavo_core_interfaces_IExpr_Handler")]
-		global::Org.Renvavo.Core.Interfaces.IExpr Select (global::Org.Renvavo.Core.Interfaces.IExpr p0, global::Org.Renvavo.Core.Interfaces.IExpr p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IASTDataset']/method[@name='structure' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("structure", "()Lorg/renvavo/core/interfaces/IASTDataset;", "GetStructureHandler")]
-		global::Org.Renvavo.Core.Interfaces.IASTDataset Structure ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IASTDataset']/method[@name='summary' and count(parameter)=0]"
-		[global::Android.Runtime.Register ("summary", "()Lorg/renvavo/core/interfaces/IASTDataset;", "GetSummaryHandler")]
-		global::Org.Renvavo.Core.Interfaces.IASTDataset Summary ();
-
-	}
 
 	internal partial class IASTDatasetInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IASTDataset {
 

@@ -139,104 +139,49 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 
 	private static Delegate cb_appendClone_Lorg_renvavo_core_interfaces_IExpr_;
 
-	private IntPtr id_appendClone_Lorg_renvavo_core_interfaces_IExpr_;
 
-	private static Delegate cb_apply_Lorg_renvavo_core_interfaces_IExpr_;
 
-	private IntPtr id_apply_Lorg_renvavo_core_interfaces_IExpr_;
 
-	private static Delegate cb_apply_Lorg_renvavo_core_interfaces_IExpr_I;
 
-	private IntPtr id_apply_Lorg_renvavo_core_interfaces_IExpr_I;
 
-	/// <summary>
-	/// A trailing II means two int parameters after the IExpr. This makes it a third apply overload
-	/// next to the (IExpr) and (IExpr, int) forms at 104 and 108.
-	/// </summary>
-	private static Delegate cb_apply_Lorg_renvavo_core_interfaces_IExpr_II;
 
-	private IntPtr id_apply_Lorg_renvavo_core_interfaces_IExpr_II;
 
-	private static Delegate cb_arg1;
 
-	private IntPtr id_arg1;
 
-	private static Delegate cb_arg2;
 
-	private IntPtr id_arg2;
 
-	private static Delegate cb_arg3;
 
-	private IntPtr id_arg3;
 
-	private static Delegate cb_arg4;
 
-	private IntPtr id_arg4;
 
-	private static Delegate cb_arg5;
 
-	private IntPtr id_arg5;
 
-	private static Delegate cb_argSize;
 
-	private IntPtr id_argSize;
 
-	private static Delegate cb_clearHashCache;
 
-	private IntPtr id_clearHashCache;
 
-	private static Delegate cb_copyAST;
 
-	private IntPtr id_copyAST;
 
-	private static Delegate cb_copyAppendable;
 
-	private IntPtr id_copyAppendable;
 
-	/// <summary>
-	/// Names with no suffix bind the parameterless Java method. The _I forms bind the overload that
-	/// takes one int, so copyAppendable and copyAppendable_I need separate IDs.
-	/// </summary>
-	private static Delegate cb_copyAppendable_I;
 
-	private IntPtr id_copyAppendable_I;
 
-	private static Delegate cb_copyFrom_I;
 
-	private IntPtr id_copyFrom_I;
 
-	private static Delegate cb_copyHead;
 
-	private IntPtr id_copyHead;
 
-	private static Delegate cb_copyHead_I;
 
-	private IntPtr id_copyHead_I;
 
-	private static Delegate cb_copyUntil_I;
 
-	private IntPtr id_copyUntil_I;
 
-	/// <summary>
-	/// copyUntil_II takes two ints, while copyUntil_I at 168 takes one.
-	/// </summary>
-	private static Delegate cb_copyUntil_II;
 
-	private IntPtr id_copyUntil_II;
 
-	private static Delegate cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
 
-	private IntPtr id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
 
-	private static Delegate cb_extract_II;
 
-	private IntPtr id_extract_II;
 
-	private static Delegate cb_extractConditionalExpression_Z;
 
-	private IntPtr id_extractConditionalExpression_Z;
 
-	private static Delegate cb_filter_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IExpr_;
 
 	private IntPtr id_filter_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IExpr_;
 
@@ -335,192 +280,94 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 
 	private IntPtr id_last;
 
-	private static Delegate cb_lastIndexOf_Lorg_renvavo_core_interfaces_IExpr_;
 
-	private IntPtr id_lastIndexOf_Lorg_renvavo_core_interfaces_IExpr_;
 
-	private static Delegate cb_map_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IUnaryIndexFunction_;
 
-	private IntPtr id_map_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IUnaryIndexFunction_;
 
-	private static Delegate cb_mapAt_Lorg_renvavo_core_interfaces_IASTAppendable_I;
 
-	private IntPtr id_mapAt_Lorg_renvavo_core_interfaces_IASTAppendable_I;
 
-	private static Delegate cb_mapThread_Lorg_renvavo_core_interfaces_IAST_I;
 
-	private IntPtr id_mapThread_Lorg_renvavo_core_interfaces_IAST_I;
 
-	private static Delegate cb_oneIdentity0;
 
-	private IntPtr id_oneIdentity0;
 
-	private static Delegate cb_oneIdentity1;
 
-	private IntPtr id_oneIdentity1;
 
-	/// <summary>
-	/// The oneIdentity family has three entries: two parameterless methods with numeric name
-	/// endings and one that takes IExpr. The numeric endings belong to the method names; they are
-	/// not descriptor codes.
-	/// </summary>
-	private static Delegate cb_oneIdentity_Lorg_renvavo_core_interfaces_IExpr_;
 
-	private IntPtr id_oneIdentity_Lorg_renvavo_core_interfaces_IExpr_;
 
-	private static Delegate cb_orElse_Lorg_renvavo_core_interfaces_IAST_;
 
-	private IntPtr id_orElse_Lorg_renvavo_core_interfaces_IAST_;
 
-	private static Delegate cb_patternHashCode;
 
-	private IntPtr id_patternHashCode;
 
-	private static Delegate cb_prependClone_Lorg_renvavo_core_interfaces_IExpr_;
 
-	private IntPtr id_prependClone_Lorg_renvavo_core_interfaces_IExpr_;
 
-	private static Delegate cb_removeAtClone_I;
 
-	private IntPtr id_removeAtClone_I;
 
-	private static Delegate cb_removeAtCopy_I;
 
-	private IntPtr id_removeAtCopy_I;
 
-	private static Delegate cb_removeFromEnd_I;
 
-	private IntPtr id_removeFromEnd_I;
 
-	private static Delegate cb_removeFromStart_I;
 
-	private IntPtr id_removeFromStart_I;
 
-	private static Delegate cb_rest;
 
-	private IntPtr id_rest;
 
-	private static Delegate cb_reverse_Lorg_renvavo_core_interfaces_IASTAppendable_;
 
-	private IntPtr id_reverse_Lorg_renvavo_core_interfaces_IASTAppendable_;
 
-	private static Delegate cb_rotateLeft_Lorg_renvavo_core_interfaces_IASTAppendable_I;
 
-	private IntPtr id_rotateLeft_Lorg_renvavo_core_interfaces_IASTAppendable_I;
 
-	private static Delegate cb_rotateRight_Lorg_renvavo_core_interfaces_IASTAppendable_I;
 
-	private IntPtr id_rotateRight_Lorg_renvavo_core_interfaces_IASTAppendable_I;
 
-	private static Delegate cb_second;
 
-	private IntPtr id_second;
 
-	private static Delegate cb_setAtClone_ILorg_renvavo_core_interfaces_IExpr_;
 
-	private IntPtr id_setAtClone_ILorg_renvavo_core_interfaces_IExpr_;
 
-	private static Delegate cb_setAtCopy_ILorg_renvavo_core_interfaces_IExpr_;
 
-	private IntPtr id_setAtCopy_ILorg_renvavo_core_interfaces_IExpr_;
 
-	private static Delegate cb_size;
 
-	private IntPtr id_size;
 
-	private static Delegate cb_slice_II;
 
-	private IntPtr id_slice_II;
 
-	private static Delegate cb_splice_I;
 
-	private IntPtr id_splice_I;
 
-	/// <summary>
-	/// Two ints followed by an IExpr array. This separates it from splice_I at 364, which takes a
-	/// single int.
-	/// </summary>
-	private static Delegate cb_splice_IIarrayLorg_renvavo_core_interfaces_IExpr_;
 
-	private IntPtr id_splice_IIarrayLorg_renvavo_core_interfaces_IExpr_;
 
-	private static Delegate cb_toArray;
 
-	private IntPtr id_toArray;
 
-	private static Delegate cb_topHead;
 
-	private IntPtr id_topHead;
 
-	private static Delegate cb_hasComplexNumber;
 
-	private IntPtr id_hasComplexNumber;
 
-	private static Delegate cb_isAST;
 
-	private IntPtr id_isAST;
 
-	private static Delegate cb_isAST0;
 
-	private IntPtr id_isAST0;
 
-	private static Delegate cb_isAST1;
 
-	private IntPtr id_isAST1;
 
-	private static Delegate cb_isAST2;
 
-	private IntPtr id_isAST2;
 
-	private static Delegate cb_isAST3;
 
-	private IntPtr id_isAST3;
 
-	private static Delegate cb_isASTOrAssociation;
 
-	private IntPtr id_isASTOrAssociation;
 
-	private static Delegate cb_isAbs;
 
-	private IntPtr id_isAbs;
 
-	private static Delegate cb_isAllExpanded;
 
-	private IntPtr id_isAllExpanded;
 
-	private static Delegate cb_isAlternatives;
 
-	private IntPtr id_isAlternatives;
 
-	private static Delegate cb_isAnd;
 
-	private IntPtr id_isAnd;
 
-	private static Delegate cb_isArcCos;
 
-	private IntPtr id_isArcCos;
 
-	private static Delegate cb_isArcCosh;
 
-	private IntPtr id_isArcCosh;
 
-	private static Delegate cb_isArcSin;
 
-	private IntPtr id_isArcSin;
 
-	private static Delegate cb_isArcSinh;
 
-	private IntPtr id_isArcSinh;
 
-	private static Delegate cb_isArcTan;
 
-	private IntPtr id_isArcTan;
 
-	private static Delegate cb_isArcTanh;
 
-	private IntPtr id_isArcTanh;
 
-	private static Delegate cb_isAssociation;
 
 	private IntPtr id_isAssociation;
 
@@ -792,279 +639,210 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 
 	private IntPtr id_isNegativeResult;
 
-	private static Delegate cb_isNegativeSigned;
 
 	private IntPtr id_isNegativeSigned;
 
-	private static Delegate cb_isNonEmptyList;
 
 	private IntPtr id_isNonEmptyList;
 
-	private static Delegate cb_isNonNegativeResult;
 
 	private IntPtr id_isNonNegativeResult;
 
-	private static Delegate cb_isNonZeroComplexResult;
 
 	private IntPtr id_isNonZeroComplexResult;
 
-	private static Delegate cb_isNonZeroRealResult;
 
 	private IntPtr id_isNonZeroRealResult;
 
-	private static Delegate cb_isNot;
 
 	private IntPtr id_isNot;
 
-	private static Delegate cb_isNumIntValue;
 
 	private IntPtr id_isNumIntValue;
 
-	private static Delegate cb_isNumber;
 
 	private IntPtr id_isNumber;
 
-	private static Delegate cb_isNumeric;
 
 	private IntPtr id_isNumeric;
 
-	private static Delegate cb_isNumericAST;
 
 	private IntPtr id_isNumericAST;
 
-	private static Delegate cb_isNumericArgument;
 
 	private IntPtr id_isNumericArgument;
 
-	private static Delegate cb_isNumericArray;
 
 	private IntPtr id_isNumericArray;
 
-	private static Delegate cb_isNumericFunction;
 
 	private IntPtr id_isNumericFunction;
 
-	private static Delegate cb_isNumericMode;
 
 	private IntPtr id_isNumericMode;
 
-	private static Delegate cb_isONE;
 
 	private IntPtr id_isONE;
 
-	private static Delegate cb_isOne;
 
 	private IntPtr id_isOne;
 
-	private static Delegate cb_isOneIdentityAST1;
 
 	private IntPtr id_isOneIdentityAST1;
 
-	private static Delegate cb_isOptional;
 
 	private IntPtr id_isOptional;
 
-	private static Delegate cb_isOptionsPattern;
 
 	private IntPtr id_isOptionsPattern;
 
-	private static Delegate cb_isOr;
 
 	private IntPtr id_isOr;
 
-	private static Delegate cb_isOrderlessAST;
 
 	private IntPtr id_isOrderlessAST;
 
-	private static Delegate cb_isPattern;
 
 	private IntPtr id_isPattern;
 
-	private static Delegate cb_isPatternDefault;
 
 	private IntPtr id_isPatternDefault;
 
-	private static Delegate cb_isPatternExpr;
 
 	private IntPtr id_isPatternExpr;
 
-	private static Delegate cb_isPatternOptional;
 
 	private IntPtr id_isPatternOptional;
 
-	private static Delegate cb_isPatternTest;
 
 	private IntPtr id_isPatternTest;
 
-	private static Delegate cb_isPi;
 
 	private IntPtr id_isPi;
 
-	private static Delegate cb_isPlus;
 
 	private IntPtr id_isPlus;
 
-	private static Delegate cb_isPlus2;
 
 	private IntPtr id_isPlus2;
 
-	private static Delegate cb_isPlus3;
 
 	private IntPtr id_isPlus3;
 
-	private static Delegate cb_isPlusTimesPower;
 
 	private IntPtr id_isPlusTimesPower;
 
-	private static Delegate cb_isPolynomialStruct;
 
 	private IntPtr id_isPolynomialStruct;
 
-	private static Delegate cb_isPositive;
 
 	private IntPtr id_isPositive;
 
-	private static Delegate cb_isPositiveResult;
 
 	private IntPtr id_isPositiveResult;
 
-	private static Delegate cb_isPower;
 
 	private IntPtr id_isPower;
 
-	private static Delegate cb_isPowerReciprocal;
 
 	private IntPtr id_isPowerReciprocal;
 
-	private static Delegate cb_isPredicateFunctionSymbol;
 
 	private IntPtr id_isPredicateFunctionSymbol;
 
-	private static Delegate cb_isPresent;
 
 	private IntPtr id_isPresent;
 
-	private static Delegate cb_isPureFunction;
 
 	private IntPtr id_isPureFunction;
 
-	private static Delegate cb_isQuantity;
 
 	private IntPtr id_isQuantity;
 
-	private static Delegate cb_isRational;
 
 	private IntPtr id_isRational;
 
-	private static Delegate cb_isRationalResult;
 
 	private IntPtr id_isRationalResult;
 
-	private static Delegate cb_isReal;
 
 	private IntPtr id_isReal;
 
-	private static Delegate cb_isRealConstant;
 
 	private IntPtr id_isRealConstant;
 
-	private static Delegate cb_isRealMatrix;
 
 	private IntPtr id_isRealMatrix;
 
-	private static Delegate cb_isRealNumber;
 
 	private IntPtr id_isRealNumber;
 
-	private static Delegate cb_isRealResult;
 
 	private IntPtr id_isRealResult;
 
-	private static Delegate cb_isRealVector;
 
 	private IntPtr id_isRealVector;
 
-	private static Delegate cb_isRepeated;
 
 	private IntPtr id_isRepeated;
 
-	private static Delegate cb_isRule;
 
 	private IntPtr id_isRule;
 
-	private static Delegate cb_isRuleAST;
 
 	private IntPtr id_isRuleAST;
 
-	private static Delegate cb_isRuleDelayed;
 
 	private IntPtr id_isRuleDelayed;
 
-	private static Delegate cb_isSequence;
 
 	private IntPtr id_isSequence;
 
-	private static Delegate cb_isSignedNumber;
 
 	private IntPtr id_isSignedNumber;
 
-	private static Delegate cb_isSignedNumberConstant;
 
 	private IntPtr id_isSignedNumberConstant;
 
-	private static Delegate cb_isSin;
 
 	private IntPtr id_isSin;
 
-	private static Delegate cb_isSinh;
 
 	private IntPtr id_isSinh;
 
-	private static Delegate cb_isSlot;
 
 	private IntPtr id_isSlot;
 
-	private static Delegate cb_isSlotSequence;
 
 	private IntPtr id_isSlotSequence;
 
-	private static Delegate cb_isSparseArray;
 
 	private IntPtr id_isSparseArray;
 
-	private static Delegate cb_isSqrt;
 
 	private IntPtr id_isSqrt;
 
-	private static Delegate cb_isSqrtExpr;
 
 	private IntPtr id_isSqrtExpr;
 
-	private static Delegate cb_isString;
 
 	private IntPtr id_isString;
 
-	private static Delegate cb_isSubscript;
 
 	private IntPtr id_isSubscript;
 
-	private static Delegate cb_isSymbol;
 
 	private IntPtr id_isSymbol;
 
-	private static Delegate cb_isSymbolOrPattern;
 
 	private IntPtr id_isSymbolOrPattern;
 
-	private static Delegate cb_isTan;
 
 	private IntPtr id_isTan;
 
-	private static Delegate cb_isTanh;
 
 	private IntPtr id_isTanh;
 
-	private static Delegate cb_isTimes2;
 
 	private IntPtr id_isTimes2;
 

@@ -6,33 +6,6 @@ namespace Org.Renvavo.Core.Interfaces
 {
     internal partial class IASTMutableInvoker : Java.Lang.Object, IASTMutable, IAST, IExpr
     {
-        /// <summary>
-        /// Each forwarding method below calls the same-named Java method on the Java object behind
-        /// this instance's Handle. The managed call blocks until Java returns. A Java exception
-        /// thrown there surfaces as a managed exception on the calling thread.
-        /// </summary>
-        public unsafe Org.Renvavo.Core.Interfaces.IExpr LessEqual(Org.Renvavo.Core.Interfaces.IExpr p0)
-        {
-            // The method ID is looked up on first use and then reused from this instance field,
-            // where zero means not yet resolved. The name and descriptor string must match the
-            // Java method exactly, including slashes and trailing semicolons; a mismatch fails
-            // only at run time, on the first call. Two threads racing past this check both store
-            // the same ID, so the missing lock does no harm.
-            if (id_lessEqual_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
-                id_lessEqual_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID(class_ref, "lessEqual", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;");
-            // The argument block lives on the stack, one JValue per Java parameter. It costs no
-            // heap allocation but is valid only until this method returns, so the pointer must
-            // never be kept or used after the call.
-            JValue* __args = stackalloc JValue[1];
-            // A null argument reaches Java as a null reference. Any other argument must derive
-            // from Java.Lang.Object: the cast throws InvalidCastException for a managed-only IExpr
-            // implementation, which has no Java peer to hand over.
-            __args[0] = new JValue(p0 == null ? IntPtr.Zero : ((Java.Lang.Object)p0).Handle);
-            // TransferLocalRef gives the wrapper ownership of the returned local reference, and
-            // the wrapper releases it, so the handle must not be deleted again here. A null Java
-            // result yields null rather than a wrapper.
-            return Java.Lang.Object.GetObject<Org.Renvavo.Core.Interfaces.IExpr>(JNIEnv.CallObjectMethod(((Java.Lang.Object)this).Handle, id_lessEqual_Lorg_renvavo_core_interfaces_IExpr_, __args), JniHandleOwnership.TransferLocalRef);
-        }
 
         public unsafe Org.Renvavo.Core.Interfaces.IExpr LessEqualThan(Org.Renvavo.Core.Interfaces.IExpr p0)
         {

@@ -125,100 +125,48 @@ internal partial class IASTMutableInvoker : global::Java.Lang.Object, global::Or
 
     static Delegate? cb_arg5;
 
-    nint id_arg5;
 
-    static Delegate? cb_argSize;
 
-    nint id_argSize;
 
-    static Delegate? cb_clearHashCache;
 
-    nint id_clearHashCache;
 
-    static Delegate? cb_copyAST;
 
-    nint id_copyAST;
 
-    static Delegate? cb_copyAppendable;
 
-    nint id_copyAppendable;
 
-    static Delegate? cb_copyAppendable_I;
 
-    nint id_copyAppendable_I;
 
-    static Delegate? cb_copyFrom_I;
 
-    nint id_copyFrom_I;
 
-    static Delegate? cb_copyHead;
 
-    nint id_copyHead;
 
-    static Delegate? cb_copyHead_I;
 
-    nint id_copyHead_I;
 
-    static Delegate? cb_copyUntil_I;
 
-    nint id_copyUntil_I;
 
-    static Delegate? cb_copyUntil_II;
 
-    nint id_copyUntil_II;
 
-    static Delegate? cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_extract_II;
 
-    nint id_extract_II;
 
-    static Delegate? cb_extractConditionalExpression_Z;
 
-    nint id_extractConditionalExpression_Z;
 
-    /// <summary>
-    /// An L...; segment in the suffix names a Java object parameter by its package path. Two such
-    /// segments, as here, mean two object parameters in that order, so reordering the parameters
-    /// would make this a different method.
-    /// </summary>
-    static Delegate? cb_filter_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_filter_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_findFirstEquals_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_findFirstEquals_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_first;
 
-    nint id_first;
 
-    static Delegate? cb_get_I;
 
-    nint id_get_I;
 
-    static Delegate? cb_get_Lorg_renvavo_core_interfaces_IInteger_;
 
-    nint id_get_Lorg_renvavo_core_interfaces_IInteger_;
 
-    static Delegate? cb_getAST_I;
 
-    nint id_getAST_I;
 
-    static Delegate? cb_getInt_I;
 
-    nint id_getInt_I;
 
-    /// <summary>
-    /// The word array before a type code marks a Java array parameter. Here the array comes first,
-    /// followed by two int parameters.
-    /// </summary>
-    static Delegate? cb_getItems_arrayII;
 
-    nint id_getItems_arrayII;
 
     static Delegate? cb_getList_I;
 
@@ -1067,157 +1015,97 @@ internal partial class IASTMutableInvoker : global::Java.Lang.Object, global::Or
 
     nint id_abs;
 
-    static Delegate? cb_add_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_add_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_addEvalFlags_I;
 
-    nint id_addEvalFlags_I;
 
-    static Delegate? cb_and_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_and_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_base;
 
-    nint id_base;
 
-    static Delegate? cb_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_complexArg;
 
-    nint id_complexArg;
 
-    static Delegate? cb_conjugate;
 
-    nint id_conjugate;
 
-    static Delegate? cb_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
 
-    nint id_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
 
-    static Delegate? cb_dec;
 
-    nint id_dec;
 
-    static Delegate? cb_depth;
 
-    nint id_depth;
 
-    static Delegate? cb_determinePrecision;
 
-    nint id_determinePrecision;
 
-    static Delegate? cb_divide_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_divide_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_egcd_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_egcd_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_evalDouble;
 
-    nint id_evalDouble;
 
-    static Delegate? cb_evalNumber;
 
-    nint id_evalNumber;
 
-    static Delegate? cb_evalReal;
 
-    nint id_evalReal;
 
-    static Delegate? cb_evalSignedNumber;
 
-    nint id_evalSignedNumber;
 
-    static Delegate? cb_exponent;
 
-    nint id_exponent;
 
-    static Delegate? cb_fullFormString;
 
-    nint id_fullFormString;
 
-    static Delegate? cb_gaussianIntegers;
 
-    nint id_gaussianIntegers;
 
     static Delegate? cb_gcd_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_gcd_Lorg_renvavo_core_interfaces_IExpr_;
 
     static Delegate? cb_getAt_I;
 
-    nint id_getAt_I;
 
     static Delegate? cb_greater_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_greater_Lorg_renvavo_core_interfaces_IExpr_;
 
     static Delegate? cb_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
 
     static Delegate? cb_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 
     static Delegate? cb_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
 
     static Delegate? cb_has_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_has_Lorg_renvavo_core_interfaces_IExpr_;
 
     static Delegate? cb_has_Lorg_renvavo_core_interfaces_IExpr_Z;
 
-    nint id_has_Lorg_renvavo_core_interfaces_IExpr_Z;
 
     static Delegate? cb_head;
 
-    nint id_head;
 
     static Delegate? cb_headID;
 
-    nint id_headID;
 
     static Delegate? cb_hierarchy;
 
-    nint id_hierarchy;
 
     static Delegate? cb_im;
 
-    nint id_im;
 
     static Delegate? cb_inc;
 
-    nint id_inc;
 
     static Delegate? cb_internalFormString_ZI;
 
-    nint id_internalFormString_ZI;
 
     static Delegate? cb_internalScalaString_ZI;
 
-    nint id_internalScalaString_ZI;
 
     static Delegate? cb_inverse;
 
-    nint id_inverse;
 
     /// <summary>
     /// Every isAST overload gets its own callback and ID because each has a different Java
@@ -1225,256 +1113,128 @@ internal partial class IASTMutableInvoker : global::Java.Lang.Object, global::Or
     /// </summary>
     static Delegate? cb_isAST_Ljava_lang_String_;
 
-    nint id_isAST_Ljava_lang_String_;
 
     static Delegate? cb_isAST_Ljava_lang_String_I;
 
-    nint id_isAST_Ljava_lang_String_I;
 
     static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_isAST_Lorg_renvavo_core_interfaces_IExpr_;
 
     static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
 
-    nint id_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
 
-    static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
 
-    nint id_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
 
-    static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
 
-    nint id_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
 
-    static Delegate? cb_isDerivative;
 
-    nint id_isDerivative;
 
-    static Delegate? cb_isDerivativeAST1;
 
-    nint id_isDerivativeAST1;
 
-    static Delegate? cb_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_isE;
 
-    nint id_isE;
 
-    static Delegate? cb_isFree_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_isFree_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
 
-    nint id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
 
-    static Delegate? cb_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_isListOfRules_Z;
 
-    nint id_isListOfRules_Z;
 
-    static Delegate? cb_isListOfRulesOrAssociation_Z;
 
-    nint id_isListOfRulesOrAssociation_Z;
 
-    static Delegate? cb_isMatrix;
 
-    nint id_isMatrix;
 
-    static Delegate? cb_isMatrix_Z;
 
-    nint id_isMatrix_Z;
 
-    static Delegate? cb_isMatrixIgnore;
 
-    nint id_isMatrixIgnore;
 
-    static Delegate? cb_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
 
-    nint id_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
 
-    static Delegate? cb_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
 
-    nint id_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
 
-    static Delegate? cb_isNumEqualRational_Lorg_renvavo_core_interfaces_IRational_;
 
-    nint id_isNumEqualRational_Lorg_renvavo_core_interfaces_IRational_;
 
-    static Delegate? cb_isNumericFunction_Z;
 
-    nint id_isNumericFunction_Z;
 
-    static Delegate? cb_isPatternSequence_Z;
 
-    nint id_isPatternSequence_Z;
 
-    static Delegate? cb_isPiecewise;
 
-    nint id_isPiecewise;
 
-    static Delegate? cb_isPolynomial_Lorg_renvavo_core_interfaces_IAST_;
 
-    nint id_isPolynomial_Lorg_renvavo_core_interfaces_IAST_;
 
-    static Delegate? cb_isPolynomial_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_isPolynomial_Lorg_renvavo_core_interfaces_IExpr_;
 
-    /// <summary>
-    /// J in a suffix stands for a Java long parameter, so the second argument here is 64-bit, not
-    /// an int.
-    /// </summary>
-    static Delegate? cb_isPolynomialOfMaxDegree_Lorg_renvavo_core_interfaces_ISymbol_J;
 
-    nint id_isPolynomialOfMaxDegree_Lorg_renvavo_core_interfaces_ISymbol_J;
 
-    static Delegate? cb_isRationalValue_Lorg_renvavo_core_interfaces_IRational_;
 
-    nint id_isRationalValue_Lorg_renvavo_core_interfaces_IRational_;
 
-    static Delegate? cb_isSame_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_isSame_Lorg_renvavo_core_interfaces_IExpr_;
 
-    /// <summary>
-    /// D in a suffix stands for a Java double parameter. It is what separates this isSame overload
-    /// from the one that takes only an IExpr.
-    /// </summary>
-    static Delegate? cb_isSame_Lorg_renvavo_core_interfaces_IExpr_D;
 
-    nint id_isSame_Lorg_renvavo_core_interfaces_IExpr_D;
 
-    static Delegate? cb_isSpan_I;
 
-    nint id_isSpan_I;
 
-    static Delegate? cb_isString_Ljava_lang_String_;
 
-    nint id_isString_Ljava_lang_String_;
 
-    static Delegate? cb_isVector;
 
-    nint id_isVector;
 
-    static Delegate? cb_leafCount;
 
-    nint id_leafCount;
 
-    static Delegate? cb_leafCountSimplify;
 
-    nint id_leafCountSimplify;
 
-    static Delegate? cb_less_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_less_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_lessEqual_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_lessEqual_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_lessEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_lessEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_lessThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_lessThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_linear_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_linear_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_linearPower_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_linearPower_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_lower;
 
-    nint id_lower;
 
-    static Delegate? cb_minus_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_minus_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_mod_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_mod_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_multiply_I;
 
-    nint id_multiply_I;
 
-    static Delegate? cb_multiply_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_multiply_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_multiplyDistributed_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_multiplyDistributed_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_negate;
 
-    nint id_negate;
 
-    static Delegate? cb_negative;
 
-    nint id_negative;
 
-    /// <summary>
-    /// Z in a suffix stands for a Java boolean parameter.
-    /// </summary>
-    static Delegate? cb_normal_Z;
 
-    nint id_normal_Z;
 
-    static Delegate? cb_opposite;
 
-    nint id_opposite;
 
-    static Delegate? cb_optional;
 
-    nint id_optional;
 
-    static Delegate? cb_or_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_or_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_orElse_Lorg_renvavo_core_interfaces_IExpr_;
 
-    nint id_orElse_Lorg_renvavo_core_interfaces_IExpr_;
 
-    static Delegate? cb_orNewList;
 
-    nint id_orNewList;
 
-    static Delegate? cb_plus_Lorg_renvavo_core_interfaces_IExpr_;
 
     nint id_plus_Lorg_renvavo_core_interfaces_IExpr_;
 

@@ -4,11 +4,6 @@ using System;
 
 namespace Org.Renvavo.Core.Interfaces
 {
-    [Register("org/renvavo/core/interfaces/IAssociation", DoNotGenerateAcw=true)]
-    public partial interface IAssociation : global::Org.Renvavo.Core.Interfaces.IASTAppendable, global::Org.Renvavo.Core.Interfaces.IASTMutable, global::Org.Renvavo.Core.Interfaces.IAST
-    {
-
-    }
 
     [global::Android.Runtime.Register ("org/renvavo/core/interfaces/IAssociation", DoNotGenerateAcw=true)]
     internal partial class IAssociationInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IAssociation {

@@ -1,7 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Dranotix.Lambda;
-using Org.Renvavo.Core.Object;
 
 namespace Org.Renvavo.Core.Interfaces
 {

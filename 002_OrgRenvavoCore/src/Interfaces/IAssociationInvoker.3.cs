@@ -692,7 +692,7 @@ namespace Org.Renvavo.Core.Interfaces {
 			global::Org.Renvavo.Core.Interfaces.IAssociation __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IAssociation> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Whatever ExtractConditionalExpression returns, including null, is converted by
 			// ToLocalJniHandle on the next line.
-			global::Org.Renvavo.Core.Interfaces.IASTAppendable __ret = __this.ExtractConditionalExpression (p0);
+			global::Org.Renvavo.Core.Interfaces.IASTAppendable __ret = (global::Org.Renvavo.Core.Interfaces.IASTAppendable) __this.ExtractConditionalExpression (p0);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169

@@ -62,11 +62,6 @@ namespace Org.Renvavo.Core.Interfaces
             return Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IAssociation>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.IsNot;
         }
 
-        /// <summary>
-        /// This is cached once per process, like id_isNot. A zero value means the method ID has not
-        /// been looked up yet.
-        /// </summary>
-        static IntPtr id_isNegativeSigned;
         public unsafe bool IsNegativeSigned
         {
             get

@@ -6,12 +6,6 @@ namespace Org.Renvavo.Core.Interfaces
     [global::Android.Runtime.Register("org/renvavo/core/interfaces/IAssociation", DoNotGenerateAcw=true)]
     internal partial class IAssociationInvoker : global::Java.Lang.Object, IAssociation
     {
-        /// <summary>
-        /// JNI class reference for the Java type this invoker wraps. It is per instance, so each
-        /// invoker resolves its own handle, and the method ids below are looked up against this
-        /// class.
-        /// </summary>
-        IntPtr class_ref;
 
         /// <summary>
         /// Callback delegates are static, so one delegate per Java method is shared by every
@@ -119,203 +113,6 @@ namespace Org.Renvavo.Core.Interfaces
         IntPtr id_isTimes;
         static Delegate? cb_isTrigFunction;
         IntPtr id_isTrigFunction;
-        static Delegate? cb_appendAtClone_ILorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_appendAtClone_ILorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_appendClone_Lorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_appendClone_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_apply_Lorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_apply_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_apply_Lorg_renvavo_core_interfaces_IExpr_I;
-        IntPtr id_apply_Lorg_renvavo_core_interfaces_IExpr_I;
-        static Delegate? cb_apply_Lorg_renvavo_core_interfaces_IExpr_II;
-        IntPtr id_apply_Lorg_renvavo_core_interfaces_IExpr_II;
-        static Delegate? cb_arg1;
-        IntPtr id_arg1;
-        static Delegate? cb_arg2;
-        IntPtr id_arg2;
-        static Delegate? cb_arg3;
-        IntPtr id_arg3;
-        static Delegate? cb_arg4;
-        IntPtr id_arg4;
-        static Delegate? cb_arg5;
-        IntPtr id_arg5;
-        static Delegate? cb_argSize;
-        IntPtr id_argSize;
-        static Delegate? cb_clearHashCache;
-        IntPtr id_clearHashCache;
-        static Delegate? cb_copyAST;
-        IntPtr id_copyAST;
-        static Delegate? cb_copyAppendable;
-        IntPtr id_copyAppendable;
-        static Delegate? cb_copyAppendable_I;
-        IntPtr id_copyAppendable_I;
-        static Delegate? cb_copyFrom_I;
-        IntPtr id_copyFrom_I;
-        static Delegate? cb_copyHead;
-        IntPtr id_copyHead;
-        static Delegate? cb_copyUntil_I;
-        IntPtr id_copyUntil_I;
-        static Delegate? cb_copyUntil_II;
-        IntPtr id_copyUntil_II;
-        static Delegate? cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_extract_II;
-        IntPtr id_extract_II;
-        static Delegate? cb_extractConditionalExpression_Z;
-        IntPtr id_extractConditionalExpression_Z;
-        /// <summary>
-        /// Two object parameters are encoded in order: an IASTAppendable first, then an IExpr.
-        /// Swapping them would name a different JNI signature.
-        /// </summary>
-        static Delegate? cb_filter_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_filter_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_findFirstEquals_Lorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_findFirstEquals_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_first;
-        IntPtr id_first;
-        static Delegate? cb_get_I;
-        IntPtr id_get_I;
-        static Delegate? cb_get_Lorg_renvavo_core_interfaces_IInteger_;
-        IntPtr id_get_Lorg_renvavo_core_interfaces_IInteger_;
-        static Delegate? cb_getAST_I;
-        IntPtr id_getAST_I;
-        static Delegate? cb_getInt_I;
-        IntPtr id_getInt_I;
-        static Delegate? cb_getItems_arrayII;
-        IntPtr id_getItems_arrayII;
-        static Delegate? cb_getList_I;
-        IntPtr id_getList_I;
-        static Delegate? cb_getNumber_I;
-        IntPtr id_getNumber_I;
-        static Delegate? cb_getUnevaluated_I;
-        IntPtr id_getUnevaluated_I;
-        static Delegate? cb_getValue_I;
-        IntPtr id_getValue_I;
-        /// <summary>
-        /// This name is used as it stands. It is not an overload of hasDefaultArgument,
-        /// hasNumericArgument or hasOptionalArgument, and each of those has its own field pair.
-        /// </summary>
-        static Delegate? cb_haspublicArgument;
-        IntPtr id_haspublicArgument;
-        static Delegate? cb_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_isEvalFlagOff_I;
-        IntPtr id_isEvalFlagOff_I;
-        static Delegate? cb_isEvalFlagOn_I;
-        IntPtr id_isEvalFlagOn_I;
-        static Delegate? cb_isFreeAt_ILorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_isFreeAt_ILorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_isSameHeadSizeGE_Lorg_renvavo_core_interfaces_ISymbol_I;
-        IntPtr id_isSameHeadSizeGE_Lorg_renvavo_core_interfaces_ISymbol_I;
-        static Delegate? cb_last;
-        IntPtr id_last;
-        static Delegate? cb_lastIndexOf_Lorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_lastIndexOf_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_map_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IUnaryIndexFunction_;
-        IntPtr id_map_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IUnaryIndexFunction_;
-        static Delegate? cb_mapAt_Lorg_renvavo_core_interfaces_IASTAppendable_I;
-        IntPtr id_mapAt_Lorg_renvavo_core_interfaces_IASTAppendable_I;
-        static Delegate? cb_mapThread_Lorg_renvavo_core_interfaces_IAST_I;
-        IntPtr id_mapThread_Lorg_renvavo_core_interfaces_IAST_I;
-        /// <summary>
-        /// The digits in oneIdentity0 and oneIdentity1 belong to the Java method names, not to the
-        /// parameter suffix. Neither method takes any parameters.
-        /// </summary>
-        static Delegate? cb_oneIdentity0;
-        IntPtr id_oneIdentity0;
-        static Delegate? cb_oneIdentity1;
-        IntPtr id_oneIdentity1;
-        /// <summary>
-        /// Unlike oneIdentity0 and oneIdentity1, this overload takes one IExpr argument, as its
-        /// suffix shows.
-        /// </summary>
-        static Delegate? cb_oneIdentity_Lorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_oneIdentity_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_orElse_Lorg_renvavo_core_interfaces_IAST_;
-        IntPtr id_orElse_Lorg_renvavo_core_interfaces_IAST_;
-        static Delegate? cb_patternHashCode;
-        IntPtr id_patternHashCode;
-        static Delegate? cb_prependClone_Lorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_prependClone_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_removeAtClone_I;
-        IntPtr id_removeAtClone_I;
-        static Delegate? cb_removeAtCopy_I;
-        IntPtr id_removeAtCopy_I;
-        static Delegate? cb_removeFromEnd_I;
-        IntPtr id_removeFromEnd_I;
-        static Delegate? cb_removeFromStart_I;
-        IntPtr id_removeFromStart_I;
-        static Delegate? cb_rest;
-        IntPtr id_rest;
-        /// <summary>
-        /// This reverse takes an IASTAppendable. The reverse near the top of the list takes an
-        /// IAssociation. They are separate Java overloads with separate ids.
-        /// </summary>
-        static Delegate? cb_reverse_Lorg_renvavo_core_interfaces_IASTAppendable_;
-        IntPtr id_reverse_Lorg_renvavo_core_interfaces_IASTAppendable_;
-        static Delegate? cb_rotateLeft_Lorg_renvavo_core_interfaces_IASTAppendable_I;
-        IntPtr id_rotateLeft_Lorg_renvavo_core_interfaces_IASTAppendable_I;
-        static Delegate? cb_rotateRight_Lorg_renvavo_core_interfaces_IASTAppendable_I;
-        IntPtr id_rotateRight_Lorg_renvavo_core_interfaces_IASTAppendable_I;
-        static Delegate? cb_second;
-        IntPtr id_second;
-        static Delegate? cb_setAtClone_ILorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_setAtClone_ILorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_setAtCopy_ILorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_setAtCopy_ILorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_size;
-        IntPtr id_size;
-        static Delegate? cb_slice_II;
-        IntPtr id_slice_II;
-        static Delegate? cb_splice_I;
-        IntPtr id_splice_I;
-        static Delegate? cb_splice_IIarrayLorg_renvavo_core_interfaces_IExpr_;
-        IntPtr id_splice_IIarrayLorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_toArray;
-        IntPtr id_toArray;
-        static Delegate? cb_topHead;
-        IntPtr id_topHead;
-        static Delegate? cb_hasComplexNumber;
-        IntPtr id_hasComplexNumber;
-        static Delegate? cb_isAST;
-        IntPtr id_isAST;
-        /// <summary>
-        /// In isAST0 through isAST3 the digits are part of the method names. These take no
-        /// parameters, unlike the isAST overloads further down whose suffixes list parameters.
-        /// </summary>
-        static Delegate? cb_isAST0;
-        IntPtr id_isAST0;
-        static Delegate? cb_isAST1;
-        IntPtr id_isAST1;
-        static Delegate? cb_isAST2;
-        IntPtr id_isAST2;
-        static Delegate? cb_isAST3;
-        IntPtr id_isAST3;
-        static Delegate? cb_isASTOrAssociation;
-        IntPtr id_isASTOrAssociation;
-        static Delegate? cb_isAbs;
-        IntPtr id_isAbs;
-        static Delegate? cb_isAllExpanded;
-        IntPtr id_isAllExpanded;
-        static Delegate? cb_isAlternatives;
-        IntPtr id_isAlternatives;
-        static Delegate? cb_isAnd;
-        IntPtr id_isAnd;
-        static Delegate? cb_isArcCos;
-        IntPtr id_isArcCos;
-        static Delegate? cb_isArcCosh;
-        IntPtr id_isArcCosh;
-        static Delegate? cb_isArcSin;
-        IntPtr id_isArcSin;
-        static Delegate? cb_isArcSinh;
-        IntPtr id_isArcSinh;
-        static Delegate? cb_isArcTan;
-        IntPtr id_isArcTan;
-        static Delegate? cb_isArcTanh;
-        IntPtr id_isArcTanh;
-        static Delegate? cb_isAssociation;
-        IntPtr id_isAssociation;
-        static Delegate? cb_isAtom;
         IntPtr id_isAtom;
         static Delegate? cb_isBlank;
         IntPtr id_isBlank;
@@ -385,213 +182,44 @@ namespace Org.Renvavo.Core.Interfaces
         IntPtr id_isFalse;
         static Delegate? cb_isFalseValue;
         IntPtr id_isFalseValue;
-        static Delegate? cb_isFlatAST;
-        IntPtr id_isFlatAST;
-        static Delegate? cb_isFraction;
-        IntPtr id_isFraction;
-        static Delegate? cb_isFreeOfPatterns;
-        IntPtr id_isFreeOfPatterns;
-        static Delegate? cb_isFunction;
-        IntPtr id_isFunction;
-        static Delegate? cb_isHoldOrHoldFormOrDefer;
-        IntPtr id_isHoldOrHoldFormOrDefer;
-        static Delegate? cb_isHoldPatternOrLiteral;
-        IntPtr id_isHoldPatternOrLiteral;
-        static Delegate? cb_isHyperbolicFunction;
-        IntPtr id_isHyperbolicFunction;
-        static Delegate? cb_isImaginaryUnit;
-        IntPtr id_isImaginaryUnit;
-        static Delegate? cb_isIndeterminate;
-        IntPtr id_isIndeterminate;
-        static Delegate? cb_isInexactNumber;
-        IntPtr id_isInexactNumber;
-        static Delegate? cb_isInfinity;
-        IntPtr id_isInfinity;
-        static Delegate? cb_isInteger;
-        IntPtr id_isInteger;
-        static Delegate? cb_isIntegerResult;
-        IntPtr id_isIntegerResult;
-        static Delegate? cb_isInterval;
-        IntPtr id_isInterval;
-        static Delegate? cb_isInterval1;
-        IntPtr id_isInterval1;
-        static Delegate? cb_isList;
-        IntPtr id_isList;
-        static Delegate? cb_isList1;
-        IntPtr id_isList1;
-        static Delegate? cb_isList2;
-        IntPtr id_isList2;
-        static Delegate? cb_isList3;
-        IntPtr id_isList3;
-        static Delegate? cb_isListOfLists;
-        IntPtr id_isListOfLists;
-        static Delegate? cb_isListOfMatrices;
-        IntPtr id_isListOfMatrices;
-        static Delegate? cb_isListOfRules;
-        IntPtr id_isListOfRules;
-        static Delegate? cb_isListOrAssociation;
-        IntPtr id_isListOrAssociation;
-        static Delegate? cb_isLog;
-        IntPtr id_isLog;
-        static Delegate? cb_isMachineNumber;
-        IntPtr id_isMachineNumber;
-        static Delegate? cb_isMinusOne;
-        IntPtr id_isMinusOne;
-        static Delegate? cb_isModule;
-        IntPtr id_isModule;
-        static Delegate? cb_isModuleOrWithCondition;
-        IntPtr id_isModuleOrWithCondition;
-        static Delegate? cb_isNegative;
-        IntPtr id_isNegative;
-        static Delegate? cb_isNegativeImaginaryUnit;
-        IntPtr id_isNegativeImaginaryUnit;
-        static Delegate? cb_isNegativeInfinity;
-        IntPtr id_isNegativeInfinity;
-        static Delegate? cb_isNegativeResult;
-        IntPtr id_isNegativeResult;
-        static Delegate? cb_isNegativeSigned;
-        IntPtr id_isNegativeSigned;
         static Delegate? cb_isNonEmptyList;
-        IntPtr id_isNonEmptyList;
         static Delegate? cb_isNonNegativeResult;
-        IntPtr id_isNonNegativeResult;
         static Delegate? cb_isNonZeroComplexResult;
-        IntPtr id_isNonZeroComplexResult;
         static Delegate? cb_isNonZeroRealResult;
-        IntPtr id_isNonZeroRealResult;
         static Delegate? cb_isNot;
-        IntPtr id_isNot;
         static Delegate? cb_isNumIntValue;
-        IntPtr id_isNumIntValue;
         static Delegate? cb_isNumber;
-        IntPtr id_isNumber;
         static Delegate? cb_isNumeric;
-        IntPtr id_isNumeric;
         static Delegate? cb_isNumericAST;
-        IntPtr id_isNumericAST;
         static Delegate? cb_isNumericArgument;
-        IntPtr id_isNumericArgument;
         static Delegate? cb_isNumericArray;
-        IntPtr id_isNumericArray;
         static Delegate? cb_isNumericFunction;
-        IntPtr id_isNumericFunction;
         static Delegate? cb_isNumericMode;
-        IntPtr id_isNumericMode;
         /// <summary>
         /// isONE and isOne differ only in case. Java names are case-sensitive, so these are two
         /// distinct methods, each with its own id.
         /// </summary>
         static Delegate? cb_isONE;
-        IntPtr id_isONE;
         static Delegate? cb_isOne;
-        IntPtr id_isOne;
         static Delegate? cb_isOneIdentityAST1;
-        IntPtr id_isOneIdentityAST1;
         static Delegate? cb_isOptional;
-        IntPtr id_isOptional;
         static Delegate? cb_isOptionsPattern;
-        IntPtr id_isOptionsPattern;
         static Delegate? cb_isOr;
-        IntPtr id_isOr;
         static Delegate? cb_isOrderlessAST;
-        IntPtr id_isOrderlessAST;
         static Delegate? cb_isPattern;
-        IntPtr id_isPattern;
         static Delegate? cb_isPatternDefault;
-        IntPtr id_isPatternDefault;
         static Delegate? cb_isPatternExpr;
-        IntPtr id_isPatternExpr;
         static Delegate? cb_isPatternOptional;
-        IntPtr id_isPatternOptional;
         static Delegate? cb_isPatternTest;
-        IntPtr id_isPatternTest;
         static Delegate? cb_isPi;
-        IntPtr id_isPi;
         static Delegate? cb_isPlus;
-        IntPtr id_isPlus;
         static Delegate? cb_isPlus2;
-        IntPtr id_isPlus2;
         static Delegate? cb_isPlus3;
-        IntPtr id_isPlus3;
         static Delegate? cb_isPlusTimesPower;
-        IntPtr id_isPlusTimesPower;
         static Delegate? cb_isPolynomialStruct;
-        IntPtr id_isPolynomialStruct;
         static Delegate? cb_isPositive;
-        IntPtr id_isPositive;
         static Delegate? cb_isPositiveResult;
-        IntPtr id_isPositiveResult;
         static Delegate? cb_isPower;
-        IntPtr id_isPower;
-        static Delegate? cb_isPowerReciprocal;
-        IntPtr id_isPowerReciprocal;
-        static Delegate? cb_isPredicateFunctionSymbol;
-        IntPtr id_isPredicateFunctionSymbol;
-        static Delegate? cb_isPresent;
-        IntPtr id_isPresent;
-        static Delegate? cb_isPureFunction;
-        IntPtr id_isPureFunction;
-        static Delegate? cb_isQuantity;
-        IntPtr id_isQuantity;
-        static Delegate? cb_isRational;
-        IntPtr id_isRational;
-        static Delegate? cb_isRationalResult;
-        IntPtr id_isRationalResult;
-        static Delegate? cb_isReal;
-        IntPtr id_isReal;
-        static Delegate? cb_isRealConstant;
-        IntPtr id_isRealConstant;
-        static Delegate? cb_isRealMatrix;
-        IntPtr id_isRealMatrix;
-        static Delegate? cb_isRealNumber;
-        IntPtr id_isRealNumber;
-        static Delegate? cb_isRealResult;
-        IntPtr id_isRealResult;
-        static Delegate? cb_isRealVector;
-        IntPtr id_isRealVector;
-        static Delegate? cb_isRepeated;
-        IntPtr id_isRepeated;
-        static Delegate? cb_isRule;
-        IntPtr id_isRule;
-        static Delegate? cb_isRuleAST;
-        IntPtr id_isRuleAST;
-        static Delegate? cb_isRuleDelayed;
-        IntPtr id_isRuleDelayed;
-        static Delegate? cb_isSequence;
-        IntPtr id_isSequence;
-        static Delegate? cb_isSignedNumber;
-        IntPtr id_isSignedNumber;
-        static Delegate? cb_isSignedNumberConstant;
-        IntPtr id_isSignedNumberConstant;
-        static Delegate? cb_isSin;
-        IntPtr id_isSin;
-        static Delegate? cb_isSinh;
-        IntPtr id_isSinh;
-        static Delegate? cb_isSlot;
-        IntPtr id_isSlot;
-        static Delegate? cb_isSlotSequence;
-        IntPtr id_isSlotSequence;
-        static Delegate? cb_isSparseArray;
-        IntPtr id_isSparseArray;
-        static Delegate? cb_isSqrt;
-        IntPtr id_isSqrt;
-        static Delegate? cb_isSqrtExpr;
-        IntPtr id_isSqrtExpr;
-        static Delegate? cb_isString;
-        IntPtr id_isString;
-        static Delegate? cb_isSubscript;
-        IntPtr id_isSubscript;
-        static Delegate? cb_isSymbol;
-        IntPtr id_isSymbol;
-        static Delegate? cb_isSymbolOrPattern;
-        IntPtr id_isSymbolOrPattern;
-        static Delegate? cb_isTan;
-        IntPtr id_isTan;
-        static Delegate? cb_isTanh;
-        IntPtr id_isTanh;
-        static Delegate? cb_isTimes2;
-        IntPtr id_isTimes2;
-        static Delegate? cb_isTimes3;
         IntPtr id_isTimes3;
         static Delegate? cb_isTrue;
         IntPtr id_isTrue;
@@ -688,131 +316,60 @@ namespace Org.Renvavo.Core.Interfaces
         IntPtr id_im;
         static Delegate? cb_inc;
         IntPtr id_inc;
-        static Delegate? cb_internalFormString_ZI;
         IntPtr id_internalFormString_ZI;
-        static Delegate? cb_internalScalaString_ZI;
         IntPtr id_internalScalaString_ZI;
-        static Delegate? cb_inverse;
         IntPtr id_inverse;
-        /// <summary>
-        /// Six isAST overloads follow. They are told apart only by suffix: a String, a String and
-        /// an int, an IExpr, an IExpr and an int, an IExpr and two ints, or an IExpr, an int and an
-        /// IExpr array.
-        /// </summary>
-        static Delegate? cb_isAST_Ljava_lang_String_;
         IntPtr id_isAST_Ljava_lang_String_;
-        static Delegate? cb_isAST_Ljava_lang_String_I;
         IntPtr id_isAST_Ljava_lang_String_I;
-        static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
         IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
-        static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
         IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
-        /// <summary>
-        /// Parameter order here is an IExpr, then an int, then an IExpr array.
-        /// </summary>
-        static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
         IntPtr id_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
-        static Delegate? cb_isDerivative;
         IntPtr id_isDerivative;
-        static Delegate? cb_isDerivativeAST1;
         IntPtr id_isDerivativeAST1;
-        static Delegate? cb_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_isE;
         IntPtr id_isE;
-        static Delegate? cb_isFree_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
         IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
-        static Delegate? cb_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_isListOfRules_Z;
         IntPtr id_isListOfRules_Z;
-        static Delegate? cb_isListOfRulesOrAssociation_Z;
         IntPtr id_isListOfRulesOrAssociation_Z;
-        static Delegate? cb_isMatrix;
         IntPtr id_isMatrix;
-        static Delegate? cb_isMatrix_Z;
         IntPtr id_isMatrix_Z;
-        static Delegate? cb_isMatrixIgnore;
         IntPtr id_isMatrixIgnore;
-        static Delegate? cb_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
         IntPtr id_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
-        static Delegate? cb_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
         IntPtr id_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
-        static Delegate? cb_isNumEqualRational_Lorg_renvavo_core_interfaces_IRational_;
         IntPtr id_isNumEqualRational_Lorg_renvavo_core_interfaces_IRational_;
-        static Delegate? cb_isNumericFunction_Z;
         IntPtr id_isNumericFunction_Z;
-        static Delegate? cb_isPatternSequence_Z;
         IntPtr id_isPatternSequence_Z;
-        static Delegate? cb_isPiecewise;
         IntPtr id_isPiecewise;
-        static Delegate? cb_isPolynomial_Lorg_renvavo_core_interfaces_IAST_;
         IntPtr id_isPolynomial_Lorg_renvavo_core_interfaces_IAST_;
-        static Delegate? cb_isPolynomial_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_isPolynomial_Lorg_renvavo_core_interfaces_IExpr_;
-        /// <summary>
-        /// The J suffix marks a Java long parameter after the ISymbol, so a value passed here is
-        /// 64-bit, not an int.
-        /// </summary>
-        static Delegate? cb_isPolynomialOfMaxDegree_Lorg_renvavo_core_interfaces_ISymbol_J;
         IntPtr id_isPolynomialOfMaxDegree_Lorg_renvavo_core_interfaces_ISymbol_J;
-        static Delegate? cb_isRationalValue_Lorg_renvavo_core_interfaces_IRational_;
         IntPtr id_isRationalValue_Lorg_renvavo_core_interfaces_IRational_;
-        static Delegate? cb_isSame_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_isSame_Lorg_renvavo_core_interfaces_IExpr_;
-        /// <summary>
-        /// The D suffix marks a double parameter after the IExpr, which sets this apart from the
-        /// one-argument isSame above.
-        /// </summary>
-        static Delegate? cb_isSame_Lorg_renvavo_core_interfaces_IExpr_D;
         IntPtr id_isSame_Lorg_renvavo_core_interfaces_IExpr_D;
-        static Delegate? cb_isSpan_I;
         IntPtr id_isSpan_I;
-        static Delegate? cb_isString_Ljava_lang_String_;
         IntPtr id_isString_Ljava_lang_String_;
-        static Delegate? cb_isVector;
         IntPtr id_isVector;
-        static Delegate? cb_leafCount;
         IntPtr id_leafCount;
-        static Delegate? cb_leafCountSimplify;
         IntPtr id_leafCountSimplify;
-        static Delegate? cb_less_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_less_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_lessEqual_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_lessEqual_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_lessEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_lessEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_lessThan_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_lessThan_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_linear_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_linear_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_linearPower_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_linearPower_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_lower;
         IntPtr id_lower;
-        static Delegate? cb_minus_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_minus_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_mod_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_mod_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_multiply_I;
         IntPtr id_multiply_I;
-        static Delegate? cb_multiply_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_multiply_Lorg_renvavo_core_interfaces_IExpr_;
-        static Delegate? cb_multiplyDistributed_Lorg_renvavo_core_interfaces_IExpr_;
         IntPtr id_multiplyDistributed_Lorg_renvavo_core_interfaces_IExpr_;
         static Delegate? cb_negate;
         IntPtr id_negate;

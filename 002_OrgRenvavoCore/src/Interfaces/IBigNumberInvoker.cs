@@ -12,147 +12,6 @@ internal partial class IBigNumberInvoker : global::Java.Lang.Object, global::Org
 	/// </summary>
 	IntPtr class_ref;
 
-	/// <summary>
-	/// Callback delegates are static and shared by every instance. Method ids are per-instance
-	/// fields, so each object keeps its own slot for each Java method.
-	/// </summary>
-	static Delegate cb_imRational;
-	/// <summary>
-	/// An IntPtr field starts as IntPtr.Zero. Anything reading a slot like this must treat zero as
-	/// "not yet looked up" rather than as a usable method id.
-	/// </summary>
-	IntPtr id_imRational;
-	static Delegate cb_numericNumber;
-	IntPtr id_numericNumber;
-	static Delegate cb_reRational;
-	IntPtr id_reRational;
-	static Delegate cb_getImaginary;
-	IntPtr id_getImaginary;
-	static Delegate cb_getReal;
-	IntPtr id_getReal;
-	static Delegate cb_compareAbsValueToOne;
-	IntPtr id_compareAbsValueToOne;
-	static Delegate cb_complexArg;
-	IntPtr id_complexArg;
-	static Delegate cb_complexSign;
-	IntPtr id_complexSign;
-	static Delegate cb_eabs;
-	IntPtr id_eabs;
-	/// <summary>
-	/// Suffixes after the method name follow the Java signature letters: "_I" means an int
-	/// parameter. This keeps overloads that share a Java name in separate slots.
-	/// </summary>
-	static Delegate cb_equalsInt_I;
-	IntPtr id_equalsInt_I;
-	static Delegate cb_imDoubleValue;
-	IntPtr id_imDoubleValue;
-	/// <summary>
-	/// "_Lorg_renvavo_core_interfaces_IExpr_" encodes a parameter of the engine's IExpr object
-	/// type. The name tells the overload's parameter list without reading the binding method.
-	/// </summary>
-	static Delegate cb_linear_Lorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_linear_Lorg_renvavo_core_interfaces_IExpr_;
-	static Delegate cb_rationalFactor;
-	IntPtr id_rationalFactor;
-	static Delegate cb_reDoubleValue;
-	IntPtr id_reDoubleValue;
-	static Delegate cb_toPolarCoordinates;
-	IntPtr id_toPolarCoordinates;
-	static Delegate cb_hasComplexNumber;
-	IntPtr id_hasComplexNumber;
-	static Delegate cb_isAST;
-	IntPtr id_isAST;
-	static Delegate cb_isAST0;
-	IntPtr id_isAST0;
-	static Delegate cb_isAST1;
-	IntPtr id_isAST1;
-	static Delegate cb_isAST2;
-	IntPtr id_isAST2;
-	static Delegate cb_isAST3;
-	IntPtr id_isAST3;
-	static Delegate cb_isASTOrAssociation;
-	IntPtr id_isASTOrAssociation;
-	static Delegate cb_isAbs;
-	IntPtr id_isAbs;
-	static Delegate cb_isAllExpanded;
-	IntPtr id_isAllExpanded;
-	static Delegate cb_isAlternatives;
-	IntPtr id_isAlternatives;
-	static Delegate cb_isAnd;
-	IntPtr id_isAnd;
-	static Delegate cb_isArcCos;
-	IntPtr id_isArcCos;
-	static Delegate cb_isArcCosh;
-	IntPtr id_isArcCosh;
-	static Delegate cb_isArcSin;
-	IntPtr id_isArcSin;
-	static Delegate cb_isArcSinh;
-	IntPtr id_isArcSinh;
-	static Delegate cb_isArcTan;
-	IntPtr id_isArcTan;
-	static Delegate cb_isArcTanh;
-	IntPtr id_isArcTanh;
-	static Delegate cb_isAssociation;
-	IntPtr id_isAssociation;
-	static Delegate cb_isAtom;
-	IntPtr id_isAtom;
-	static Delegate cb_isBlank;
-	IntPtr id_isBlank;
-	static Delegate cb_isBooleanFormula;
-	IntPtr id_isBooleanFormula;
-	static Delegate cb_isBooleanFormulaSymbol;
-	IntPtr id_isBooleanFormulaSymbol;
-	static Delegate cb_isBooleanFunction;
-	IntPtr id_isBooleanFunction;
-	static Delegate cb_isBooleanResult;
-	IntPtr id_isBooleanResult;
-	static Delegate cb_isBuiltInSymbol;
-	IntPtr id_isBuiltInSymbol;
-	static Delegate cb_isComparatorFunction;
-	IntPtr id_isComparatorFunction;
-	static Delegate cb_isComparatorFunctionSymbol;
-	IntPtr id_isComparatorFunctionSymbol;
-	static Delegate cb_isComplex;
-	IntPtr id_isComplex;
-	static Delegate cb_isComplexInfinity;
-	IntPtr id_isComplexInfinity;
-	static Delegate cb_isComplexNumeric;
-	IntPtr id_isComplexNumeric;
-	static Delegate cb_isCondition;
-	IntPtr id_isCondition;
-	static Delegate cb_isConditionalExpression;
-	IntPtr id_isConditionalExpression;
-	static Delegate cb_isConjugate;
-	IntPtr id_isConjugate;
-	static Delegate cb_isConstantAttribute;
-	IntPtr id_isConstantAttribute;
-	static Delegate cb_isContinuousDistribution;
-	IntPtr id_isContinuousDistribution;
-	static Delegate cb_isCoreFunctionSymbol;
-	IntPtr id_isCoreFunctionSymbol;
-	static Delegate cb_isCos;
-	IntPtr id_isCos;
-	static Delegate cb_isCosh;
-	IntPtr id_isCosh;
-	static Delegate cb_isDataset;
-	IntPtr id_isDataset;
-	static Delegate cb_isDefer;
-	IntPtr id_isDefer;
-	static Delegate cb_isDirectedInfinity;
-	IntPtr id_isDirectedInfinity;
-	static Delegate cb_isDiscreteDistribution;
-	IntPtr id_isDiscreteDistribution;
-	static Delegate cb_isDistribution;
-	IntPtr id_isDistribution;
-	static Delegate cb_isEdge;
-	IntPtr id_isEdge;
-	static Delegate cb_isEmptyList;
-	IntPtr id_isEmptyList;
-	static Delegate cb_isEqual;
-	IntPtr id_isEqual;
-	static Delegate cb_isEvenResult;
-	IntPtr id_isEvenResult;
-	static Delegate cb_isExactNumber;
 	IntPtr id_isExactNumber;
 	static Delegate cb_isExcept;
 	IntPtr id_isExcept;
@@ -221,146 +80,40 @@ internal partial class IBigNumberInvoker : global::Java.Lang.Object, global::Org
 	static Delegate cb_isModuleOrWithCondition;
 	IntPtr id_isModuleOrWithCondition;
 	static Delegate cb_isNegative;
-	IntPtr id_isNegative;
-	static Delegate cb_isNegativeImaginaryUnit;
-	IntPtr id_isNegativeImaginaryUnit;
-	static Delegate cb_isNegativeInfinity;
-	IntPtr id_isNegativeInfinity;
-	static Delegate cb_isNegativeResult;
-	IntPtr id_isNegativeResult;
-	static Delegate cb_isNegativeSigned;
-	IntPtr id_isNegativeSigned;
-	static Delegate cb_isNonEmptyList;
-	IntPtr id_isNonEmptyList;
-	static Delegate cb_isNonNegativeResult;
-	IntPtr id_isNonNegativeResult;
-	static Delegate cb_isNonZeroComplexResult;
-	IntPtr id_isNonZeroComplexResult;
-	static Delegate cb_isNonZeroRealResult;
-	IntPtr id_isNonZeroRealResult;
-	static Delegate cb_isNot;
-	IntPtr id_isNot;
-	static Delegate cb_isNotDefined;
-	IntPtr id_isNotDefined;
-	static Delegate cb_isNumIntValue;
-	IntPtr id_isNumIntValue;
-	static Delegate cb_isNumber;
-	IntPtr id_isNumber;
-	static Delegate cb_isNumeric;
-	IntPtr id_isNumeric;
-	static Delegate cb_isNumericAST;
-	IntPtr id_isNumericAST;
-	static Delegate cb_isNumericArgument;
-	IntPtr id_isNumericArgument;
-	static Delegate cb_isNumericArray;
-	IntPtr id_isNumericArray;
-	static Delegate cb_isNumericFunction;
-	IntPtr id_isNumericFunction;
-	static Delegate cb_isNumericMode;
-	IntPtr id_isNumericMode;
-	/// <summary>
-	/// isONE and isOne are two distinct Java methods that differ only in case. Each needs its own
-	/// slot, so neither pair may be merged with the other.
-	/// </summary>
-	static Delegate cb_isONE;
-	IntPtr id_isONE;
-	static Delegate cb_isOne;
-	IntPtr id_isOne;
-	static Delegate cb_isOneIdentityAST1;
-	IntPtr id_isOneIdentityAST1;
-	static Delegate cb_isOptional;
-	IntPtr id_isOptional;
-	static Delegate cb_isOptionsPattern;
-	IntPtr id_isOptionsPattern;
-	static Delegate cb_isOr;
-	IntPtr id_isOr;
-	static Delegate cb_isOrderlessAST;
-	IntPtr id_isOrderlessAST;
-	static Delegate cb_isPattern;
-	IntPtr id_isPattern;
-	static Delegate cb_isPatternDefault;
-	IntPtr id_isPatternDefault;
-	static Delegate cb_isPatternExpr;
-	IntPtr id_isPatternExpr;
-	static Delegate cb_isPatternMatchingFunction;
-	IntPtr id_isPatternMatchingFunction;
-	static Delegate cb_isPatternOptional;
-	IntPtr id_isPatternOptional;
-	static Delegate cb_isPatternTest;
-	IntPtr id_isPatternTest;
-	static Delegate cb_isPi;
-	IntPtr id_isPi;
-	static Delegate cb_isPlus;
-	IntPtr id_isPlus;
-	static Delegate cb_isPlus2;
 	IntPtr id_isPlus2;
-	static Delegate cb_isPlus3;
 	IntPtr id_isPlus3;
-	static Delegate cb_isPlusTimesPower;
 	IntPtr id_isPlusTimesPower;
-	static Delegate cb_isPolynomialStruct;
 	IntPtr id_isPolynomialStruct;
-	static Delegate cb_isPositive;
 	IntPtr id_isPositive;
-	static Delegate cb_isPositiveResult;
 	IntPtr id_isPositiveResult;
-	static Delegate cb_isPower;
 	IntPtr id_isPower;
-	static Delegate cb_isPowerReciprocal;
 	IntPtr id_isPowerReciprocal;
-	static Delegate cb_isPredicateFunctionSymbol;
 	IntPtr id_isPredicateFunctionSymbol;
-	static Delegate cb_isPresent;
 	IntPtr id_isPresent;
-	static Delegate cb_isPureFunction;
 	IntPtr id_isPureFunction;
-	static Delegate cb_isQuantity;
 	IntPtr id_isQuantity;
-	static Delegate cb_isRational;
 	IntPtr id_isRational;
-	static Delegate cb_isRationalResult;
 	IntPtr id_isRationalResult;
-	static Delegate cb_isReal;
 	IntPtr id_isReal;
-	static Delegate cb_isRealConstant;
 	IntPtr id_isRealConstant;
-	static Delegate cb_isRealMatrix;
 	IntPtr id_isRealMatrix;
-	static Delegate cb_isRealNumber;
 	IntPtr id_isRealNumber;
-	static Delegate cb_isRealResult;
 	IntPtr id_isRealResult;
-	static Delegate cb_isRealVector;
 	IntPtr id_isRealVector;
-	static Delegate cb_isRepeated;
 	IntPtr id_isRepeated;
-	static Delegate cb_isRule;
 	IntPtr id_isRule;
-	static Delegate cb_isRuleAST;
 	IntPtr id_isRuleAST;
-	static Delegate cb_isRuleDelayed;
 	IntPtr id_isRuleDelayed;
-	static Delegate cb_isSequence;
 	IntPtr id_isSequence;
-	static Delegate cb_isSignedNumber;
 	IntPtr id_isSignedNumber;
-	static Delegate cb_isSignedNumberConstant;
 	IntPtr id_isSignedNumberConstant;
-	static Delegate cb_isSin;
 	IntPtr id_isSin;
-	static Delegate cb_isSinh;
 	IntPtr id_isSinh;
-	static Delegate cb_isSlot;
 	IntPtr id_isSlot;
-	static Delegate cb_isSlotSequence;
 	IntPtr id_isSlotSequence;
-	static Delegate cb_isSparseArray;
 	IntPtr id_isSparseArray;
-	static Delegate cb_isSqrt;
 	IntPtr id_isSqrt;
-	static Delegate cb_isSqrtExpr;
 	IntPtr id_isSqrtExpr;
-	static Delegate cb_isString;
 	IntPtr id_isString;
 	static Delegate cb_isSubscript;
 	IntPtr id_isSubscript;
@@ -470,60 +223,7 @@ internal partial class IBigNumberInvoker : global::Java.Lang.Object, global::Org
 	static Delegate cb_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
 	IntPtr id_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
 	static Delegate cb_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-	static Delegate cb_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-	/// <summary>
-	/// The two has overloads differ only in a trailing boolean ("Z"). Dropping the suffix would
-	/// make their field names collide.
-	/// </summary>
-	static Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_;
-	static Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-	IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-	static Delegate cb_head;
-	IntPtr id_head;
-	static Delegate cb_headID;
-	IntPtr id_headID;
-	static Delegate cb_hierarchy;
-	IntPtr id_hierarchy;
-	static Delegate cb_im;
-	IntPtr id_im;
-	static Delegate cb_inc;
-	IntPtr id_inc;
-	static Delegate cb_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-	/// <summary>
-	/// "_ZI" means a boolean followed by an int, in that order. The order is part of the Java
-	/// signature, so it must match exactly.
-	/// </summary>
-	static Delegate cb_internalFormString_ZI;
-	IntPtr id_internalFormString_ZI;
-	static Delegate cb_internalScalaString_ZI;
-	IntPtr id_internalScalaString_ZI;
-	static Delegate cb_inverse;
-	IntPtr id_inverse;
-	/// <summary>
-	/// isAST has many overloads, from no arguments to an IExpr, int and IExpr array. Each keeps its
-	/// own slot, so a lookup for one never serves another.
-	/// </summary>
-	static Delegate cb_isAST_Ljava_lang_String_;
-	IntPtr id_isAST_Ljava_lang_String_;
-	static Delegate cb_isAST_Ljava_lang_String_I;
-	IntPtr id_isAST_Ljava_lang_String_I;
-	static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_;
-	static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
-	IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
-	static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
-	IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
-	/// <summary>
-	/// This field pairs with the isAST overload taking an IExpr, an int and an IExpr array, in that
-	/// order.
-	/// </summary>
-	static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
 	IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
-	static Delegate cb_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
 	IntPtr id_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
 	static Delegate cb_isDerivative;
 	IntPtr id_isDerivative;

@@ -186,170 +186,104 @@ namespace Org.Renvavo.Core.Interfaces {
 #pragma warning disable 0169
 		static Delegate? cb_isComplex;
 #pragma warning restore 0169
-		IntPtr id_isComplex;
 
 #pragma warning disable 0169
-		static Delegate? cb_isComplexInfinity;
 #pragma warning restore 0169
-		IntPtr id_isComplexInfinity;
 
 #pragma warning disable 0169
-		static Delegate? cb_isComplexNumeric;
 #pragma warning restore 0169
-		IntPtr id_isComplexNumeric;
 
 #pragma warning disable 0169
-		static Delegate? cb_isCondition;
 #pragma warning restore 0169
-		IntPtr id_isCondition;
 
 #pragma warning disable 0169
-		static Delegate? cb_isConditionalExpression;
 #pragma warning restore 0169
-		IntPtr id_isConditionalExpression;
 
 #pragma warning disable 0169
-		static Delegate? cb_isConjugate;
 #pragma warning restore 0169
-		IntPtr id_isConjugate;
 
 #pragma warning disable 0169
-		static Delegate? cb_isConstantAttribute;
 #pragma warning restore 0169
-		IntPtr id_isConstantAttribute;
 
 #pragma warning disable 0169
-		static Delegate? cb_isContinuousDistribution;
 #pragma warning restore 0169
-		IntPtr id_isContinuousDistribution;
 
 #pragma warning disable 0169
-		static Delegate? cb_isCoreFunctionSymbol;
 #pragma warning restore 0169
-		IntPtr id_isCoreFunctionSymbol;
 
 #pragma warning disable 0169
-		static Delegate? cb_isCos;
 #pragma warning restore 0169
-		IntPtr id_isCos;
 
 #pragma warning disable 0169
-		static Delegate? cb_isCosh;
 #pragma warning restore 0169
-		IntPtr id_isCosh;
 
 #pragma warning disable 0169
-		static Delegate? cb_isDataset;
 #pragma warning restore 0169
-		IntPtr id_isDataset;
 
 #pragma warning disable 0169
-		static Delegate? cb_isDefer;
 #pragma warning restore 0169
-		IntPtr id_isDefer;
 
 #pragma warning disable 0169
-		static Delegate? cb_isDirectedInfinity;
 #pragma warning restore 0169
-		IntPtr id_isDirectedInfinity;
 
 #pragma warning disable 0169
-		static Delegate? cb_isDiscreteDistribution;
 #pragma warning restore 0169
-		IntPtr id_isDiscreteDistribution;
 
 #pragma warning disable 0169
-		static Delegate? cb_isDistribution;
 #pragma warning restore 0169
-		IntPtr id_isDistribution;
 
 #pragma warning disable 0169
-		static Delegate? cb_isEdge;
 #pragma warning restore 0169
-		IntPtr id_isEdge;
 
 #pragma warning disable 0169
-		static Delegate? cb_isEmptyList;
 #pragma warning restore 0169
-		IntPtr id_isEmptyList;
 
 #pragma warning disable 0169
-		static Delegate? cb_isEqual;
 #pragma warning restore 0169
-		IntPtr id_isEqual;
 
 #pragma warning disable 0169
-		static Delegate? cb_isEvenResult;
 #pragma warning restore 0169
-		IntPtr id_isEvenResult;
 
 #pragma warning disable 0169
-		static Delegate? cb_isExactNumber;
 #pragma warning restore 0169
-		IntPtr id_isExactNumber;
 
 #pragma warning disable 0169
-		static Delegate? cb_isExcept;
 #pragma warning restore 0169
-		IntPtr id_isExcept;
 
 #pragma warning disable 0169
-		static Delegate? cb_isExp;
 #pragma warning restore 0169
-		IntPtr id_isExp;
 
 #pragma warning disable 0169
-		static Delegate? cb_isExpanded;
 #pragma warning restore 0169
-		IntPtr id_isExpanded;
 
 #pragma warning disable 0169
-		static Delegate? cb_isFalse;
 #pragma warning restore 0169
-		IntPtr id_isFalse;
 
 #pragma warning disable 0169
-		static Delegate? cb_isFalseValue;
 #pragma warning restore 0169
-		IntPtr id_isFalseValue;
 
 #pragma warning disable 0169
-		static Delegate? cb_isFlatAST;
 #pragma warning restore 0169
-		IntPtr id_isFlatAST;
 
 #pragma warning disable 0169
-		static Delegate? cb_isFraction;
 #pragma warning restore 0169
-		IntPtr id_isFraction;
 
 #pragma warning disable 0169
-		static Delegate? cb_isFreeOfPatterns;
 #pragma warning restore 0169
-		IntPtr id_isFreeOfPatterns;
 
 #pragma warning disable 0169
-		static Delegate? cb_isFunction;
 #pragma warning restore 0169
-		IntPtr id_isFunction;
 
 #pragma warning disable 0169
-		static Delegate? cb_isHoldOrHoldFormOrDefer;
 #pragma warning restore 0169
-		IntPtr id_isHoldOrHoldFormOrDefer;
 
 #pragma warning disable 0169
-		static Delegate? cb_isHoldPatternOrLiteral;
 #pragma warning restore 0169
-		IntPtr id_isHoldPatternOrLiteral;
 
 #pragma warning disable 0169
-		static Delegate? cb_isHyperbolicFunction;
 #pragma warning restore 0169
-		IntPtr id_isHyperbolicFunction;
 
 #pragma warning disable 0169
-		static Delegate? cb_isImaginaryUnit;
 #pragma warning restore 0169
 		IntPtr id_isImaginaryUnit;
 
@@ -519,348 +453,242 @@ namespace Org.Renvavo.Core.Interfaces {
 		IntPtr id_isNumber;
 
 #pragma warning disable 0169
-		static Delegate? cb_isNumeric;
 #pragma warning restore 0169
 		IntPtr id_isNumeric;
 
 #pragma warning disable 0169
-		static Delegate? cb_isNumericAST;
 #pragma warning restore 0169
 		IntPtr id_isNumericAST;
 
 #pragma warning disable 0169
-		static Delegate? cb_isNumericArgument;
 #pragma warning restore 0169
 		IntPtr id_isNumericArgument;
 
 #pragma warning disable 0169
-		static Delegate? cb_isNumericArray;
 #pragma warning restore 0169
 		IntPtr id_isNumericArray;
 
 #pragma warning disable 0169
-		static Delegate? cb_isNumericFunction;
 #pragma warning restore 0169
 		IntPtr id_isNumericFunction;
 
 #pragma warning disable 0169
-		static Delegate? cb_isNumericMode;
 #pragma warning restore 0169
 		IntPtr id_isNumericMode;
 
 #pragma warning disable 0169
-		/// <summary>
-		/// isONE and isOne differ only in letter case. Java method names are case-sensitive, so
-		/// these are two separate methods with two separate slot pairs. They must not be merged.
-		/// </summary>
-		static Delegate? cb_isONE;
 #pragma warning restore 0169
 		IntPtr id_isONE;
 
 #pragma warning disable 0169
-		static Delegate? cb_isOne;
 #pragma warning restore 0169
 		IntPtr id_isOne;
 
 #pragma warning disable 0169
-		static Delegate? cb_isOneIdentityAST1;
 #pragma warning restore 0169
 		IntPtr id_isOneIdentityAST1;
 
 #pragma warning disable 0169
-		static Delegate? cb_isOptional;
 #pragma warning restore 0169
 		IntPtr id_isOptional;
 
 #pragma warning disable 0169
-		static Delegate? cb_isOptionsPattern;
 #pragma warning restore 0169
 		IntPtr id_isOptionsPattern;
 
 #pragma warning disable 0169
-		static Delegate? cb_isOr;
 #pragma warning restore 0169
 		IntPtr id_isOr;
 
 #pragma warning disable 0169
-		static Delegate? cb_isOrderlessAST;
 #pragma warning restore 0169
 		IntPtr id_isOrderlessAST;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPattern;
 #pragma warning restore 0169
 		IntPtr id_isPattern;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPatternDefault;
 #pragma warning restore 0169
 		IntPtr id_isPatternDefault;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPatternExpr;
 #pragma warning restore 0169
 		IntPtr id_isPatternExpr;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPatternMatchingFunction;
 #pragma warning restore 0169
 		IntPtr id_isPatternMatchingFunction;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPatternOptional;
 #pragma warning restore 0169
 		IntPtr id_isPatternOptional;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPatternTest;
 #pragma warning restore 0169
 		IntPtr id_isPatternTest;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPi;
 #pragma warning restore 0169
 		IntPtr id_isPi;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPlus;
 #pragma warning restore 0169
 		IntPtr id_isPlus;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPlus2;
 #pragma warning restore 0169
 		IntPtr id_isPlus2;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPlus3;
 #pragma warning restore 0169
 		IntPtr id_isPlus3;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPlusTimesPower;
 #pragma warning restore 0169
 		IntPtr id_isPlusTimesPower;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPolynomialStruct;
 #pragma warning restore 0169
 		IntPtr id_isPolynomialStruct;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPositive;
 #pragma warning restore 0169
 		IntPtr id_isPositive;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPositiveResult;
 #pragma warning restore 0169
 		IntPtr id_isPositiveResult;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPower;
 #pragma warning restore 0169
 		IntPtr id_isPower;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPowerReciprocal;
 #pragma warning restore 0169
 		IntPtr id_isPowerReciprocal;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPredicateFunctionSymbol;
 #pragma warning restore 0169
 		IntPtr id_isPredicateFunctionSymbol;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPresent;
 #pragma warning restore 0169
 		IntPtr id_isPresent;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPureFunction;
 #pragma warning restore 0169
 		IntPtr id_isPureFunction;
 
 #pragma warning disable 0169
-		static Delegate? cb_isQuantity;
 #pragma warning restore 0169
 		IntPtr id_isQuantity;
 
 #pragma warning disable 0169
-		static Delegate? cb_isRational;
 #pragma warning restore 0169
 		IntPtr id_isRational;
 
 #pragma warning disable 0169
-		static Delegate? cb_isRationalResult;
 #pragma warning restore 0169
-		IntPtr id_isRationalResult;
 
 #pragma warning disable 0169
-		static Delegate? cb_isReal;
 #pragma warning restore 0169
-		IntPtr id_isReal;
 
 #pragma warning disable 0169
-		static Delegate? cb_isRealConstant;
 #pragma warning restore 0169
-		IntPtr id_isRealConstant;
 
 #pragma warning disable 0169
-		static Delegate? cb_isRealMatrix;
 #pragma warning restore 0169
-		IntPtr id_isRealMatrix;
 
 #pragma warning disable 0169
-		static Delegate? cb_isRealNumber;
 #pragma warning restore 0169
-		IntPtr id_isRealNumber;
 
 #pragma warning disable 0169
-		static Delegate? cb_isRealResult;
 #pragma warning restore 0169
-		IntPtr id_isRealResult;
 
 #pragma warning disable 0169
-		static Delegate? cb_isRealVector;
 #pragma warning restore 0169
-		IntPtr id_isRealVector;
 
 #pragma warning disable 0169
-		static Delegate? cb_isRepeated;
 #pragma warning restore 0169
-		IntPtr id_isRepeated;
 
 #pragma warning disable 0169
-		static Delegate? cb_isRule;
 #pragma warning restore 0169
-		IntPtr id_isRule;
 
 #pragma warning disable 0169
-		static Delegate? cb_isRuleAST;
 #pragma warning restore 0169
-		IntPtr id_isRuleAST;
 
 #pragma warning disable 0169
-		static Delegate? cb_isRuleDelayed;
 #pragma warning restore 0169
-		IntPtr id_isRuleDelayed;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSequence;
 #pragma warning restore 0169
-		IntPtr id_isSequence;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSignedNumber;
 #pragma warning restore 0169
-		IntPtr id_isSignedNumber;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSignedNumberConstant;
 #pragma warning restore 0169
-		IntPtr id_isSignedNumberConstant;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSin;
 #pragma warning restore 0169
-		IntPtr id_isSin;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSinh;
 #pragma warning restore 0169
-		IntPtr id_isSinh;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSlot;
 #pragma warning restore 0169
-		IntPtr id_isSlot;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSlotSequence;
 #pragma warning restore 0169
-		IntPtr id_isSlotSequence;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSparseArray;
 #pragma warning restore 0169
-		IntPtr id_isSparseArray;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSqrt;
 #pragma warning restore 0169
-		IntPtr id_isSqrt;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSqrtExpr;
 #pragma warning restore 0169
-		IntPtr id_isSqrtExpr;
 
 #pragma warning disable 0169
-		static Delegate? cb_isString;
 #pragma warning restore 0169
-		IntPtr id_isString;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSubscript;
 #pragma warning restore 0169
-		IntPtr id_isSubscript;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSymbol;
 #pragma warning restore 0169
-		IntPtr id_isSymbol;
 
 #pragma warning disable 0169
-		static Delegate? cb_isSymbolOrPattern;
 #pragma warning restore 0169
-		IntPtr id_isSymbolOrPattern;
 
 #pragma warning disable 0169
-		static Delegate? cb_isTan;
 #pragma warning restore 0169
-		IntPtr id_isTan;
 
 #pragma warning disable 0169
-		static Delegate? cb_isTanh;
 #pragma warning restore 0169
-		IntPtr id_isTanh;
 
 #pragma warning disable 0169
-		static Delegate? cb_isTimes;
 #pragma warning restore 0169
-		IntPtr id_isTimes;
 
 #pragma warning disable 0169
-		static Delegate? cb_isTimes2;
 #pragma warning restore 0169
-		IntPtr id_isTimes2;
 
 #pragma warning disable 0169
-		static Delegate? cb_isTimes3;
 #pragma warning restore 0169
-		IntPtr id_isTimes3;
 
 #pragma warning disable 0169
-		static Delegate? cb_isTrigFunction;
 #pragma warning restore 0169
-		IntPtr id_isTrigFunction;
 
 #pragma warning disable 0169
-		static Delegate? cb_isTrue;
 #pragma warning restore 0169
-		IntPtr id_isTrue;
 
 #pragma warning disable 0169
-		static Delegate? cb_isTrueValue;
 #pragma warning restore 0169
-		IntPtr id_isTrueValue;
 
 #pragma warning disable 0169
-		static Delegate? cb_isUnevaluated;
 #pragma warning restore 0169
-		IntPtr id_isUnevaluated;
 
 #pragma warning disable 0169
 		static Delegate? cb_isUnit;
@@ -1201,109 +1029,60 @@ namespace Org.Renvavo.Core.Interfaces {
 		IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_;
 
 #pragma warning disable 0169
-		/// <summary>
-		/// This is the boolean-taking overload of isFree. The slot just above is the
-		/// single-argument form.
-		/// </summary>
-		static Delegate? cb_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
 #pragma warning restore 0169
-		IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
 
 #pragma warning disable 0169
-		static Delegate? cb_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
 #pragma warning restore 0169
-		IntPtr id_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
 
 #pragma warning disable 0169
-		static Delegate? cb_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 #pragma warning restore 0169
-		IntPtr id_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
 #pragma warning disable 0169
-		static Delegate? cb_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 #pragma warning restore 0169
-		IntPtr id_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
 #pragma warning disable 0169
-		static Delegate? cb_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 #pragma warning restore 0169
-		IntPtr id_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
 #pragma warning disable 0169
-		static Delegate? cb_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 #pragma warning restore 0169
-		IntPtr id_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
 #pragma warning disable 0169
-		static Delegate? cb_isListOfRules_Z;
 #pragma warning restore 0169
-		IntPtr id_isListOfRules_Z;
 
 #pragma warning disable 0169
-		static Delegate? cb_isListOfRulesOrAssociation_Z;
 #pragma warning restore 0169
-		IntPtr id_isListOfRulesOrAssociation_Z;
 
 #pragma warning disable 0169
-		static Delegate? cb_isMatrix;
 #pragma warning restore 0169
-		IntPtr id_isMatrix;
 
 #pragma warning disable 0169
-		/// <summary>
-		/// isMatrix with a boolean parameter is a separate overload from the parameterless isMatrix
-		/// above, and each keeps its own slot.
-		/// </summary>
-		static Delegate? cb_isMatrix_Z;
 #pragma warning restore 0169
-		IntPtr id_isMatrix_Z;
 
 #pragma warning disable 0169
-		static Delegate? cb_isMatrixIgnore;
 #pragma warning restore 0169
-		IntPtr id_isMatrixIgnore;
 
 #pragma warning disable 0169
-		static Delegate? cb_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
 #pragma warning restore 0169
-		IntPtr id_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
 
 #pragma warning disable 0169
-		static Delegate? cb_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
 #pragma warning restore 0169
-		IntPtr id_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
 
 #pragma warning disable 0169
-		static Delegate? cb_isNumEqualRational_Lorg_renvavo_core_interfaces_IRational_;
 #pragma warning restore 0169
-		IntPtr id_isNumEqualRational_Lorg_renvavo_core_interfaces_IRational_;
 
 #pragma warning disable 0169
-		static Delegate? cb_isNumericFunction_Z;
 #pragma warning restore 0169
-		IntPtr id_isNumericFunction_Z;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPatternSequence_Z;
 #pragma warning restore 0169
-		IntPtr id_isPatternSequence_Z;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPiecewise;
 #pragma warning restore 0169
-		IntPtr id_isPiecewise;
 
 #pragma warning disable 0169
-		static Delegate? cb_isPolynomial_Lorg_renvavo_core_interfaces_IAST_;
 #pragma warning restore 0169
-		IntPtr id_isPolynomial_Lorg_renvavo_core_interfaces_IAST_;
 
 #pragma warning disable 0169
-		/// <summary>
-		/// isPolynomial is overloaded on IAST and on IExpr. The two slots differ only in the class
-		/// named in the suffix.
-		/// </summary>
-		static Delegate? cb_isPolynomial_Lorg_renvavo_core_interfaces_IExpr_;
 #pragma warning restore 0169
 		IntPtr id_isPolynomial_Lorg_renvavo_core_interfaces_IExpr_;
 

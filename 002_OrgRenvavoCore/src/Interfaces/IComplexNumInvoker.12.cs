@@ -1,11 +1,8 @@
 using System;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Java.Interop;
 using Java.Lang;
 using Java.IO;
-using Java.Util;
 
 namespace Org.Renvavo.Core.Interfaces
 {

@@ -13,143 +13,40 @@ namespace Org.Renvavo.Core.Interfaces
         /// the type.
         /// </summary>
         private global::System.IntPtr class_ref;
-        /// <summary>
-        /// The cb_ fields are static, so one delegate serves all instances of this invoker.
-        /// Replacing one affects every object, not just the current one.
-        /// </summary>
-        private static global::System.Delegate cb_getImaginaryPart;
-        /// <summary>
-        /// The id_ handles are instance fields, so two instances each keep their own copy of the
-        /// same method handle. Keep the cb_/id_ names matched by suffix, because the suffix is what
-        /// ties a pair to one Java method.
-        /// </summary>
-        private global::System.IntPtr id_getImaginaryPart;
 
-        private static global::System.Delegate cb_getRealPart;
-        private global::System.IntPtr id_getRealPart;
-        /// <summary>
-        /// The suffix after the method name gives the Java parameter list.
-        /// "Lorg_renvavo_core_interfaces_IComplexNum_" means one object parameter of that
-        /// interface, so this add is not the same method as
-        /// add_Lorg_renvavo_core_interfaces_IExpr_. Dropping or shortening a suffix would merge two
-        /// overloads into one field name.
-        /// </summary>
-        private static global::System.Delegate cb_add_Lorg_renvavo_core_interfaces_IComplexNum_;
-        private global::System.IntPtr id_add_Lorg_renvavo_core_interfaces_IComplexNum_;
-        private static global::System.Delegate cb_dabs;
-        private global::System.IntPtr id_dabs;
-        private static global::System.Delegate cb_divide_Lorg_renvavo_core_interfaces_IComplexNum_;
-        private global::System.IntPtr id_divide_Lorg_renvavo_core_interfaces_IComplexNum_;
-        private static global::System.Delegate cb_leafCount;
-        private global::System.IntPtr id_leafCount;
-        private static global::System.Delegate cb_multiply_Lorg_renvavo_core_interfaces_IComplexNum_;
-        private global::System.IntPtr id_multiply_Lorg_renvavo_core_interfaces_IComplexNum_;
-        private static global::System.Delegate cb_pow_Lorg_renvavo_core_interfaces_IComplexNum_;
-        private global::System.IntPtr id_pow_Lorg_renvavo_core_interfaces_IComplexNum_;
-        private static global::System.Delegate cb_precision;
-        private global::System.IntPtr id_precision;
-        private static global::System.Delegate cb_subtract_Lorg_renvavo_core_interfaces_IComplexNum_;
-        private global::System.IntPtr id_subtract_Lorg_renvavo_core_interfaces_IComplexNum_;
-        private static global::System.Delegate cb_getImaginary;
-        private global::System.IntPtr id_getImaginary;
-        private static global::System.Delegate cb_getReal;
-        private global::System.IntPtr id_getReal;
-        private static global::System.Delegate cb_compareAbsValueToOne;
-        private global::System.IntPtr id_compareAbsValueToOne;
-        private static global::System.Delegate cb_complexArg;
-        private global::System.IntPtr id_complexArg;
-        private static global::System.Delegate cb_complexSign;
-        private global::System.IntPtr id_complexSign;
-        private static global::System.Delegate cb_eabs;
-        private global::System.IntPtr id_eabs;
-        /// <summary>
-        /// The suffix "_I" marks a single Java int parameter. equalsInt therefore takes an int, not
-        /// an expression.
-        /// </summary>
-        private static global::System.Delegate cb_equalsInt_I;
-        private global::System.IntPtr id_equalsInt_I;
-        private static global::System.Delegate cb_imDoubleValue;
-        private global::System.IntPtr id_imDoubleValue;
-        /// <summary>
-        /// linear takes an IExpr, not an IComplexNum, unlike the arithmetic methods above it.
-        /// </summary>
-        private static global::System.Delegate cb_linear_Lorg_renvavo_core_interfaces_IExpr_;
-        private global::System.IntPtr id_linear_Lorg_renvavo_core_interfaces_IExpr_;
-        private static global::System.Delegate cb_rationalFactor;
-        private global::System.IntPtr id_rationalFactor;
-        private static global::System.Delegate cb_reDoubleValue;
-        private global::System.IntPtr id_reDoubleValue;
-        private static global::System.Delegate cb_toPolarCoordinates;
-        private global::System.IntPtr id_toPolarCoordinates;
-        private static global::System.Delegate cb_hasComplexNumber;
-        private global::System.IntPtr id_hasComplexNumber;
-        private static global::System.Delegate cb_isAST;
         private global::System.IntPtr id_isAST;
-        private static global::System.Delegate cb_isAST0;
         private global::System.IntPtr id_isAST0;
-        private static global::System.Delegate cb_isAST1;
         private global::System.IntPtr id_isAST1;
-        private static global::System.Delegate cb_isAST2;
         private global::System.IntPtr id_isAST2;
-        private static global::System.Delegate cb_isAST3;
         private global::System.IntPtr id_isAST3;
-        private static global::System.Delegate cb_isASTOrAssociation;
         private global::System.IntPtr id_isASTOrAssociation;
-        private static global::System.Delegate cb_isAbs;
         private global::System.IntPtr id_isAbs;
-        private static global::System.Delegate cb_isAllExpanded;
         private global::System.IntPtr id_isAllExpanded;
-        private static global::System.Delegate cb_isAlternatives;
         private global::System.IntPtr id_isAlternatives;
-        private static global::System.Delegate cb_isAnd;
         private global::System.IntPtr id_isAnd;
-        private static global::System.Delegate cb_isArcCos;
         private global::System.IntPtr id_isArcCos;
-        private static global::System.Delegate cb_isArcCosh;
         private global::System.IntPtr id_isArcCosh;
-        private static global::System.Delegate cb_isArcSin;
         private global::System.IntPtr id_isArcSin;
-        private static global::System.Delegate cb_isArcSinh;
         private global::System.IntPtr id_isArcSinh;
-        private static global::System.Delegate cb_isArcTan;
         private global::System.IntPtr id_isArcTan;
-        private static global::System.Delegate cb_isArcTanh;
         private global::System.IntPtr id_isArcTanh;
-        private static global::System.Delegate cb_isAssociation;
         private global::System.IntPtr id_isAssociation;
-        private static global::System.Delegate cb_isAtom;
         private global::System.IntPtr id_isAtom;
-        private static global::System.Delegate cb_isBlank;
         private global::System.IntPtr id_isBlank;
-        private static global::System.Delegate cb_isBooleanFormula;
         private global::System.IntPtr id_isBooleanFormula;
-        private static global::System.Delegate cb_isBooleanFormulaSymbol;
         private global::System.IntPtr id_isBooleanFormulaSymbol;
-        private static global::System.Delegate cb_isBooleanFunction;
         private global::System.IntPtr id_isBooleanFunction;
-        private static global::System.Delegate cb_isBooleanResult;
         private global::System.IntPtr id_isBooleanResult;
-        private static global::System.Delegate cb_isBuiltInSymbol;
         private global::System.IntPtr id_isBuiltInSymbol;
-        private static global::System.Delegate cb_isComparatorFunction;
         private global::System.IntPtr id_isComparatorFunction;
-        private static global::System.Delegate cb_isComparatorFunctionSymbol;
         private global::System.IntPtr id_isComparatorFunctionSymbol;
-        private static global::System.Delegate cb_isComplex;
         private global::System.IntPtr id_isComplex;
-        private static global::System.Delegate cb_isComplexInfinity;
         private global::System.IntPtr id_isComplexInfinity;
-        private static global::System.Delegate cb_isComplexNumeric;
         private global::System.IntPtr id_isComplexNumeric;
-        private static global::System.Delegate cb_isCondition;
         private global::System.IntPtr id_isCondition;
-        private static global::System.Delegate cb_isConditionalExpression;
         private global::System.IntPtr id_isConditionalExpression;
-        private static global::System.Delegate cb_isConjugate;
         private global::System.IntPtr id_isConjugate;
-        private static global::System.Delegate cb_isConstantAttribute;
         private global::System.IntPtr id_isConstantAttribute;
-        private static global::System.Delegate cb_isContinuousDistribution;
         private global::System.IntPtr id_isContinuousDistribution;
         private static global::System.Delegate cb_isCoreFunctionSymbol;
         private global::System.IntPtr id_isCoreFunctionSymbol;
@@ -362,84 +259,6 @@ namespace Org.Renvavo.Core.Interfaces
         private global::System.IntPtr id_isRepeated;
         private static global::System.Delegate cb_isRule;
         private global::System.IntPtr id_isRule;
-        private static global::System.Delegate cb_isRuleAST;
-        private global::System.IntPtr id_isRuleAST;
-        private static global::System.Delegate cb_isRuleDelayed;
-        private global::System.IntPtr id_isRuleDelayed;
-        private static global::System.Delegate cb_isSequence;
-        private global::System.IntPtr id_isSequence;
-        private static global::System.Delegate cb_isSignedNumber;
-        private global::System.IntPtr id_isSignedNumber;
-        private static global::System.Delegate cb_isSignedNumberConstant;
-        private global::System.IntPtr id_isSignedNumberConstant;
-        private static global::System.Delegate cb_isSin;
-        private global::System.IntPtr id_isSin;
-        private static global::System.Delegate cb_isSinh;
-        private global::System.IntPtr id_isSinh;
-        private static global::System.Delegate cb_isSlot;
-        private global::System.IntPtr id_isSlot;
-        private static global::System.Delegate cb_isSlotSequence;
-        private global::System.IntPtr id_isSlotSequence;
-        private static global::System.Delegate cb_isSparseArray;
-        private global::System.IntPtr id_isSparseArray;
-        private static global::System.Delegate cb_isSqrt;
-        private global::System.IntPtr id_isSqrt;
-        private static global::System.Delegate cb_isSqrtExpr;
-        private global::System.IntPtr id_isSqrtExpr;
-        private static global::System.Delegate cb_isString;
-        private global::System.IntPtr id_isString;
-        private static global::System.Delegate cb_isSubscript;
-        private global::System.IntPtr id_isSubscript;
-        private static global::System.Delegate cb_isSymbol;
-        private global::System.IntPtr id_isSymbol;
-        private static global::System.Delegate cb_isSymbolOrPattern;
-        private global::System.IntPtr id_isSymbolOrPattern;
-        private static global::System.Delegate cb_isTan;
-        private global::System.IntPtr id_isTan;
-        private static global::System.Delegate cb_isTanh;
-        private global::System.IntPtr id_isTanh;
-        private static global::System.Delegate cb_isTimes;
-        private global::System.IntPtr id_isTimes;
-        private static global::System.Delegate cb_isTimes2;
-        private global::System.IntPtr id_isTimes2;
-        private static global::System.Delegate cb_isTimes3;
-        private global::System.IntPtr id_isTimes3;
-        private static global::System.Delegate cb_isTrigFunction;
-        private global::System.IntPtr id_isTrigFunction;
-        private static global::System.Delegate cb_isTrue;
-        private global::System.IntPtr id_isTrue;
-        private static global::System.Delegate cb_isTrueValue;
-        private global::System.IntPtr id_isTrueValue;
-        private static global::System.Delegate cb_isUnevaluated;
-        private global::System.IntPtr id_isUnevaluated;
-        private static global::System.Delegate cb_isUnit;
-        private global::System.IntPtr id_isUnit;
-        private static global::System.Delegate cb_isValue;
-        private global::System.IntPtr id_isValue;
-        private static global::System.Delegate cb_isVariable;
-        private global::System.IntPtr id_isVariable;
-        private static global::System.Delegate cb_isWith;
-        private global::System.IntPtr id_isWith;
-        /// <summary>
-        /// isZERO and isZero are also distinct methods that differ only in case. Each needs its own
-        /// cb_/id_ pair.
-        /// </summary>
-        private static global::System.Delegate cb_isZERO;
-        private global::System.IntPtr id_isZERO;
-        /// <summary>
-        /// This pair belongs to isZero. The pair above belongs to isZERO.
-        /// </summary>
-        private static global::System.Delegate cb_isZero;
-        private global::System.IntPtr id_isZero;
-        private static global::System.Delegate cb_getOptionalValue;
-        private global::System.IntPtr id_getOptionalValue;
-        private static global::System.Delegate cb_abs;
-        private global::System.IntPtr id_abs;
-        /// <summary>
-        /// This add takes an IExpr, while the earlier add takes an IComplexNum. Both pairs are
-        /// needed because each overload has its own method handle.
-        /// </summary>
-        private static global::System.Delegate cb_add_Lorg_renvavo_core_interfaces_IExpr_;
         private global::System.IntPtr id_add_Lorg_renvavo_core_interfaces_IExpr_;
         /// <summary>
         /// "_I" means an int argument. The eval flags passed here are a plain int value.
@@ -499,60 +318,6 @@ namespace Org.Renvavo.Core.Interfaces
         private static global::System.Delegate cb_first;
         private global::System.IntPtr id_first;
         private static global::System.Delegate cb_fullFormString;
-        private global::System.IntPtr id_fullFormString;
-        private static global::System.Delegate cb_gaussianIntegers;
-        private global::System.IntPtr id_gaussianIntegers;
-        private static global::System.Delegate cb_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-        private global::System.IntPtr id_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-        private static global::System.Delegate cb_getAt_I;
-        private global::System.IntPtr id_getAt_I;
-        private static global::System.Delegate cb_greater_Lorg_renvavo_core_interfaces_IExpr_;
-        private global::System.IntPtr id_greater_Lorg_renvavo_core_interfaces_IExpr_;
-        private static global::System.Delegate cb_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-        private global::System.IntPtr id_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-        private static global::System.Delegate cb_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-        private global::System.IntPtr id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-        private static global::System.Delegate cb_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-        private global::System.IntPtr id_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-        private static global::System.Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_;
-        private global::System.IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_;
-        /// <summary>
-        /// The trailing "Z" adds a Java boolean parameter. This has(IExpr, boolean) is distinct
-        /// from the one-argument has above.
-        /// </summary>
-        private static global::System.Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-        private global::System.IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-        private static global::System.Delegate cb_head;
-        private global::System.IntPtr id_head;
-        private static global::System.Delegate cb_headID;
-        private global::System.IntPtr id_headID;
-        private static global::System.Delegate cb_hierarchy;
-        private global::System.IntPtr id_hierarchy;
-        private static global::System.Delegate cb_im;
-        private global::System.IntPtr id_im;
-        private static global::System.Delegate cb_inc;
-        private global::System.IntPtr id_inc;
-        private static global::System.Delegate cb_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-        private global::System.IntPtr id_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-        /// <summary>
-        /// "ZI" means a boolean followed by an int. internalScalaString below has the same
-        /// parameter list.
-        /// </summary>
-        private static global::System.Delegate cb_internalFormString_ZI;
-        private global::System.IntPtr id_internalFormString_ZI;
-        private static global::System.Delegate cb_internalScalaString_ZI;
-        private global::System.IntPtr id_internalScalaString_ZI;
-        private static global::System.Delegate cb_inverse;
-        private global::System.IntPtr id_inverse;
-        /// <summary>
-        /// The isAST overloads below are told apart only by their suffixes. A parameter list can be
-        /// a String, a String with an int, an IExpr, or an IExpr with one int, two ints, or an int
-        /// and an IExpr array.
-        /// </summary>
-        private static global::System.Delegate cb_isAST_Ljava_lang_String_;
-        private global::System.IntPtr id_isAST_Ljava_lang_String_;
-        private static global::System.Delegate cb_isAST_Ljava_lang_String_I;
-        private global::System.IntPtr id_isAST_Ljava_lang_String_I;
         private static global::System.Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_;
         private global::System.IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_;
         private static global::System.Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_I;

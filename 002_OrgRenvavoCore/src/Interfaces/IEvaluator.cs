@@ -4,7 +4,6 @@ namespace Org.Renvavo.Core.Interfaces;
 
 using Java.Interop;
 using Java.Lang;
-using Java.Util;
 using Android.Runtime;
 
 /// <summary>

@@ -156,155 +156,40 @@ namespace Org.Renvavo.Core.Interfaces {
 		IntPtr id_isIntegerResult;
 		static Delegate? cb_isInterval;
 		IntPtr id_isInterval;
-		/// <summary>
-		/// isInterval and isInterval1 are separate Java methods and keep separate IDs. The trailing
-		/// digit is part of the Java name and is not a JNI signature suffix. The same goes for
-		/// isList1 to isList3, isAST0 to isAST3, isPlus2, isPlus3, isTimes2, isTimes3 and
-		/// isOneIdentityAST1.
-		/// </summary>
-		static Delegate? cb_isInterval1;
-		IntPtr id_isInterval1;
-		static Delegate? cb_isList;
-		IntPtr id_isList;
-		static Delegate? cb_isList1;
-		IntPtr id_isList1;
-		static Delegate? cb_isList2;
-		IntPtr id_isList2;
-		static Delegate? cb_isList3;
-		IntPtr id_isList3;
-		static Delegate? cb_isListOfLists;
-		IntPtr id_isListOfLists;
-		static Delegate? cb_isListOfMatrices;
-		IntPtr id_isListOfMatrices;
-		static Delegate? cb_isListOfRules;
-		IntPtr id_isListOfRules;
-		static Delegate? cb_isListOrAssociation;
-		IntPtr id_isListOrAssociation;
-		static Delegate? cb_isLog;
-		IntPtr id_isLog;
-		static Delegate? cb_isMachineNumber;
-		IntPtr id_isMachineNumber;
-		static Delegate? cb_isMinusOne;
-		IntPtr id_isMinusOne;
-		static Delegate? cb_isModule;
-		IntPtr id_isModule;
-		static Delegate? cb_isModuleOrWithCondition;
-		IntPtr id_isModuleOrWithCondition;
-		static Delegate? cb_isNegative;
-		IntPtr id_isNegative;
-		static Delegate? cb_isNegativeImaginaryUnit;
-		IntPtr id_isNegativeImaginaryUnit;
-		static Delegate? cb_isNegativeInfinity;
-		IntPtr id_isNegativeInfinity;
-		static Delegate? cb_isNegativeResult;
-		IntPtr id_isNegativeResult;
-		static Delegate? cb_isNegativeSigned;
-		IntPtr id_isNegativeSigned;
-		static Delegate? cb_isNonEmptyList;
-		IntPtr id_isNonEmptyList;
-		static Delegate? cb_isNonNegativeResult;
-		IntPtr id_isNonNegativeResult;
-		static Delegate? cb_isNonZeroComplexResult;
-		IntPtr id_isNonZeroComplexResult;
-		static Delegate? cb_isNonZeroRealResult;
-		IntPtr id_isNonZeroRealResult;
-		static Delegate? cb_isNot;
-		IntPtr id_isNot;
-		static Delegate? cb_isNotDefined;
-		IntPtr id_isNotDefined;
-		static Delegate? cb_isNumIntValue;
-		IntPtr id_isNumIntValue;
-		static Delegate? cb_isNumber;
-		IntPtr id_isNumber;
-		static Delegate? cb_isNumeric;
-		IntPtr id_isNumeric;
-		static Delegate? cb_isNumericAST;
-		IntPtr id_isNumericAST;
-		static Delegate? cb_isNumericArgument;
-		IntPtr id_isNumericArgument;
-		static Delegate? cb_isNumericArray;
-		IntPtr id_isNumericArray;
-		static Delegate? cb_isNumericFunction;
-		IntPtr id_isNumericFunction;
-		static Delegate? cb_isNumericMode;
-		IntPtr id_isNumericMode;
-		/// <summary>
-		/// isONE and isOne are two different Java methods, because Java names are case-sensitive.
-		/// Each needs its own callback and ID, so do not merge them.
-		/// </summary>
-		static Delegate? cb_isONE;
-		IntPtr id_isONE;
-		static Delegate? cb_isOne;
-		IntPtr id_isOne;
-		static Delegate? cb_isOneIdentityAST1;
 		IntPtr id_isOneIdentityAST1;
-		static Delegate? cb_isOptional;
 		IntPtr id_isOptional;
-		static Delegate? cb_isOptionsPattern;
 		IntPtr id_isOptionsPattern;
-		static Delegate? cb_isOr;
 		IntPtr id_isOr;
-		static Delegate? cb_isOrderlessAST;
 		IntPtr id_isOrderlessAST;
-		static Delegate? cb_isPattern;
 		IntPtr id_isPattern;
-		static Delegate? cb_isPatternDefault;
 		IntPtr id_isPatternDefault;
-		static Delegate? cb_isPatternExpr;
 		IntPtr id_isPatternExpr;
-		static Delegate? cb_isPatternMatchingFunction;
 		IntPtr id_isPatternMatchingFunction;
-		static Delegate? cb_isPatternOptional;
 		IntPtr id_isPatternOptional;
-		static Delegate? cb_isPatternTest;
 		IntPtr id_isPatternTest;
-		static Delegate? cb_isPi;
 		IntPtr id_isPi;
-		static Delegate? cb_isPlus;
 		IntPtr id_isPlus;
-		static Delegate? cb_isPlus2;
 		IntPtr id_isPlus2;
-		static Delegate? cb_isPlus3;
 		IntPtr id_isPlus3;
-		static Delegate? cb_isPlusTimesPower;
 		IntPtr id_isPlusTimesPower;
-		static Delegate? cb_isPolynomialStruct;
 		IntPtr id_isPolynomialStruct;
-		static Delegate? cb_isPositive;
 		IntPtr id_isPositive;
-		static Delegate? cb_isPositiveResult;
 		IntPtr id_isPositiveResult;
-		static Delegate? cb_isPower;
 		IntPtr id_isPower;
-		static Delegate? cb_isPowerReciprocal;
 		IntPtr id_isPowerReciprocal;
-		static Delegate? cb_isPredicateFunctionSymbol;
 		IntPtr id_isPredicateFunctionSymbol;
-		static Delegate? cb_isPresent;
 		IntPtr id_isPresent;
-		static Delegate? cb_isPureFunction;
 		IntPtr id_isPureFunction;
-		static Delegate? cb_isQuantity;
 		IntPtr id_isQuantity;
-		static Delegate? cb_isRational;
 		IntPtr id_isRational;
-		static Delegate? cb_isRationalResult;
 		IntPtr id_isRationalResult;
-		static Delegate? cb_isReal;
 		IntPtr id_isReal;
-		static Delegate? cb_isRealConstant;
 		IntPtr id_isRealConstant;
-		static Delegate? cb_isRealMatrix;
 		IntPtr id_isRealMatrix;
-		static Delegate? cb_isRealNumber;
 		IntPtr id_isRealNumber;
-		static Delegate? cb_isRealResult;
 		IntPtr id_isRealResult;
-		static Delegate? cb_isRealVector;
 		IntPtr id_isRealVector;
-		static Delegate? cb_isRepeated;
 		IntPtr id_isRepeated;
-		static Delegate? cb_isRule;
 		IntPtr id_isRule;
 		static Delegate? cb_isRuleAST;
 		IntPtr id_isRuleAST;
@@ -447,62 +332,6 @@ namespace Org.Renvavo.Core.Interfaces {
 		IntPtr id_first;
 		static Delegate? cb_fullFormString;
 		IntPtr id_fullFormString;
-		static Delegate? cb_gaussianIntegers;
-		IntPtr id_gaussianIntegers;
-		static Delegate? cb_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate? cb_getAt_I;
-		IntPtr id_getAt_I;
-		static Delegate? cb_greater_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greater_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate? cb_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate? cb_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate? cb_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate? cb_has_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_;
-		/// <summary>
-		/// There are two has overloads. One takes an IExpr, and the other takes an IExpr followed
-		/// by a boolean, shown by the trailing Z. They share a Java name, so only the suffix tells
-		/// their fields apart.
-		/// </summary>
-		static Delegate? cb_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-		IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-		static Delegate? cb_head;
-		IntPtr id_head;
-		static Delegate? cb_headID;
-		IntPtr id_headID;
-		static Delegate? cb_hierarchy;
-		IntPtr id_hierarchy;
-		static Delegate? cb_im;
-		IntPtr id_im;
-		static Delegate? cb_inc;
-		IntPtr id_inc;
-		static Delegate? cb_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-		/// <summary>
-		/// "_ZI" means a boolean parameter followed by an int. The letters appear in the same order
-		/// as the Java parameters.
-		/// </summary>
-		static Delegate? cb_internalFormString_ZI;
-		IntPtr id_internalFormString_ZI;
-		static Delegate? cb_internalScalaString_ZI;
-		IntPtr id_internalScalaString_ZI;
-		static Delegate? cb_inverse;
-		IntPtr id_inverse;
-		/// <summary>
-		/// Several isAST overloads follow: one with a String, one with a String and an int, and
-		/// others with an IExpr plus int, int-int or int-array parameters. Each overload is its own
-		/// Java method with its own ID. They are also distinct from the parameterless isAST and the
-		/// numbered isAST0 to isAST3 declared above.
-		/// </summary>
-		static Delegate? cb_isAST_Ljava_lang_String_;
-		IntPtr id_isAST_Ljava_lang_String_;
-		static Delegate? cb_isAST_Ljava_lang_String_I;
-		IntPtr id_isAST_Ljava_lang_String_I;
-		static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_;
 		static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
 		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_I;

@@ -69,57 +69,6 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate cb_isProbablePrime_I;
 		nint id_isProbablePrime_I;
 		static Delegate cb_jacobiSymbol_Lorg_renvavo_core_interfaces_IInteger_;
-		nint id_jacobiSymbol_Lorg_renvavo_core_interfaces_IInteger_;
-		static Delegate cb_jacobiSymbolF;
-		nint id_jacobiSymbolF;
-		static Delegate cb_jacobiSymbolG_Lorg_renvavo_core_interfaces_IInteger_;
-		nint id_jacobiSymbolG_Lorg_renvavo_core_interfaces_IInteger_;
-		static Delegate cb_lcm_Lorg_renvavo_core_interfaces_IInteger_;
-		nint id_lcm_Lorg_renvavo_core_interfaces_IInteger_;
-		static Delegate cb_longValue;
-		nint id_longValue;
-		/// <summary>
-		/// mod is declared three times: with an int (mod_I), with an IInteger, and, further down,
-		/// with an IRational and an IExpr. Each overload needs its own pair of fields.
-		/// </summary>
-		static Delegate cb_mod_I;
-		nint id_mod_I;
-		static Delegate cb_mod_Lorg_renvavo_core_interfaces_IInteger_;
-		nint id_mod_Lorg_renvavo_core_interfaces_IInteger_;
-		static Delegate cb_modInverse_Lorg_renvavo_core_interfaces_IInteger_;
-		nint id_modInverse_Lorg_renvavo_core_interfaces_IInteger_;
-		/// <summary>
-		/// modPow takes two IInteger arguments, so both object types appear in the suffix. The
-		/// order of the parameters in the suffix follows the Java signature.
-		/// </summary>
-		static Delegate cb_modPow_Lorg_renvavo_core_interfaces_IInteger_Lorg_renvavo_core_interfaces_IInteger_;
-		nint id_modPow_Lorg_renvavo_core_interfaces_IInteger_Lorg_renvavo_core_interfaces_IInteger_;
-		static Delegate cb_moebiusMu;
-		nint id_moebiusMu;
-		static Delegate cb_multiply_Lorg_renvavo_core_interfaces_IInteger_;
-		nint id_multiply_Lorg_renvavo_core_interfaces_IInteger_;
-		static Delegate cb_nthRoot_I;
-		nint id_nthRoot_I;
-		static Delegate cb_nthRootSplit_I;
-		nint id_nthRootSplit_I;
-		static Delegate cb_primitiveRootList;
-		nint id_primitiveRootList;
-		static Delegate cb_quotient_Lorg_renvavo_core_interfaces_IInteger_;
-		nint id_quotient_Lorg_renvavo_core_interfaces_IInteger_;
-		static Delegate cb_shiftLeft_I;
-		nint id_shiftLeft_I;
-		static Delegate cb_shiftRight_I;
-		nint id_shiftRight_I;
-		static Delegate cb_subtract_Lorg_renvavo_core_interfaces_IInteger_;
-		nint id_subtract_Lorg_renvavo_core_interfaces_IInteger_;
-		static Delegate cb_toBigNumerator;
-		nint id_toBigNumerator;
-		/// <summary>
-		/// This group belongs to the IRational interface that the invoker also implements. The
-		/// names repeat methods from IInteger (add, multiply, subtract, mod), but the parameter
-		/// types differ, so each one is a separate Java method with a separate ID.
-		/// </summary>
-		static Delegate cb_getDenominator;
 		nint id_getDenominator;
 		static Delegate cb_getNumerator;
 		nint id_getNumerator;
@@ -455,76 +404,6 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate cb_isPureFunction;
 		nint id_isPureFunction;
 		static Delegate cb_isQuantity;
-		nint id_isQuantity;
-		static Delegate cb_isRational;
-		nint id_isRational;
-		static Delegate cb_isRationalResult;
-		nint id_isRationalResult;
-		static Delegate cb_isReal;
-		nint id_isReal;
-		static Delegate cb_isRealConstant;
-		nint id_isRealConstant;
-		static Delegate cb_isRealMatrix;
-		nint id_isRealMatrix;
-		static Delegate cb_isRealNumber;
-		nint id_isRealNumber;
-		static Delegate cb_isRealResult;
-		nint id_isRealResult;
-		static Delegate cb_isRealVector;
-		nint id_isRealVector;
-		static Delegate cb_isRepeated;
-		nint id_isRepeated;
-		static Delegate cb_isRule;
-		nint id_isRule;
-		static Delegate cb_isRuleAST;
-		nint id_isRuleAST;
-		static Delegate cb_isRuleDelayed;
-		nint id_isRuleDelayed;
-		static Delegate cb_isSequence;
-		nint id_isSequence;
-		static Delegate cb_isSignedNumber;
-		nint id_isSignedNumber;
-		static Delegate cb_isSignedNumberConstant;
-		nint id_isSignedNumberConstant;
-		static Delegate cb_isSin;
-		nint id_isSin;
-		static Delegate cb_isSinh;
-		nint id_isSinh;
-		static Delegate cb_isSlot;
-		nint id_isSlot;
-		static Delegate cb_isSlotSequence;
-		nint id_isSlotSequence;
-		static Delegate cb_isSparseArray;
-		nint id_isSparseArray;
-		static Delegate cb_isSqrt;
-		nint id_isSqrt;
-		static Delegate cb_isSqrtExpr;
-		nint id_isSqrtExpr;
-		static Delegate cb_isString;
-		nint id_isString;
-		static Delegate cb_isSubscript;
-		nint id_isSubscript;
-		static Delegate cb_isSymbol;
-		nint id_isSymbol;
-		static Delegate cb_isSymbolOrPattern;
-		nint id_isSymbolOrPattern;
-		static Delegate cb_isTan;
-		nint id_isTan;
-		static Delegate cb_isTanh;
-		nint id_isTanh;
-		static Delegate cb_isTimes;
-		nint id_isTimes;
-		static Delegate cb_isTimes2;
-		nint id_isTimes2;
-		static Delegate cb_isTimes3;
-		nint id_isTimes3;
-		static Delegate cb_isTrigFunction;
-		nint id_isTrigFunction;
-		static Delegate cb_isTrue;
-		nint id_isTrue;
-		static Delegate cb_isTrueValue;
-		nint id_isTrueValue;
-		static Delegate cb_isUnevaluated;
 		nint id_isUnevaluated;
 		static Delegate cb_isUnit;
 		nint id_isUnit;
@@ -628,52 +507,34 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate cb_inc;
 		nint id_inc;
 		static Delegate cb_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
 		/// <summary>
 		/// ZI means a boolean followed by an int, in that order.
 		/// </summary>
 		static Delegate cb_internalFormString_ZI;
-		nint id_internalFormString_ZI;
 		static Delegate cb_internalScalaString_ZI;
-		nint id_internalScalaString_ZI;
 		static Delegate cb_inverse;
-		nint id_inverse;
 		/// <summary>
 		/// isAST is overloaded six ways: with a String, a String plus int, an IExpr, an IExpr plus
 		/// int, an IExpr plus two ints, and an IExpr plus int plus an IExpr array. The
 		/// parameterless isAST earlier is a seventh. Each needs its own ID.
 		/// </summary>
 		static Delegate cb_isAST_Ljava_lang_String_;
-		nint id_isAST_Ljava_lang_String_;
 		static Delegate cb_isAST_Ljava_lang_String_I;
-		nint id_isAST_Ljava_lang_String_I;
 		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_isAST_Lorg_renvavo_core_interfaces_IExpr_;
 		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
-		nint id_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
 		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
-		nint id_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
 		/// <summary>
 		/// The parameters here are an IExpr, then an int, then an IExpr array.
 		/// </summary>
 		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
-		nint id_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
 		static Delegate cb_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
-		nint id_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
 		static Delegate cb_isDerivative;
-		nint id_isDerivative;
 		static Delegate cb_isDerivativeAST1;
-		nint id_isDerivativeAST1;
 		static Delegate cb_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
 		static Delegate cb_isE;
-		nint id_isE;
 		static Delegate cb_isEvalFlagOff_I;
-		nint id_isEvalFlagOff_I;
 		static Delegate cb_isEvalFlagOn_I;
-		nint id_isEvalFlagOn_I;
 		static Delegate cb_isFree_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_isFree_Lorg_renvavo_core_interfaces_IExpr_;
 		static Delegate cb_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
 		nint id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
 		static Delegate cb_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;

@@ -170,203 +170,72 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate cb_equalsInt_I;
 		IntPtr id_equalsInt_I;
 
-		static Delegate cb_imDoubleValue;
-		IntPtr id_imDoubleValue;
 
-		static Delegate cb_linear_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_linear_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_rationalFactor;
-		IntPtr id_rationalFactor;
 
-		static Delegate cb_reDoubleValue;
-		IntPtr id_reDoubleValue;
 
-		static Delegate cb_hasComplexNumber;
-		IntPtr id_hasComplexNumber;
 
-		static Delegate cb_isAST;
-		IntPtr id_isAST;
 
-		static Delegate cb_isAST0;
-		IntPtr id_isAST0;
 
-		static Delegate cb_isAST1;
-		IntPtr id_isAST1;
 
-		static Delegate cb_isAST2;
-		IntPtr id_isAST2;
 
-		static Delegate cb_isAST3;
-		IntPtr id_isAST3;
 
-		static Delegate cb_isASTOrAssociation;
-		IntPtr id_isASTOrAssociation;
 
-		static Delegate cb_isAbs;
-		IntPtr id_isAbs;
 
-		static Delegate cb_isAllExpanded;
-		IntPtr id_isAllExpanded;
 
-		static Delegate cb_isAlternatives;
-		IntPtr id_isAlternatives;
 
-		static Delegate cb_isAnd;
-		IntPtr id_isAnd;
 
-		static Delegate cb_isArcCos;
-		IntPtr id_isArcCos;
 
-		static Delegate cb_isArcCosh;
-		IntPtr id_isArcCosh;
 
-		static Delegate cb_isArcSin;
-		IntPtr id_isArcSin;
 
-		static Delegate cb_isArcSinh;
-		IntPtr id_isArcSinh;
 
-		static Delegate cb_isArcTan;
-		IntPtr id_isArcTan;
 
-		static Delegate cb_isArcTanh;
-		IntPtr id_isArcTanh;
 
-		static Delegate cb_isAssociation;
-		IntPtr id_isAssociation;
 
-		static Delegate cb_isAtom;
-		IntPtr id_isAtom;
 
-		static Delegate cb_isBlank;
-		IntPtr id_isBlank;
 
-		static Delegate cb_isBooleanFormula;
-		IntPtr id_isBooleanFormula;
 
-		static Delegate cb_isBooleanFormulaSymbol;
-		IntPtr id_isBooleanFormulaSymbol;
 
-		static Delegate cb_isBooleanFunction;
-		IntPtr id_isBooleanFunction;
 
-		static Delegate cb_isBooleanResult;
-		IntPtr id_isBooleanResult;
 
-		static Delegate cb_isBuiltInSymbol;
-		IntPtr id_isBuiltInSymbol;
 
-		static Delegate cb_isComparatorFunction;
-		IntPtr id_isComparatorFunction;
 
-		static Delegate cb_isComparatorFunctionSymbol;
-		IntPtr id_isComparatorFunctionSymbol;
 
-		static Delegate cb_isComplex;
-		IntPtr id_isComplex;
 
-		static Delegate cb_isComplexInfinity;
-		IntPtr id_isComplexInfinity;
 
-		static Delegate cb_isComplexNumeric;
-		IntPtr id_isComplexNumeric;
 
-		static Delegate cb_isCondition;
-		IntPtr id_isCondition;
 
-		static Delegate cb_isConditionalExpression;
-		IntPtr id_isConditionalExpression;
 
-		static Delegate cb_isConjugate;
-		IntPtr id_isConjugate;
 
-		static Delegate cb_isConstantAttribute;
-		IntPtr id_isConstantAttribute;
 
-		static Delegate cb_isContinuousDistribution;
-		IntPtr id_isContinuousDistribution;
 
-		static Delegate cb_isCoreFunctionSymbol;
-		IntPtr id_isCoreFunctionSymbol;
 
-		static Delegate cb_isCos;
-		IntPtr id_isCos;
 
-		static Delegate cb_isCosh;
-		IntPtr id_isCosh;
 
-		static Delegate cb_isDataset;
-		IntPtr id_isDataset;
 
-		static Delegate cb_isDefer;
-		IntPtr id_isDefer;
 
-		static Delegate cb_isDirectedInfinity;
-		IntPtr id_isDirectedInfinity;
 
-		static Delegate cb_isDiscreteDistribution;
-		IntPtr id_isDiscreteDistribution;
 
-		static Delegate cb_isDistribution;
-		IntPtr id_isDistribution;
 
-		static Delegate cb_isEdge;
-		IntPtr id_isEdge;
 
-		static Delegate cb_isEmptyList;
-		IntPtr id_isEmptyList;
 
-		static Delegate cb_isEqual;
-		IntPtr id_isEqual;
 
-		static Delegate cb_isEvenResult;
-		IntPtr id_isEvenResult;
 
-		static Delegate cb_isExactNumber;
-		IntPtr id_isExactNumber;
 
-		static Delegate cb_isExcept;
-		IntPtr id_isExcept;
 
-		static Delegate cb_isExp;
-		IntPtr id_isExp;
 
-		static Delegate cb_isExpanded;
-		IntPtr id_isExpanded;
 
-		static Delegate cb_isFalse;
-		IntPtr id_isFalse;
 
-		static Delegate cb_isFalseValue;
-		IntPtr id_isFalseValue;
 
-		static Delegate cb_isFlatAST;
-		IntPtr id_isFlatAST;
 
-		static Delegate cb_isFraction;
-		IntPtr id_isFraction;
 
-		static Delegate cb_isFreeOfPatterns;
-		IntPtr id_isFreeOfPatterns;
 
-		static Delegate cb_isFunction;
-		IntPtr id_isFunction;
 
-		static Delegate cb_isHoldOrHoldFormOrDefer;
-		IntPtr id_isHoldOrHoldFormOrDefer;
 
-		static Delegate cb_isHoldPatternOrLiteral;
-		IntPtr id_isHoldPatternOrLiteral;
 
-		static Delegate cb_isHyperbolicFunction;
-		IntPtr id_isHyperbolicFunction;
 
-		static Delegate cb_isImaginaryUnit;
-		IntPtr id_isImaginaryUnit;
 
-		static Delegate cb_isIndeterminate;
-		IntPtr id_isIndeterminate;
 
 		static Delegate cb_isInexactNumber;
 		IntPtr id_isInexactNumber;
@@ -580,106 +449,72 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate cb_isRule;
 		IntPtr id_isRule;
 
-		static Delegate cb_isRuleAST;
 		IntPtr id_isRuleAST;
 
-		static Delegate cb_isRuleDelayed;
 		IntPtr id_isRuleDelayed;
 
-		static Delegate cb_isSequence;
 		IntPtr id_isSequence;
 
-		static Delegate cb_isSignedNumber;
 		IntPtr id_isSignedNumber;
 
-		static Delegate cb_isSignedNumberConstant;
 		IntPtr id_isSignedNumberConstant;
 
-		static Delegate cb_isSin;
 		IntPtr id_isSin;
 
-		static Delegate cb_isSinh;
 		IntPtr id_isSinh;
 
-		static Delegate cb_isSlot;
 		IntPtr id_isSlot;
 
-		static Delegate cb_isSlotSequence;
 		IntPtr id_isSlotSequence;
 
-		static Delegate cb_isSparseArray;
 		IntPtr id_isSparseArray;
 
-		static Delegate cb_isSqrt;
 		IntPtr id_isSqrt;
 
-		static Delegate cb_isSqrtExpr;
 		IntPtr id_isSqrtExpr;
 
-		static Delegate cb_isString;
 		IntPtr id_isString;
 
-		static Delegate cb_isSubscript;
 		IntPtr id_isSubscript;
 
-		static Delegate cb_isSymbol;
 		IntPtr id_isSymbol;
 
-		static Delegate cb_isSymbolOrPattern;
 		IntPtr id_isSymbolOrPattern;
 
-		static Delegate cb_isTan;
 		IntPtr id_isTan;
 
-		static Delegate cb_isTanh;
 		IntPtr id_isTanh;
 
-		static Delegate cb_isTimes;
 		IntPtr id_isTimes;
 
-		static Delegate cb_isTimes2;
 		IntPtr id_isTimes2;
 
-		static Delegate cb_isTimes3;
 		IntPtr id_isTimes3;
 
-		static Delegate cb_isTrigFunction;
 		IntPtr id_isTrigFunction;
 
-		static Delegate cb_isTrue;
 		IntPtr id_isTrue;
 
-		static Delegate cb_isTrueValue;
 		IntPtr id_isTrueValue;
 
-		static Delegate cb_isUnevaluated;
 		IntPtr id_isUnevaluated;
 
-		static Delegate cb_isUnit;
 		IntPtr id_isUnit;
 
-		static Delegate cb_isValue;
 		IntPtr id_isValue;
 
-		static Delegate cb_isVariable;
 		IntPtr id_isVariable;
 
-		static Delegate cb_isWith;
 		IntPtr id_isWith;
 
-		static Delegate cb_isZERO;
 		IntPtr id_isZERO;
 
-		static Delegate cb_getOptionalValue;
 		IntPtr id_getOptionalValue;
 
-		static Delegate cb_abs;
 		IntPtr id_abs;
 
-		static Delegate cb_add_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_add_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_addEvalFlags_I;
 		IntPtr id_addEvalFlags_I;
 
 		static Delegate cb_and_Lorg_renvavo_core_interfaces_IExpr_;
@@ -752,81 +587,25 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate cb_gaussianIntegers;
 		IntPtr id_gaussianIntegers;
 
-		static Delegate cb_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_gcd_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_getAt_I;
-		IntPtr id_getAt_I;
 
-		static Delegate cb_greater_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greater_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-		/// <summary>
-		/// There are two overloads of "has". This one takes only an IExpr, and the next one adds a
-		/// trailing boolean (Z). The same split applies to isFree, which exists with and without
-		/// the boolean.
-		/// </summary>
-		static Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-		IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_Z;
 
-		static Delegate cb_head;
-		IntPtr id_head;
 
-		static Delegate cb_headID;
-		IntPtr id_headID;
 
-		static Delegate cb_hierarchy;
-		IntPtr id_hierarchy;
 
-		static Delegate cb_im;
-		IntPtr id_im;
 
-		static Delegate cb_inc;
-		IntPtr id_inc;
 
-		static Delegate cb_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
 
-		/// <summary>
-		/// A mixed suffix such as ZI lists the primitives in parameter order, here a boolean then
-		/// an int. The same rule gives ILorg_renvavo_core_interfaces_IExpr_ on equalsAt, which
-		/// takes an int then an IExpr.
-		/// </summary>
-		static Delegate cb_internalFormString_ZI;
-		IntPtr id_internalFormString_ZI;
 
-		static Delegate cb_internalScalaString_ZI;
-		IntPtr id_internalScalaString_ZI;
 
-		static Delegate cb_inverse;
-		IntPtr id_inverse;
 
-		/// <summary>
-		/// isAST comes in many arities, from no arguments through String, String plus int, IExpr,
-		/// IExpr plus int, IExpr plus two ints, and IExpr plus int plus IExpr[]. Each needs its own
-		/// slot pair. The bare cb_isAST at the top of this group is the overload with no
-		/// parameters.
-		/// </summary>
-		static Delegate cb_isAST_Ljava_lang_String_;
-		IntPtr id_isAST_Ljava_lang_String_;
 
-		static Delegate cb_isAST_Ljava_lang_String_I;
-		IntPtr id_isAST_Ljava_lang_String_I;
 
-		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_;
 
 		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
 		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
@@ -954,64 +733,44 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate cb_isVector;
 		IntPtr id_isVector;
 
-		static Delegate cb_last;
 		IntPtr id_last;
 
-		static Delegate cb_leafCount;
 		IntPtr id_leafCount;
 
-		static Delegate cb_leafCountSimplify;
 		IntPtr id_leafCountSimplify;
 
-		static Delegate cb_less_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_less_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_lessEqual_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_lessEqual_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_lessEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_lessEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_lessThan_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_lessThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_linearPower_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_linearPower_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_minus_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_minus_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_mod_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_mod_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_multiply_I;
 		IntPtr id_multiply_I;
 
-		static Delegate cb_multiply_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_multiply_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_multiplyDistributed_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_multiplyDistributed_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_negate;
 		IntPtr id_negate;
 
-		static Delegate cb_negative;
 		IntPtr id_negative;
 
-		static Delegate cb_normal_Z;
 		IntPtr id_normal_Z;
 
-		static Delegate cb_opposite;
 		IntPtr id_opposite;
 
-		static Delegate cb_optional;
 		IntPtr id_optional;
 
-		static Delegate cb_or_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_or_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_orElse_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_orElse_Lorg_renvavo_core_interfaces_IExpr_;
 
 		static Delegate cb_orNewList;

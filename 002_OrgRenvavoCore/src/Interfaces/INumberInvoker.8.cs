@@ -1,10 +1,8 @@
 using System;
 using Android.Runtime;
-using Android.Util;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using Java.Lang;
-using Java.Util;
 
 namespace Org.Renvavo.Core.Interfaces
 {

@@ -11,116 +11,37 @@ internal partial class IPatternInvoker : global::Java.Lang.Object, global::Org.R
 	/// </summary>
 	IntPtr class_ref;
 
-	/// <summary>
-	/// Each static cb_ field caches one marshaling delegate, shared by every instance. A live
-	/// managed reference must be kept because native code calls through a function pointer taken
-	/// from it. If the delegate is collected, that pointer dangles.
-	/// </summary>
-	static Delegate? cb_hasComplexNumber;
-	/// <summary>
-	/// Each id_ field caches one resolved JNI method ID for this instance. IntPtr.Zero means it has
-	/// not been looked up yet. Every cb_/id_ pair must name the same Java method, or calls will
-	/// dispatch to the wrong member.
-	/// </summary>
-	IntPtr id_hasComplexNumber;
 
-	static Delegate? cb_isAST;
-	IntPtr id_isAST;
 
-	/// <summary>
-	/// isAST0 through isAST3 are separate parameterless Java methods. They are not overloads of
-	/// isAST, so each gets its own slot pair. The overloads that take arguments appear further down
-	/// with signature suffixes.
-	/// </summary>
-	static Delegate? cb_isAST0;
-	IntPtr id_isAST0;
 
-	static Delegate? cb_isAST1;
-	IntPtr id_isAST1;
 
-	static Delegate? cb_isAST2;
-	IntPtr id_isAST2;
 
-	static Delegate? cb_isAST3;
-	IntPtr id_isAST3;
 
-	static Delegate? cb_isASTOrAssociation;
-	IntPtr id_isASTOrAssociation;
 
-	static Delegate? cb_isAbs;
-	IntPtr id_isAbs;
 
-	static Delegate? cb_isAllExpanded;
-	IntPtr id_isAllExpanded;
 
-	static Delegate? cb_isAlternatives;
-	IntPtr id_isAlternatives;
 
-	static Delegate? cb_isAnd;
-	IntPtr id_isAnd;
 
-	static Delegate? cb_isArcCos;
-	IntPtr id_isArcCos;
 
-	static Delegate? cb_isArcCosh;
-	IntPtr id_isArcCosh;
 
-	static Delegate? cb_isArcSin;
-	IntPtr id_isArcSin;
 
-	static Delegate? cb_isArcSinh;
-	IntPtr id_isArcSinh;
 
-	static Delegate? cb_isArcTan;
-	IntPtr id_isArcTan;
 
-	static Delegate? cb_isArcTanh;
-	IntPtr id_isArcTanh;
 
-	static Delegate? cb_isAssociation;
-	IntPtr id_isAssociation;
 
-	static Delegate? cb_isAtom;
-	IntPtr id_isAtom;
 
-	static Delegate? cb_isBlank;
-	IntPtr id_isBlank;
 
-	static Delegate? cb_isBooleanFormula;
-	IntPtr id_isBooleanFormula;
 
-	static Delegate? cb_isBooleanFormulaSymbol;
-	IntPtr id_isBooleanFormulaSymbol;
 
-	static Delegate? cb_isBooleanFunction;
-	IntPtr id_isBooleanFunction;
 
-	static Delegate? cb_isBooleanResult;
-	IntPtr id_isBooleanResult;
 
-	static Delegate? cb_isBuiltInSymbol;
-	IntPtr id_isBuiltInSymbol;
 
-	static Delegate? cb_isComparatorFunction;
-	IntPtr id_isComparatorFunction;
 
-	static Delegate? cb_isComparatorFunctionSymbol;
-	IntPtr id_isComparatorFunctionSymbol;
 
-	static Delegate? cb_isComplex;
-	IntPtr id_isComplex;
 
-	static Delegate? cb_isComplexInfinity;
-	IntPtr id_isComplexInfinity;
 
-	static Delegate? cb_isComplexNumeric;
-	IntPtr id_isComplexNumeric;
 
-	static Delegate? cb_isCondition;
-	IntPtr id_isCondition;
 
-	static Delegate? cb_isConditionalExpression;
-	IntPtr id_isConditionalExpression;
 
 	static Delegate? cb_isConjugate;
 	IntPtr id_isConjugate;
@@ -324,7 +245,6 @@ internal partial class IPatternInvoker : global::Java.Lang.Object, global::Org.R
 	IntPtr id_isNumericFunction;
 
 	static Delegate? cb_isNumericMode;
-	IntPtr id_isNumericMode;
 
 	/// <summary>
 	/// isONE and isOne differ only in letter case. Java method names are case-sensitive, so these
@@ -332,103 +252,70 @@ internal partial class IPatternInvoker : global::Java.Lang.Object, global::Org.R
 	/// wrong one.
 	/// </summary>
 	static Delegate? cb_isONE;
-	IntPtr id_isONE;
 
 	static Delegate? cb_isOne;
-	IntPtr id_isOne;
 
 	static Delegate? cb_isOneIdentityAST1;
-	IntPtr id_isOneIdentityAST1;
 
 	static Delegate? cb_isOptional;
-	IntPtr id_isOptional;
 
 	static Delegate? cb_isOptionsPattern;
-	IntPtr id_isOptionsPattern;
 
 	static Delegate? cb_isOr;
-	IntPtr id_isOr;
 
 	static Delegate? cb_isOrderlessAST;
-	IntPtr id_isOrderlessAST;
 
 	static Delegate? cb_isPattern;
-	IntPtr id_isPattern;
 
 	static Delegate? cb_isPatternDefault;
-	IntPtr id_isPatternDefault;
 
 	static Delegate? cb_isPatternExpr;
-	IntPtr id_isPatternExpr;
 
 	static Delegate? cb_isPatternMatchingFunction;
-	IntPtr id_isPatternMatchingFunction;
 
 	static Delegate? cb_isPatternOptional;
-	IntPtr id_isPatternOptional;
 
 	static Delegate? cb_isPatternTest;
-	IntPtr id_isPatternTest;
 
 	static Delegate? cb_isPi;
-	IntPtr id_isPi;
 
 	static Delegate? cb_isPlus;
-	IntPtr id_isPlus;
 
 	static Delegate? cb_isPlus2;
-	IntPtr id_isPlus2;
 
 	static Delegate? cb_isPlus3;
-	IntPtr id_isPlus3;
 
 	static Delegate? cb_isPlusTimesPower;
-	IntPtr id_isPlusTimesPower;
 
 	static Delegate? cb_isPolynomialStruct;
-	IntPtr id_isPolynomialStruct;
 
 	static Delegate? cb_isPositive;
-	IntPtr id_isPositive;
 
 	static Delegate? cb_isPositiveResult;
-	IntPtr id_isPositiveResult;
 
 	static Delegate? cb_isPower;
-	IntPtr id_isPower;
 
 	static Delegate? cb_isPowerReciprocal;
-	IntPtr id_isPowerReciprocal;
 
 	static Delegate? cb_isPredicateFunctionSymbol;
-	IntPtr id_isPredicateFunctionSymbol;
 
 	static Delegate? cb_isPresent;
-	IntPtr id_isPresent;
 
 	static Delegate? cb_isPureFunction;
-	IntPtr id_isPureFunction;
 
 	static Delegate? cb_isQuantity;
-	IntPtr id_isQuantity;
 
 	static Delegate? cb_isRational;
-	IntPtr id_isRational;
 
 	static Delegate? cb_isRationalResult;
-	IntPtr id_isRationalResult;
 
 	static Delegate? cb_isReal;
-	IntPtr id_isReal;
 
 	static Delegate? cb_isRealConstant;
-	IntPtr id_isRealConstant;
 
 	static Delegate? cb_isRealMatrix;
-	IntPtr id_isRealMatrix;
 
 	static Delegate? cb_isRealNumber;
-	IntPtr id_isRealNumber;
 
 	static Delegate? cb_isRealResult;
 	IntPtr id_isRealResult;
@@ -691,66 +578,23 @@ internal partial class IPatternInvoker : global::Java.Lang.Object, global::Org.R
 	static Delegate? cb_inverse;
 	IntPtr id_inverse;
 
-	/// <summary>
-	/// The String overloads of isAST are kept apart from the parameterless isAST and from the IExpr
-	/// overloads below. Each signature resolves to its own method ID.
-	/// </summary>
-	static Delegate? cb_isAST_Ljava_lang_String_;
-	IntPtr id_isAST_Ljava_lang_String_;
 
-	static Delegate? cb_isAST_Ljava_lang_String_I;
-	IntPtr id_isAST_Ljava_lang_String_I;
 
-	static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_;
 
-	static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
-	IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
 
-	static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
-	IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
 
-	/// <summary>
-	/// This isAST overload takes an IExpr, an int and an IExpr array. The suffix lists those
-	/// parameters in order.
-	/// </summary>
-	static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
 
-	static Delegate? cb_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
-	IntPtr id_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
 
-	static Delegate? cb_isDerivative;
-	IntPtr id_isDerivative;
 
-	static Delegate? cb_isDerivativeAST1;
-	IntPtr id_isDerivativeAST1;
 
-	static Delegate? cb_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
 
-	static Delegate? cb_isE;
-	IntPtr id_isE;
 
-	static Delegate? cb_isEvalFlagOff_I;
-	IntPtr id_isEvalFlagOff_I;
 
-	static Delegate? cb_isEvalFlagOn_I;
-	IntPtr id_isEvalFlagOn_I;
 
-	static Delegate? cb_isFree_Lorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_;
 
-	static Delegate? cb_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
-	IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
 
-	static Delegate? cb_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
 
-	static Delegate? cb_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-	IntPtr id_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-	static Delegate? cb_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 	IntPtr id_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
 	static Delegate? cb_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;

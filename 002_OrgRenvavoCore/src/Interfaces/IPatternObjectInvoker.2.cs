@@ -23,11 +23,10 @@ namespace Org.Renvavo.Core.Interfaces {
 		}
 
 		/// <summary>
-		/// The attribute gives the callback the _JniMarshal_PP_Z shape. That is two pointer
+		/// The callback has the _JniMarshal_PP_Z shape. That is two pointer
 		/// arguments, the JNI environment and the Java object, and a boolean result, which matches
 		/// the "()Z" descriptor used by the property below.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsComplexInfinity (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer leaves ownership of native__this with the JNI call, so the wrapper
@@ -74,7 +73,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isComplexNumeric;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsComplexNumeric (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -102,7 +100,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isCondition;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsCondition (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -130,7 +127,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isConditionalExpression;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsConditionalExpression (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -158,7 +154,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isConjugate;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsConjugate (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -184,7 +179,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isConstantAttribute;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsConstantAttribute (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -212,7 +206,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isContinuousDistribution;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsContinuousDistribution (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -241,7 +234,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isCoreFunctionSymbol;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsCoreFunctionSymbol (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -267,7 +259,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isCos;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsCos (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -295,7 +286,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isCosh;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsCosh (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -321,7 +311,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isDataset;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsDataset (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -347,7 +336,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isDefer;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsDefer (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -375,7 +363,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isDirectedInfinity;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsDirectedInfinity (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -402,7 +389,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isDiscreteDistribution;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsDiscreteDistribution (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -428,7 +414,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isDistribution;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsDistribution (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -454,7 +439,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isEdge;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsEdge (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -480,7 +464,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isEmptyList;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsEmptyList (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -508,7 +491,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isEqual;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsEqual (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -536,7 +518,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isEvenResult;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsEvenResult (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -563,7 +544,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isExactNumber;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsExactNumber (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -591,7 +571,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isExcept;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsExcept (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -619,7 +598,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isExp;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsExp (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -647,7 +625,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isExpanded;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsExpanded (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -673,7 +650,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isFalse;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsFalse (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -701,7 +677,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isFalseValue;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsFalseValue (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -729,7 +704,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isFlatAST;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsFlatAST (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -757,7 +731,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isFraction;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsFraction (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -785,7 +758,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isFreeOfPatterns;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsFreeOfPatterns (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -813,7 +785,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isFunction;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsFunction (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -841,7 +812,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isHoldOrHoldFormOrDefer;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsHoldOrHoldFormOrDefer (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -869,7 +839,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isHoldPatternOrLiteral;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsHoldPatternOrLiteral (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -897,7 +866,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isHyperbolicFunction;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsHyperbolicFunction (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -925,7 +893,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isImaginaryUnit;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsImaginaryUnit (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Org.Renvavo.Core.Interfaces.IPatternObject __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IPatternObject> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -955,7 +922,6 @@ namespace Org.Renvavo.Core.Interfaces {
 			return cb_isIndeterminate;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_Z))]
 		static bool n_IsIndeterminate (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer again leaves the incoming reference owned by the JNI call. The ! does

@@ -86,73 +86,6 @@ namespace Org.Renvavo.Core.Interfaces {
 		IntPtr id_isComparatorFunctionSymbol;
 		static Delegate cb_isComplex;
 		IntPtr id_isComplex;
-		static Delegate cb_isComplexInfinity;
-		IntPtr id_isComplexInfinity;
-		static Delegate cb_isComplexNumeric;
-		IntPtr id_isComplexNumeric;
-		static Delegate cb_isCondition;
-		IntPtr id_isCondition;
-		static Delegate cb_isConditionalExpression;
-		IntPtr id_isConditionalExpression;
-		static Delegate cb_isConjugate;
-		IntPtr id_isConjugate;
-		static Delegate cb_isConstantAttribute;
-		IntPtr id_isConstantAttribute;
-		static Delegate cb_isContinuousDistribution;
-		IntPtr id_isContinuousDistribution;
-		static Delegate cb_isCoreFunctionSymbol;
-		IntPtr id_isCoreFunctionSymbol;
-		static Delegate cb_isCos;
-		IntPtr id_isCos;
-		static Delegate cb_isCosh;
-		IntPtr id_isCosh;
-		static Delegate cb_isDataset;
-		IntPtr id_isDataset;
-		static Delegate cb_isDefer;
-		IntPtr id_isDefer;
-		static Delegate cb_isDirectedInfinity;
-		IntPtr id_isDirectedInfinity;
-		static Delegate cb_isDiscreteDistribution;
-		IntPtr id_isDiscreteDistribution;
-		static Delegate cb_isDistribution;
-		IntPtr id_isDistribution;
-		static Delegate cb_isEdge;
-		IntPtr id_isEdge;
-		static Delegate cb_isEmptyList;
-		IntPtr id_isEmptyList;
-		static Delegate cb_isEqual;
-		IntPtr id_isEqual;
-		static Delegate cb_isEvenResult;
-		IntPtr id_isEvenResult;
-		static Delegate cb_isExactNumber;
-		IntPtr id_isExactNumber;
-		static Delegate cb_isExcept;
-		IntPtr id_isExcept;
-		static Delegate cb_isExp;
-		IntPtr id_isExp;
-		static Delegate cb_isExpanded;
-		IntPtr id_isExpanded;
-		static Delegate cb_isFalse;
-		IntPtr id_isFalse;
-		static Delegate cb_isFalseValue;
-		IntPtr id_isFalseValue;
-		static Delegate cb_isFlatAST;
-		IntPtr id_isFlatAST;
-		static Delegate cb_isFraction;
-		IntPtr id_isFraction;
-		static Delegate cb_isFreeOfPatterns;
-		IntPtr id_isFreeOfPatterns;
-		static Delegate cb_isFunction;
-		IntPtr id_isFunction;
-		static Delegate cb_isHoldOrHoldFormOrDefer;
-		IntPtr id_isHoldOrHoldFormOrDefer;
-		static Delegate cb_isHoldPatternOrLiteral;
-		IntPtr id_isHoldPatternOrLiteral;
-		static Delegate cb_isHyperbolicFunction;
-		IntPtr id_isHyperbolicFunction;
-		static Delegate cb_isImaginaryUnit;
-		IntPtr id_isImaginaryUnit;
-		static Delegate cb_isIndeterminate;
 		IntPtr id_isIndeterminate;
 		static Delegate cb_isInexactNumber;
 		IntPtr id_isInexactNumber;
@@ -221,82 +154,6 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate cb_isNumeric;
 		IntPtr id_isNumeric;
 		static Delegate cb_isNumericAST;
-		IntPtr id_isNumericAST;
-		static Delegate cb_isNumericArgument;
-		IntPtr id_isNumericArgument;
-		static Delegate cb_isNumericArray;
-		IntPtr id_isNumericArray;
-		static Delegate cb_isNumericFunction;
-		IntPtr id_isNumericFunction;
-		static Delegate cb_isNumericMode;
-		IntPtr id_isNumericMode;
-		/// <summary>
-		/// isONE and isOne differ only in letter case. Java method names are case-sensitive, so
-		/// these are two distinct methods with separate slots. Merging them would bind one name to
-		/// the other's method.
-		/// </summary>
-		static Delegate cb_isONE;
-		IntPtr id_isONE;
-		/// <summary>
-		/// Separate from the isONE pair above, even though the names match apart from case.
-		/// </summary>
-		static Delegate cb_isOne;
-		IntPtr id_isOne;
-		static Delegate cb_isOneIdentityAST1;
-		IntPtr id_isOneIdentityAST1;
-		static Delegate cb_isOptional;
-		IntPtr id_isOptional;
-		static Delegate cb_isOptionsPattern;
-		IntPtr id_isOptionsPattern;
-		static Delegate cb_isOr;
-		IntPtr id_isOr;
-		static Delegate cb_isOrderlessAST;
-		IntPtr id_isOrderlessAST;
-		static Delegate cb_isPattern;
-		IntPtr id_isPattern;
-		static Delegate cb_isPatternDefault;
-		IntPtr id_isPatternDefault;
-		static Delegate cb_isPatternExpr;
-		IntPtr id_isPatternExpr;
-		static Delegate cb_isPatternMatchingFunction;
-		IntPtr id_isPatternMatchingFunction;
-		static Delegate cb_isPatternOptional;
-		IntPtr id_isPatternOptional;
-		static Delegate cb_isPatternTest;
-		IntPtr id_isPatternTest;
-		static Delegate cb_isPi;
-		IntPtr id_isPi;
-		static Delegate cb_isPlus;
-		IntPtr id_isPlus;
-		static Delegate cb_isPlus2;
-		IntPtr id_isPlus2;
-		static Delegate cb_isPlus3;
-		IntPtr id_isPlus3;
-		static Delegate cb_isPlusTimesPower;
-		IntPtr id_isPlusTimesPower;
-		static Delegate cb_isPolynomialStruct;
-		IntPtr id_isPolynomialStruct;
-		static Delegate cb_isPositive;
-		IntPtr id_isPositive;
-		static Delegate cb_isPositiveResult;
-		IntPtr id_isPositiveResult;
-		static Delegate cb_isPower;
-		IntPtr id_isPower;
-		static Delegate cb_isPowerReciprocal;
-		IntPtr id_isPowerReciprocal;
-		static Delegate cb_isPredicateFunctionSymbol;
-		IntPtr id_isPredicateFunctionSymbol;
-		static Delegate cb_isPresent;
-		IntPtr id_isPresent;
-		static Delegate cb_isPureFunction;
-		IntPtr id_isPureFunction;
-		static Delegate cb_isQuantity;
-		IntPtr id_isQuantity;
-		static Delegate cb_isRational;
-		IntPtr id_isRational;
-		static Delegate cb_isRationalResult;
-		IntPtr id_isRationalResult;
-		static Delegate cb_isReal;
 		IntPtr id_isReal;
 		static Delegate cb_isRealConstant;
 		IntPtr id_isRealConstant;
@@ -367,17 +224,13 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate cb_isValue;
 		IntPtr id_isValue;
 		static Delegate cb_isVariable;
-		IntPtr id_isVariable;
 		static Delegate cb_isWith;
-		IntPtr id_isWith;
 		/// <summary>
 		/// The same case rule applies to isZERO and isZero. Each must keep its own cb_ and id_
 		/// pair.
 		/// </summary>
 		static Delegate cb_isZERO;
-		IntPtr id_isZERO;
 		static Delegate cb_isZero;
-		IntPtr id_isZero;
 		/// <summary>
 		/// The name suffixes on the fields from here on follow the JNI parameter signature. "L"
 		/// plus a slash-free class path stands for an object parameter of that Java type. "I" is
@@ -385,54 +238,36 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// that follows. Fields with no suffix belong to methods that take no arguments.
 		/// </summary>
 		static Delegate cb_getOptionalValue;
-		IntPtr id_getOptionalValue;
 		static Delegate cb_abs;
-		IntPtr id_abs;
 		/// <summary>
 		/// Suffix "_Lorg_renvavo_core_interfaces_IExpr_" means the Java method takes one IExpr
 		/// parameter. Methods that share a base name but differ in parameters each get their own
 		/// suffixed pair, so overloads never share a slot.
 		/// </summary>
 		static Delegate cb_add_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_add_Lorg_renvavo_core_interfaces_IExpr_;
 		/// <summary>
 		/// "_I" marks a single int parameter. If the Java side changes the argument to long, the
 		/// signature no longer matches and the method ID lookup fails.
 		/// </summary>
 		static Delegate cb_addEvalFlags_I;
-		IntPtr id_addEvalFlags_I;
 		static Delegate cb_and_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_and_Lorg_renvavo_core_interfaces_IExpr_;
 		/// <summary>
 		/// "arrayL..." marks a parameter that is an array of IExpr. Array and non-array overloads
 		/// have different JNI signatures and cannot reuse each other's ID.
 		/// </summary>
 		static Delegate cb_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
 		static Delegate cb_argSize;
-		IntPtr id_argSize;
 		static Delegate cb_base;
-		IntPtr id_base;
 		static Delegate cb_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
 		static Delegate cb_complexArg;
-		IntPtr id_complexArg;
 		static Delegate cb_conjugate;
-		IntPtr id_conjugate;
 		static Delegate cb_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
-		IntPtr id_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
 		static Delegate cb_dec;
-		IntPtr id_dec;
 		static Delegate cb_depth;
-		IntPtr id_depth;
 		static Delegate cb_determinePrecision;
-		IntPtr id_determinePrecision;
 		static Delegate cb_divide_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_divide_Lorg_renvavo_core_interfaces_IExpr_;
 		static Delegate cb_egcd_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_egcd_Lorg_renvavo_core_interfaces_IExpr_;
 		static Delegate cb_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
 		static Delegate cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
 		static Delegate cb_evalDouble;

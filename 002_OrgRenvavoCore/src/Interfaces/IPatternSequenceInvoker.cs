@@ -209,143 +209,74 @@ namespace Org.Renvavo.Core.Interfaces
 
 		static Delegate cb_isNumeric;
 
-		static Delegate cb_isNumericAST;
 
-		static Delegate cb_isNumericArgument;
 
-		static Delegate cb_isNumericArray;
 
-		static Delegate cb_isNumericFunction;
 
-		static Delegate cb_isNumericMode;
 
-		static Delegate cb_isONE;
 
-		static Delegate cb_isOne;
 
-		static Delegate cb_isOneIdentityAST1;
 
-		static Delegate cb_isOptional;
 
-		static Delegate cb_isOptionsPattern;
 
-		static Delegate cb_isOr;
 
-		static Delegate cb_isOrderlessAST;
 
-		static Delegate cb_isPattern;
 
-		static Delegate cb_isPatternDefault;
 
-		static Delegate cb_isPatternExpr;
 
-		static Delegate cb_isPatternMatchingFunction;
 
-		static Delegate cb_isPatternOptional;
 
-		static Delegate cb_isPatternTest;
 
-		static Delegate cb_isPi;
 
-		static Delegate cb_isPlus;
 
-		static Delegate cb_isPlus2;
 
-		static Delegate cb_isPlus3;
 
-		static Delegate cb_isPlusTimesPower;
 
-		static Delegate cb_isPolynomialStruct;
 
-		static Delegate cb_isPositive;
 
-		static Delegate cb_isPositiveResult;
 
-		static Delegate cb_isPower;
 
-		static Delegate cb_isPowerReciprocal;
 
-		static Delegate cb_isPredicateFunctionSymbol;
 
-		static Delegate cb_isPresent;
 
-		static Delegate cb_isPureFunction;
 
-		static Delegate cb_isQuantity;
 
-		static Delegate cb_isRational;
 
-		static Delegate cb_isRationalResult;
 
-		static Delegate cb_isReal;
 
-		static Delegate cb_isRealConstant;
 
-		static Delegate cb_isRealMatrix;
 
-		static Delegate cb_isRealNumber;
 
-		static Delegate cb_isRealResult;
 
-		static Delegate cb_isRealVector;
 
-		static Delegate cb_isRepeated;
 
-		static Delegate cb_isRule;
 
-		static Delegate cb_isRuleAST;
 
-		static Delegate cb_isRuleDelayed;
 
-		static Delegate cb_isSequence;
 
-		static Delegate cb_isSignedNumber;
 
-		static Delegate cb_isSignedNumberConstant;
 
-		static Delegate cb_isSin;
 
-		static Delegate cb_isSinh;
 
-		static Delegate cb_isSlot;
 
-		static Delegate cb_isSlotSequence;
 
-		static Delegate cb_isSparseArray;
 
-		static Delegate cb_isSqrt;
 
-		static Delegate cb_isSqrtExpr;
 
-		static Delegate cb_isString;
 
-		static Delegate cb_isSubscript;
 
-		static Delegate cb_isSymbol;
 
-		static Delegate cb_isSymbolOrPattern;
 
-		static Delegate cb_isTan;
 
-		static Delegate cb_isTanh;
 
-		static Delegate cb_isTimes;
 
-		static Delegate cb_isTimes2;
 
-		static Delegate cb_isTimes3;
 
-		static Delegate cb_isTrigFunction;
 
-		static Delegate cb_isTrue;
 
-		static Delegate cb_isTrueValue;
 
-		static Delegate cb_isUnevaluated;
 
-		static Delegate cb_isUnit;
 
-		static Delegate cb_isValue;
 
 		static Delegate cb_isVariable;
 
@@ -407,99 +338,46 @@ namespace Org.Renvavo.Core.Interfaces
 
 		static Delegate cb_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_evalDouble;
 
-		static Delegate cb_evalNumber;
 
-		static Delegate cb_evalReal;
 
-		static Delegate cb_evalSignedNumber;
 
-		static Delegate cb_exponent;
 
-		static Delegate cb_first;
 
-		static Delegate cb_fullFormString;
 
-		static Delegate cb_gaussianIntegers;
 
-		static Delegate cb_gcd_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_getAt_I;
 
-		static Delegate cb_greater_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_;
 
-		/// <summary>
-		/// This overload differs from the one above only by a trailing boolean. Removing the Z from
-		/// the name would make the two fields clash.
-		/// </summary>
-		static Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_Z;
 
-		static Delegate cb_head;
 
-		static Delegate cb_headID;
 
-		static Delegate cb_hierarchy;
 
-		static Delegate cb_im;
 
-		static Delegate cb_inc;
 
-		static Delegate cb_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_internalFormString_ZI;
 
-		static Delegate cb_internalScalaString_ZI;
 
-		static Delegate cb_inverse;
 
-		/// <summary>
-		/// The six isAST overloads are told apart only by their parameter lists. Each one needs its
-		/// own delegate and its own method ID.
-		/// </summary>
-		static Delegate cb_isAST_Ljava_lang_String_;
 
-		static Delegate cb_isAST_Ljava_lang_String_I;
 
-		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
 
-		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
 
-		/// <summary>
-		/// The suffix here encodes an IExpr, an int and an IExpr array in that order. The order
-		/// must match the Java signature exactly, or the lookup of the method will fail.
-		/// </summary>
-		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
 
-		static Delegate cb_isDerivative;
 
-		static Delegate cb_isDerivativeAST1;
 
-		static Delegate cb_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_isE;
 
-		static Delegate cb_isEvalFlagOff_I;
 
-		static Delegate cb_isEvalFlagOn_I;
 
-		static Delegate cb_isFree_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
 
 		static Delegate cb_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
 
@@ -837,40 +715,6 @@ namespace Org.Renvavo.Core.Interfaces
 		IntPtr id_isQuantity;
 		IntPtr id_isRational;
 		IntPtr id_isRationalResult;
-		IntPtr id_isReal;
-		IntPtr id_isRealConstant;
-		IntPtr id_isRealMatrix;
-		IntPtr id_isRealNumber;
-		IntPtr id_isRealResult;
-		IntPtr id_isRealVector;
-		IntPtr id_isRepeated;
-		IntPtr id_isRule;
-		IntPtr id_isRuleAST;
-		IntPtr id_isRuleDelayed;
-		IntPtr id_isSequence;
-		IntPtr id_isSignedNumber;
-		IntPtr id_isSignedNumberConstant;
-		IntPtr id_isSin;
-		IntPtr id_isSinh;
-		IntPtr id_isSlot;
-		IntPtr id_isSlotSequence;
-		IntPtr id_isSparseArray;
-		IntPtr id_isSqrt;
-		IntPtr id_isSqrtExpr;
-		IntPtr id_isString;
-		IntPtr id_isSubscript;
-		IntPtr id_isSymbol;
-		IntPtr id_isSymbolOrPattern;
-		IntPtr id_isTan;
-		IntPtr id_isTanh;
-		IntPtr id_isTimes;
-		IntPtr id_isTimes2;
-		IntPtr id_isTimes3;
-		IntPtr id_isTrigFunction;
-		IntPtr id_isTrue;
-		IntPtr id_isTrueValue;
-		IntPtr id_isUnevaluated;
-		IntPtr id_isUnit;
 		IntPtr id_isValue;
 		IntPtr id_isVariable;
 		IntPtr id_isWith;
@@ -898,50 +742,6 @@ namespace Org.Renvavo.Core.Interfaces
 		IntPtr id_divide_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_egcd_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_evalDouble;
-		IntPtr id_evalNumber;
-		IntPtr id_evalReal;
-		IntPtr id_evalSignedNumber;
-		IntPtr id_exponent;
-		IntPtr id_first;
-		IntPtr id_fullFormString;
-		IntPtr id_gaussianIntegers;
-		IntPtr id_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_getAt_I;
-		IntPtr id_greater_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-		IntPtr id_head;
-		IntPtr id_headID;
-		IntPtr id_hierarchy;
-		IntPtr id_im;
-		IntPtr id_inc;
-		IntPtr id_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_internalFormString_ZI;
-		IntPtr id_internalScalaString_ZI;
-		IntPtr id_inverse;
-		/// <summary>
-		/// The Ljava_lang_String_ suffix means a Java String argument. A .NET string has to be
-		/// converted to a Java string before it is passed in.
-		/// </summary>
-		IntPtr id_isAST_Ljava_lang_String_;
-		IntPtr id_isAST_Ljava_lang_String_I;
-		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
-		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
-		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
-		IntPtr id_isDerivative;
-		IntPtr id_isDerivativeAST1;
-		IntPtr id_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_isE;
-		IntPtr id_isEvalFlagOff_I;
-		IntPtr id_isEvalFlagOn_I;
-		IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
 		IntPtr id_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;

@@ -8,12 +8,6 @@ namespace Org.Renvavo.Core.Interfaces
 	[global::Android.Runtime.Register ("org/renvavo/core/interfaces/IRational", DoNotGenerateAcw=true)]
 	internal partial class IRationalInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IRational, IDisposable {
 
-		/// <summary>
-		/// Each cb_ field keeps the generated delegate rooted for as long as the type is loaded.
-		/// Java stores only a native function pointer to it, so a delegate that the garbage
-		/// collector reclaimed would leave a dangling callback.
-		/// </summary>
-		static Delegate? cb_isTimes3;
 		public bool IsTimes3 {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IRational']/method[@name='isTimes3' and count(parameter)=0]"
 			[Register ("isTimes3", "()Z", "GetIsTimes3Handler")]

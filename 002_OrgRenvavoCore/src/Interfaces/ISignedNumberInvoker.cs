@@ -270,471 +270,227 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate cb_isDirectedInfinity;
 		IntPtr id_isDirectedInfinity;
 
-		static Delegate cb_isDiscreteDistribution;
-		IntPtr id_isDiscreteDistribution;
 
-		static Delegate cb_isDistribution;
-		IntPtr id_isDistribution;
 
-		static Delegate cb_isEdge;
-		IntPtr id_isEdge;
 
-		static Delegate cb_isEmptyList;
-		IntPtr id_isEmptyList;
 
-		static Delegate cb_isEqual;
-		IntPtr id_isEqual;
 
-		static Delegate cb_isEvenResult;
-		IntPtr id_isEvenResult;
 
-		static Delegate cb_isExactNumber;
-		IntPtr id_isExactNumber;
 
-		static Delegate cb_isExcept;
-		IntPtr id_isExcept;
 
-		static Delegate cb_isExp;
-		IntPtr id_isExp;
 
-		static Delegate cb_isExpanded;
-		IntPtr id_isExpanded;
 
-		static Delegate cb_isFalse;
-		IntPtr id_isFalse;
 
-		static Delegate cb_isFalseValue;
-		IntPtr id_isFalseValue;
 
-		static Delegate cb_isFlatAST;
-		IntPtr id_isFlatAST;
 
-		static Delegate cb_isFraction;
-		IntPtr id_isFraction;
 
-		static Delegate cb_isFreeOfPatterns;
-		IntPtr id_isFreeOfPatterns;
 
-		static Delegate cb_isFunction;
-		IntPtr id_isFunction;
 
-		static Delegate cb_isHoldOrHoldFormOrDefer;
-		IntPtr id_isHoldOrHoldFormOrDefer;
 
-		static Delegate cb_isHoldPatternOrLiteral;
-		IntPtr id_isHoldPatternOrLiteral;
 
-		static Delegate cb_isHyperbolicFunction;
-		IntPtr id_isHyperbolicFunction;
 
-		static Delegate cb_isImaginaryUnit;
-		IntPtr id_isImaginaryUnit;
 
-		static Delegate cb_isIndeterminate;
-		IntPtr id_isIndeterminate;
 
-		static Delegate cb_isInexactNumber;
-		IntPtr id_isInexactNumber;
 
-		static Delegate cb_isInfinity;
-		IntPtr id_isInfinity;
 
-		static Delegate cb_isInteger;
-		IntPtr id_isInteger;
 
-		static Delegate cb_isIntegerResult;
-		IntPtr id_isIntegerResult;
 
-		static Delegate cb_isInterval;
-		IntPtr id_isInterval;
 
-		static Delegate cb_isInterval1;
-		IntPtr id_isInterval1;
 
-		static Delegate cb_isList;
-		IntPtr id_isList;
 
-		static Delegate cb_isList1;
-		IntPtr id_isList1;
 
-		static Delegate cb_isList2;
-		IntPtr id_isList2;
 
-		static Delegate cb_isList3;
-		IntPtr id_isList3;
 
-		static Delegate cb_isListOfLists;
-		IntPtr id_isListOfLists;
 
-		static Delegate cb_isListOfMatrices;
-		IntPtr id_isListOfMatrices;
 
-		static Delegate cb_isListOfRules;
-		IntPtr id_isListOfRules;
 
 		static Delegate cb_isListOrAssociation;
-		IntPtr id_isListOrAssociation;
 
 		static Delegate cb_isLog;
-		IntPtr id_isLog;
 
 		static Delegate cb_isMachineNumber;
-		IntPtr id_isMachineNumber;
 
 		static Delegate cb_isMinusOne;
-		IntPtr id_isMinusOne;
 
 		static Delegate cb_isModule;
-		IntPtr id_isModule;
 
 		static Delegate cb_isModuleOrWithCondition;
-		IntPtr id_isModuleOrWithCondition;
 
 		static Delegate cb_isNegativeImaginaryUnit;
-		IntPtr id_isNegativeImaginaryUnit;
 
 		static Delegate cb_isNegativeInfinity;
-		IntPtr id_isNegativeInfinity;
 
 		static Delegate cb_isNegativeSigned;
-		IntPtr id_isNegativeSigned;
 
 		static Delegate cb_isNonEmptyList;
-		IntPtr id_isNonEmptyList;
 
 		static Delegate cb_isNonZeroComplexResult;
-		IntPtr id_isNonZeroComplexResult;
 
 		static Delegate cb_isNonZeroRealResult;
-		IntPtr id_isNonZeroRealResult;
 
 		static Delegate cb_isNot;
-		IntPtr id_isNot;
 
 		static Delegate cb_isNotDefined;
-		IntPtr id_isNotDefined;
 
 		static Delegate cb_isNumIntValue;
-		IntPtr id_isNumIntValue;
 
 		static Delegate cb_isNumber;
-		IntPtr id_isNumber;
 
 		static Delegate cb_isNumeric;
-		IntPtr id_isNumeric;
 
 		static Delegate cb_isNumericAST;
-		IntPtr id_isNumericAST;
 
 		static Delegate cb_isNumericArgument;
-		IntPtr id_isNumericArgument;
 
 		static Delegate cb_isNumericArray;
-		IntPtr id_isNumericArray;
 
 		static Delegate cb_isNumericFunction;
-		IntPtr id_isNumericFunction;
 
 		static Delegate cb_isNumericMode;
-		IntPtr id_isNumericMode;
 
 		/// <summary>
 		/// isONE and isOne (below) are two separate Java members that differ only in case. Keep
 		/// both pairs, because merging them would leave one member unmatched.
 		/// </summary>
 		static Delegate cb_isONE;
-		IntPtr id_isONE;
 
 		static Delegate cb_isOne;
-		IntPtr id_isOne;
 
 		static Delegate cb_isOneIdentityAST1;
-		IntPtr id_isOneIdentityAST1;
 
 		static Delegate cb_isOptional;
-		IntPtr id_isOptional;
 
 		static Delegate cb_isOptionsPattern;
-		IntPtr id_isOptionsPattern;
 
 		static Delegate cb_isOr;
-		IntPtr id_isOr;
 
 		static Delegate cb_isOrderlessAST;
-		IntPtr id_isOrderlessAST;
 
 		static Delegate cb_isPattern;
-		IntPtr id_isPattern;
 
 		static Delegate cb_isPatternDefault;
-		IntPtr id_isPatternDefault;
 
 		static Delegate cb_isPatternExpr;
-		IntPtr id_isPatternExpr;
 
 		static Delegate cb_isPatternMatchingFunction;
-		IntPtr id_isPatternMatchingFunction;
 
-		static Delegate cb_isPatternOptional;
 		IntPtr id_isPatternOptional;
 
-		static Delegate cb_isPatternTest;
 		IntPtr id_isPatternTest;
 
-		static Delegate cb_isPi;
 		IntPtr id_isPi;
 
-		static Delegate cb_isPlus;
 		IntPtr id_isPlus;
 
-		static Delegate cb_isPlus2;
 		IntPtr id_isPlus2;
 
-		static Delegate cb_isPlus3;
 		IntPtr id_isPlus3;
 
-		static Delegate cb_isPlusTimesPower;
 		IntPtr id_isPlusTimesPower;
 
-		static Delegate cb_isPolynomialStruct;
 		IntPtr id_isPolynomialStruct;
 
-		static Delegate cb_isPower;
 		IntPtr id_isPower;
 
-		static Delegate cb_isPowerReciprocal;
 		IntPtr id_isPowerReciprocal;
 
-		static Delegate cb_isPredicateFunctionSymbol;
 		IntPtr id_isPredicateFunctionSymbol;
 
-		static Delegate cb_isPresent;
 		IntPtr id_isPresent;
 
-		static Delegate cb_isPureFunction;
 		IntPtr id_isPureFunction;
 
-		static Delegate cb_isQuantity;
 		IntPtr id_isQuantity;
 
-		static Delegate cb_isRational;
 		IntPtr id_isRational;
 
-		static Delegate cb_isRationalResult;
 		IntPtr id_isRationalResult;
 
-		static Delegate cb_isReal;
 		IntPtr id_isReal;
 
-		static Delegate cb_isRealConstant;
 		IntPtr id_isRealConstant;
 
-		static Delegate cb_isRealMatrix;
 		IntPtr id_isRealMatrix;
 
-		static Delegate cb_isRealNumber;
 		IntPtr id_isRealNumber;
 
-		static Delegate cb_isRealResult;
 		IntPtr id_isRealResult;
 
-		static Delegate cb_isRealVector;
 		IntPtr id_isRealVector;
 
-		static Delegate cb_isRepeated;
 		IntPtr id_isRepeated;
 
-		static Delegate cb_isRule;
 		IntPtr id_isRule;
 
-		static Delegate cb_isRuleAST;
 		IntPtr id_isRuleAST;
 
-		static Delegate cb_isRuleDelayed;
 		IntPtr id_isRuleDelayed;
 
-		static Delegate cb_isSequence;
 		IntPtr id_isSequence;
 
-		static Delegate cb_isSignedNumber;
 		IntPtr id_isSignedNumber;
 
-		static Delegate cb_isSignedNumberConstant;
 		IntPtr id_isSignedNumberConstant;
 
-		static Delegate cb_isSin;
 		IntPtr id_isSin;
 
-		static Delegate cb_isSinh;
 		IntPtr id_isSinh;
 
-		static Delegate cb_isSlot;
 		IntPtr id_isSlot;
 
-		static Delegate cb_isSlotSequence;
 		IntPtr id_isSlotSequence;
 
-		static Delegate cb_isSparseArray;
 		IntPtr id_isSparseArray;
 
-		static Delegate cb_isSqrt;
-		IntPtr id_isSqrt;
 
-		static Delegate cb_isSqrtExpr;
-		IntPtr id_isSqrtExpr;
 
-		static Delegate cb_isString;
-		IntPtr id_isString;
 
-		static Delegate cb_isSubscript;
-		IntPtr id_isSubscript;
 
-		static Delegate cb_isSymbol;
-		IntPtr id_isSymbol;
 
-		static Delegate cb_isSymbolOrPattern;
-		IntPtr id_isSymbolOrPattern;
 
-		static Delegate cb_isTan;
-		IntPtr id_isTan;
 
-		static Delegate cb_isTanh;
-		IntPtr id_isTanh;
 
-		static Delegate cb_isTimes;
-		IntPtr id_isTimes;
 
-		static Delegate cb_isTimes2;
-		IntPtr id_isTimes2;
 
-		static Delegate cb_isTimes3;
-		IntPtr id_isTimes3;
 
-		static Delegate cb_isTrigFunction;
-		IntPtr id_isTrigFunction;
 
-		static Delegate cb_isTrue;
-		IntPtr id_isTrue;
 
-		static Delegate cb_isTrueValue;
-		IntPtr id_isTrueValue;
 
-		static Delegate cb_isUnevaluated;
-		IntPtr id_isUnevaluated;
 
-		static Delegate cb_isUnit;
-		IntPtr id_isUnit;
 
-		static Delegate cb_isValue;
-		IntPtr id_isValue;
 
-		static Delegate cb_isVariable;
-		IntPtr id_isVariable;
 
-		static Delegate cb_isWith;
-		IntPtr id_isWith;
 
-		/// <summary>
-		/// isZERO is a separate member from isZero, which appears earlier. Like isONE and isOne,
-		/// they differ only in case and each needs its own pair.
-		/// </summary>
-		static Delegate cb_isZERO;
-		IntPtr id_isZERO;
-		static Delegate cb_getOptionalValue;
-		IntPtr id_getOptionalValue;
 
-		static Delegate cb_abs;
-		IntPtr id_abs;
 
-		static Delegate cb_add_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_add_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_addEvalFlags_I;
-		IntPtr id_addEvalFlags_I;
 
-		static Delegate cb_and_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_and_Lorg_renvavo_core_interfaces_IExpr_;
 
-		/// <summary>
-		/// The arrayL prefix marks an array of IExpr. This overload is distinct from any
-		/// single-argument apply.
-		/// </summary>
-		static Delegate cb_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_argSize;
-		IntPtr id_argSize;
 
-		static Delegate cb_base;
-		IntPtr id_base;
 
-		static Delegate cb_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_conjugate;
-		IntPtr id_conjugate;
 
-		static Delegate cb_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
-		IntPtr id_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
 
-		static Delegate cb_dec;
-		IntPtr id_dec;
 
-		static Delegate cb_depth;
-		IntPtr id_depth;
 
-		static Delegate cb_determinePrecision;
-		IntPtr id_determinePrecision;
 
-		static Delegate cb_divide_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_divide_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_egcd_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_egcd_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_evalDouble;
-		IntPtr id_evalDouble;
 
-		static Delegate cb_evalNumber;
-		IntPtr id_evalNumber;
 
-		static Delegate cb_evalReal;
-		IntPtr id_evalReal;
 
-		static Delegate cb_evalSignedNumber;
-		IntPtr id_evalSignedNumber;
 
-		static Delegate cb_exponent;
-		IntPtr id_exponent;
 
-		static Delegate cb_first;
-		IntPtr id_first;
 
-		static Delegate cb_fullFormString;
-		IntPtr id_fullFormString;
 
-		static Delegate cb_gaussianIntegers;
-		IntPtr id_gaussianIntegers;
 
-		static Delegate cb_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_gcd_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_getAt_I;
-		IntPtr id_getAt_I;
 
-		static Delegate cb_greater_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greater_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 
 		static Delegate cb_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
@@ -801,73 +557,26 @@ namespace Org.Renvavo.Core.Interfaces {
 		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
 
 		static Delegate cb_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
-		IntPtr id_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
 
-		static Delegate cb_isDerivative;
-		IntPtr id_isDerivative;
 
-		static Delegate cb_isDerivativeAST1;
-		IntPtr id_isDerivativeAST1;
 
-		static Delegate cb_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_isE;
-		IntPtr id_isE;
 
-		static Delegate cb_isEvalFlagOff_I;
-		IntPtr id_isEvalFlagOff_I;
 
-		static Delegate cb_isEvalFlagOn_I;
-		IntPtr id_isEvalFlagOn_I;
 
-		/// <summary>
-		/// isFree comes in two overloads, with and without a trailing boolean (Z). isFreeAST is a
-		/// separate name.
-		/// </summary>
-		static Delegate cb_isFree_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
-		IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
 
-		static Delegate cb_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate cb_isListOfRules_Z;
-		IntPtr id_isListOfRules_Z;
 
-		static Delegate cb_isListOfRulesOrAssociation_Z;
-		IntPtr id_isListOfRulesOrAssociation_Z;
 
-		/// <summary>
-		/// isMatrix is bound twice, once with no parameters and once with a boolean (Z).
-		/// </summary>
-		static Delegate cb_isMatrix;
-		IntPtr id_isMatrix;
 
-		static Delegate cb_isMatrix_Z;
-		IntPtr id_isMatrix_Z;
 
-		static Delegate cb_isMatrixIgnore;
-		IntPtr id_isMatrixIgnore;
 
-		static Delegate cb_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
-		IntPtr id_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
 
-		static Delegate cb_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
 		IntPtr id_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
 
 		static Delegate cb_isNumEqualRational_Lorg_renvavo_core_interfaces_IRational_;

@@ -4,13 +4,6 @@ using Android.Runtime;
 namespace Org.Renvavo.Core.Interfaces {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IStringX']"
 	internal partial class IStringXInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IStringX {
-		/// <summary>
-		/// Each JNI method ID in this class is looked up once and cached in a static field, with
-		/// IntPtr.Zero meaning not looked up yet. The lookup goes through class_ref, which must
-		/// refer to the Java IStringX class before any getter runs, because JNI resolves method IDs
-		/// against a class.
-		/// </summary>
-		static IntPtr id_isAssociation;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IStringX']/method[@name='isAssociation' and count(parameter)=0]"
 		public unsafe bool IsAssociation {
 			// IsAssociation only calls out to Java; unlike the predicates below, it has no

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Org.Renvavo.Core.Interfaces {
 	internal partial class IStringXInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IStringX {
-		static Delegate cb_isTan;
 		public bool IsTan {
 			// The name, the JNI signature and the handler name must exactly match the Java method
 			// and the static getter below. "()Z" means no arguments and a boolean return; a

@@ -8,159 +8,6 @@ namespace Org.Renvavo.Core.Interfaces
         /// this invoker, and the id_ fields below are only meaningful against that same class.
         /// </summary>
         global::System.IntPtr class_ref;
-        /// <summary>
-        /// Each method uses a pair: a static cb_ delegate and an instance id_ method ID. Because
-        /// cb_ fields are static, one delegate is shared by every invoker instance. Because id_
-        /// fields are per instance, each object caches its own lookup, and every new instance
-        /// starts with IntPtr.Zero in all of them.
-        /// </summary>
-        static global::System.Delegate cb_indexOf_I;
-        /// <summary>
-        /// An IntPtr field defaults to IntPtr.Zero, so zero here means the method ID has not been
-        /// cached yet. Any new id_ field must keep that meaning, or a stale ID could be mistaken
-        /// for a resolved one.
-        /// </summary>
-        global::System.IntPtr id_indexOf_I;
-        static global::System.Delegate cb_indexOf_II;
-        global::System.IntPtr id_indexOf_II;
-        /// <summary>
-        /// java.lang.String arrives as Ljava_lang_String_. The trailing underscore stands for the
-        /// JNI semicolon, so it is not a typo and must stay. It keeps this slot distinct from
-        /// indexOf taking an IExpr, declared further down.
-        /// </summary>
-        static global::System.Delegate cb_indexOf_Ljava_lang_String_;
-        global::System.IntPtr id_indexOf_Ljava_lang_String_;
-        /// <summary>
-        /// A String plus an int start position is a different JNI signature from the String-only
-        /// form above. Each overload needs its own cached ID, because a method ID is bound to one
-        /// exact signature.
-        /// </summary>
-        static global::System.Delegate cb_indexOf_Ljava_lang_String_I;
-        global::System.IntPtr id_indexOf_Ljava_lang_String_I;
-        static global::System.Delegate cb_lastIndexOf_I;
-        global::System.IntPtr id_lastIndexOf_I;
-        static global::System.Delegate cb_lastIndexOf_II;
-        global::System.IntPtr id_lastIndexOf_II;
-        static global::System.Delegate cb_lastIndexOf_Ljava_lang_String_;
-        global::System.IntPtr id_lastIndexOf_Ljava_lang_String_;
-        static global::System.Delegate cb_lastIndexOf_Ljava_lang_String_I;
-        global::System.IntPtr id_lastIndexOf_Ljava_lang_String_I;
-        /// <summary>
-        /// substring(int) and substring(int, int) are separate Java methods with separate IDs.
-        /// Reusing one ID for both would call the wrong arity.
-        /// </summary>
-        static global::System.Delegate cb_substring_I;
-        global::System.IntPtr id_substring_I;
-        static global::System.Delegate cb_substring_II;
-        global::System.IntPtr id_substring_II;
-        static global::System.Delegate cb_hasComplexNumber;
-        global::System.IntPtr id_hasComplexNumber;
-        static global::System.Delegate cb_isAST;
-        global::System.IntPtr id_isAST;
-        /// <summary>
-        /// isAST0 through isAST3 are distinct Java method names, not overloads, so the digit is
-        /// part of the name and not a signature suffix. They sit apart from isAST with a String or
-        /// IExpr argument, which are declared later with suffixes.
-        /// </summary>
-        static global::System.Delegate cb_isAST0;
-        global::System.IntPtr id_isAST0;
-        static global::System.Delegate cb_isAST1;
-        global::System.IntPtr id_isAST1;
-        static global::System.Delegate cb_isAST2;
-        global::System.IntPtr id_isAST2;
-        static global::System.Delegate cb_isAST3;
-        global::System.IntPtr id_isAST3;
-        static global::System.Delegate cb_isASTOrAssociation;
-        global::System.IntPtr id_isASTOrAssociation;
-        static global::System.Delegate cb_isAbs;
-        global::System.IntPtr id_isAbs;
-        static global::System.Delegate cb_isAllExpanded;
-        global::System.IntPtr id_isAllExpanded;
-        static global::System.Delegate cb_isAlternatives;
-        global::System.IntPtr id_isAlternatives;
-        static global::System.Delegate cb_isAnd;
-        global::System.IntPtr id_isAnd;
-        static global::System.Delegate cb_isArcCos;
-        global::System.IntPtr id_isArcCos;
-        static global::System.Delegate cb_isArcCosh;
-        global::System.IntPtr id_isArcCosh;
-        static global::System.Delegate cb_isArcSin;
-        global::System.IntPtr id_isArcSin;
-        static global::System.Delegate cb_isArcSinh;
-        global::System.IntPtr id_isArcSinh;
-        static global::System.Delegate cb_isArcTan;
-        global::System.IntPtr id_isArcTan;
-        static global::System.Delegate cb_isArcTanh;
-        global::System.IntPtr id_isArcTanh;
-        static global::System.Delegate cb_isAssociation;
-        global::System.IntPtr id_isAssociation;
-        static global::System.Delegate cb_isAtom;
-        global::System.IntPtr id_isAtom;
-        static global::System.Delegate cb_isBlank;
-        global::System.IntPtr id_isBlank;
-        static global::System.Delegate cb_isBooleanFormula;
-        global::System.IntPtr id_isBooleanFormula;
-        static global::System.Delegate cb_isBooleanFormulaSymbol;
-        global::System.IntPtr id_isBooleanFormulaSymbol;
-        static global::System.Delegate cb_isBooleanFunction;
-        global::System.IntPtr id_isBooleanFunction;
-        static global::System.Delegate cb_isBooleanResult;
-        global::System.IntPtr id_isBooleanResult;
-        static global::System.Delegate cb_isBuiltInSymbol;
-        global::System.IntPtr id_isBuiltInSymbol;
-        static global::System.Delegate cb_isComparatorFunction;
-        global::System.IntPtr id_isComparatorFunction;
-        static global::System.Delegate cb_isComparatorFunctionSymbol;
-        global::System.IntPtr id_isComparatorFunctionSymbol;
-        static global::System.Delegate cb_isComplex;
-        global::System.IntPtr id_isComplex;
-        static global::System.Delegate cb_isComplexInfinity;
-        global::System.IntPtr id_isComplexInfinity;
-        static global::System.Delegate cb_isComplexNumeric;
-        global::System.IntPtr id_isComplexNumeric;
-        static global::System.Delegate cb_isCondition;
-        global::System.IntPtr id_isCondition;
-        static global::System.Delegate cb_isConditionalExpression;
-        global::System.IntPtr id_isConditionalExpression;
-        static global::System.Delegate cb_isConjugate;
-        global::System.IntPtr id_isConjugate;
-        static global::System.Delegate cb_isConstantAttribute;
-        global::System.IntPtr id_isConstantAttribute;
-        static global::System.Delegate cb_isContinuousDistribution;
-        global::System.IntPtr id_isContinuousDistribution;
-        static global::System.Delegate cb_isCoreFunctionSymbol;
-        global::System.IntPtr id_isCoreFunctionSymbol;
-        static global::System.Delegate cb_isCos;
-        global::System.IntPtr id_isCos;
-        static global::System.Delegate cb_isCosh;
-        global::System.IntPtr id_isCosh;
-        static global::System.Delegate cb_isDataset;
-        global::System.IntPtr id_isDataset;
-        static global::System.Delegate cb_isDefer;
-        global::System.IntPtr id_isDefer;
-        static global::System.Delegate cb_isDirectedInfinity;
-        global::System.IntPtr id_isDirectedInfinity;
-        static global::System.Delegate cb_isDiscreteDistribution;
-        global::System.IntPtr id_isDiscreteDistribution;
-        static global::System.Delegate cb_isDistribution;
-        global::System.IntPtr id_isDistribution;
-        static global::System.Delegate cb_isEdge;
-        global::System.IntPtr id_isEdge;
-        static global::System.Delegate cb_isEmptyList;
-        global::System.IntPtr id_isEmptyList;
-        static global::System.Delegate cb_isEqual;
-        global::System.IntPtr id_isEqual;
-        static global::System.Delegate cb_isEvenResult;
-        global::System.IntPtr id_isEvenResult;
-        static global::System.Delegate cb_isExactNumber;
-        global::System.IntPtr id_isExactNumber;
-        static global::System.Delegate cb_isExcept;
-        global::System.IntPtr id_isExcept;
-        static global::System.Delegate cb_isExp;
-        global::System.IntPtr id_isExp;
-        static global::System.Delegate cb_isExpanded;
-        global::System.IntPtr id_isExpanded;
-        static global::System.Delegate cb_isFalse;
         global::System.IntPtr id_isFalse;
         static global::System.Delegate cb_isFalseValue;
         global::System.IntPtr id_isFalseValue;
@@ -300,193 +147,33 @@ namespace Org.Renvavo.Core.Interfaces
         static global::System.Delegate cb_isPlusTimesPower;
         global::System.IntPtr id_isPlusTimesPower;
         static global::System.Delegate cb_isPolynomialStruct;
-        global::System.IntPtr id_isPolynomialStruct;
-        static global::System.Delegate cb_isPositive;
-        global::System.IntPtr id_isPositive;
-        static global::System.Delegate cb_isPositiveResult;
-        global::System.IntPtr id_isPositiveResult;
-        static global::System.Delegate cb_isPower;
-        global::System.IntPtr id_isPower;
-        static global::System.Delegate cb_isPowerReciprocal;
-        global::System.IntPtr id_isPowerReciprocal;
-        static global::System.Delegate cb_isPredicateFunctionSymbol;
-        global::System.IntPtr id_isPredicateFunctionSymbol;
-        static global::System.Delegate cb_isPresent;
-        global::System.IntPtr id_isPresent;
-        static global::System.Delegate cb_isPureFunction;
-        global::System.IntPtr id_isPureFunction;
-        static global::System.Delegate cb_isQuantity;
-        global::System.IntPtr id_isQuantity;
-        static global::System.Delegate cb_isRational;
-        global::System.IntPtr id_isRational;
-        static global::System.Delegate cb_isRationalResult;
-        global::System.IntPtr id_isRationalResult;
-        static global::System.Delegate cb_isReal;
-        global::System.IntPtr id_isReal;
-        static global::System.Delegate cb_isRealConstant;
-        global::System.IntPtr id_isRealConstant;
-        static global::System.Delegate cb_isRealMatrix;
-        global::System.IntPtr id_isRealMatrix;
-        static global::System.Delegate cb_isRealNumber;
-        global::System.IntPtr id_isRealNumber;
-        static global::System.Delegate cb_isRealResult;
-        global::System.IntPtr id_isRealResult;
-        static global::System.Delegate cb_isRealVector;
-        global::System.IntPtr id_isRealVector;
-        static global::System.Delegate cb_isRepeated;
-        global::System.IntPtr id_isRepeated;
-        static global::System.Delegate cb_isRule;
-        global::System.IntPtr id_isRule;
-        static global::System.Delegate cb_isRuleAST;
-        global::System.IntPtr id_isRuleAST;
-        static global::System.Delegate cb_isRuleDelayed;
-        global::System.IntPtr id_isRuleDelayed;
-        static global::System.Delegate cb_isSequence;
-        global::System.IntPtr id_isSequence;
-        static global::System.Delegate cb_isSignedNumber;
-        global::System.IntPtr id_isSignedNumber;
-        static global::System.Delegate cb_isSignedNumberConstant;
-        global::System.IntPtr id_isSignedNumberConstant;
-        static global::System.Delegate cb_isSin;
-        global::System.IntPtr id_isSin;
-        static global::System.Delegate cb_isSinh;
-        global::System.IntPtr id_isSinh;
-        static global::System.Delegate cb_isSlot;
-        global::System.IntPtr id_isSlot;
-        static global::System.Delegate cb_isSlotSequence;
-        global::System.IntPtr id_isSlotSequence;
-        static global::System.Delegate cb_isSparseArray;
-        global::System.IntPtr id_isSparseArray;
-        static global::System.Delegate cb_isSqrt;
-        global::System.IntPtr id_isSqrt;
-        static global::System.Delegate cb_isSqrtExpr;
-        global::System.IntPtr id_isSqrtExpr;
-        static global::System.Delegate cb_isString;
-        global::System.IntPtr id_isString;
-        static global::System.Delegate cb_isSubscript;
-        global::System.IntPtr id_isSubscript;
-        static global::System.Delegate cb_isSymbol;
-        global::System.IntPtr id_isSymbol;
-        static global::System.Delegate cb_isSymbolOrPattern;
-        global::System.IntPtr id_isSymbolOrPattern;
-        static global::System.Delegate cb_isTan;
         global::System.IntPtr id_isTan;
-        static global::System.Delegate cb_isTanh;
         global::System.IntPtr id_isTanh;
-        static global::System.Delegate cb_isTimes;
         global::System.IntPtr id_isTimes;
-        static global::System.Delegate cb_isTimes2;
         global::System.IntPtr id_isTimes2;
-        static global::System.Delegate cb_isTimes3;
         global::System.IntPtr id_isTimes3;
-        static global::System.Delegate cb_isTrigFunction;
         global::System.IntPtr id_isTrigFunction;
-        static global::System.Delegate cb_isTrue;
         global::System.IntPtr id_isTrue;
-        static global::System.Delegate cb_isTrueValue;
         global::System.IntPtr id_isTrueValue;
-        static global::System.Delegate cb_isUnevaluated;
         global::System.IntPtr id_isUnevaluated;
-        static global::System.Delegate cb_isUnit;
         global::System.IntPtr id_isUnit;
-        static global::System.Delegate cb_isValue;
         global::System.IntPtr id_isValue;
-        static global::System.Delegate cb_isVariable;
         global::System.IntPtr id_isVariable;
-        static global::System.Delegate cb_isWith;
         global::System.IntPtr id_isWith;
-        /// <summary>
-        /// Case-distinct twin of isZero on the next pair. Keep both; see the note on isONE.
-        /// </summary>
-        static global::System.Delegate cb_isZERO;
         global::System.IntPtr id_isZERO;
-        static global::System.Delegate cb_isZero;
         global::System.IntPtr id_isZero;
-        /// <summary>
-        /// From here on, the slots cover value-returning and arithmetic methods rather than the
-        /// boolean checks above. Position in this list carries no meaning, so new slots can go
-        /// anywhere, as long as each cb_ and id_ pair stays named consistently.
-        /// </summary>
-        static global::System.Delegate cb_getOptionalValue;
         global::System.IntPtr id_getOptionalValue;
-        static global::System.Delegate cb_abs;
         global::System.IntPtr id_abs;
-        static global::System.Delegate cb_add_Lorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_add_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_addEvalFlags_I;
         global::System.IntPtr id_addEvalFlags_I;
-        static global::System.Delegate cb_and_Lorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_and_Lorg_renvavo_core_interfaces_IExpr_;
-        /// <summary>
-        /// "arrayL...;" encodes a Java array of IExpr, a varargs or array parameter. This is the
-        /// only apply slot, so apply with a single IExpr would need a new pair with a different
-        /// suffix.
-        /// </summary>
-        static global::System.Delegate cb_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_argSize;
         global::System.IntPtr id_argSize;
-        /// <summary>
-        /// The field is named cb_base and id_base after the Java method base(). It is a plain field
-        /// name and does not touch the C# base keyword.
-        /// </summary>
-        static global::System.Delegate cb_base;
         global::System.IntPtr id_base;
-        static global::System.Delegate cb_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_complexArg;
         global::System.IntPtr id_complexArg;
-        static global::System.Delegate cb_conjugate;
         global::System.IntPtr id_conjugate;
-        static global::System.Delegate cb_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
         global::System.IntPtr id_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
-        static global::System.Delegate cb_dec;
-        global::System.IntPtr id_dec;
-        static global::System.Delegate cb_depth;
-        global::System.IntPtr id_depth;
-        static global::System.Delegate cb_determinePrecision;
-        global::System.IntPtr id_determinePrecision;
-        static global::System.Delegate cb_divide_Lorg_renvavo_core_interfaces_IExpr_;
-        global::System.IntPtr id_divide_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_egcd_Lorg_renvavo_core_interfaces_IExpr_;
-        global::System.IntPtr id_egcd_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
-        global::System.IntPtr id_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
-        /// <summary>
-        /// "ILorg_...IExpr_" means an int followed by an IExpr, in that order. JNI signatures are
-        /// order-sensitive, so equalsAt(IExpr, int) would be a different method.
-        /// </summary>
-        static global::System.Delegate cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
-        global::System.IntPtr id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_evalDouble;
-        global::System.IntPtr id_evalDouble;
-        static global::System.Delegate cb_evalNumber;
-        global::System.IntPtr id_evalNumber;
-        static global::System.Delegate cb_evalReal;
-        global::System.IntPtr id_evalReal;
-        static global::System.Delegate cb_evalSignedNumber;
-        global::System.IntPtr id_evalSignedNumber;
-        static global::System.Delegate cb_exponent;
-        global::System.IntPtr id_exponent;
-        static global::System.Delegate cb_first;
-        global::System.IntPtr id_first;
-        static global::System.Delegate cb_fullFormString;
-        global::System.IntPtr id_fullFormString;
-        static global::System.Delegate cb_gaussianIntegers;
-        global::System.IntPtr id_gaussianIntegers;
-        static global::System.Delegate cb_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-        global::System.IntPtr id_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_getAt_I;
-        global::System.IntPtr id_getAt_I;
-        static global::System.Delegate cb_greater_Lorg_renvavo_core_interfaces_IExpr_;
-        global::System.IntPtr id_greater_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-        global::System.IntPtr id_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-        global::System.IntPtr id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-        global::System.IntPtr id_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_;
         /// <summary>
         /// has(IExpr) and has(IExpr, boolean) are separate overloads. The trailing Z is the only
@@ -549,56 +236,24 @@ namespace Org.Renvavo.Core.Interfaces
         /// </summary>
         static global::System.Delegate cb_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_isE;
         global::System.IntPtr id_isE;
-        static global::System.Delegate cb_isEvalFlagOff_I;
         global::System.IntPtr id_isEvalFlagOff_I;
-        static global::System.Delegate cb_isEvalFlagOn_I;
         global::System.IntPtr id_isEvalFlagOn_I;
-        static global::System.Delegate cb_isFree_Lorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_;
-        /// <summary>
-        /// isFree with a trailing boolean is a separate overload from isFree(IExpr) just above.
-        /// </summary>
-        static global::System.Delegate cb_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
         global::System.IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
-        static global::System.Delegate cb_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-        static global::System.Delegate cb_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
         global::System.IntPtr id_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-        /// <summary>
-        /// isListOfRules(boolean) pairs with the no-argument isListOfRules declared earlier. Both
-        /// slots exist because the Java side has both methods.
-        /// </summary>
-        static global::System.Delegate cb_isListOfRules_Z;
         global::System.IntPtr id_isListOfRules_Z;
-        static global::System.Delegate cb_isListOfRulesOrAssociation_Z;
         global::System.IntPtr id_isListOfRulesOrAssociation_Z;
-        static global::System.Delegate cb_isMatrix;
         global::System.IntPtr id_isMatrix;
-        /// <summary>
-        /// isMatrix() and isMatrix(boolean) are two overloads with two cached IDs.
-        /// </summary>
-        static global::System.Delegate cb_isMatrix_Z;
         global::System.IntPtr id_isMatrix_Z;
-        static global::System.Delegate cb_isMatrixIgnore;
         global::System.IntPtr id_isMatrixIgnore;
-        static global::System.Delegate cb_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
         global::System.IntPtr id_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
-        static global::System.Delegate cb_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
         global::System.IntPtr id_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
-        static global::System.Delegate cb_isNumEqualRational_Lorg_renvavo_core_interfaces_IRational_;
         global::System.IntPtr id_isNumEqualRational_Lorg_renvavo_core_interfaces_IRational_;
-        /// <summary>
-        /// This boolean overload of isNumericFunction is separate from the no-argument one above.
-        /// </summary>
-        static global::System.Delegate cb_isNumericFunction_Z;
         global::System.IntPtr id_isNumericFunction_Z;
         static global::System.Delegate cb_isPatternSequence_Z;
         global::System.IntPtr id_isPatternSequence_Z;

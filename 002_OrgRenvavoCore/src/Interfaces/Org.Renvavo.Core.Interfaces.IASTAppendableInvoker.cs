@@ -10,54 +10,6 @@ namespace Org.Renvavo.Core.Interfaces
 		/// The id_ handles below are only meaningful together with the class this refers to.
 		/// </summary>
 		IntPtr class_ref;
-		static Delegate cb_append_ILorg_renvavo_core_interfaces_IExpr_;
-		/// <summary>
-		/// Method handles are instance fields, unlike the static delegates, so each invoker holds
-		/// its own. A handle must not be copied between invokers whose class_ref differs.
-		/// </summary>
-		IntPtr id_append_ILorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_append_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_append_Lorg_renvavo_core_interfaces_IExpr_;
-		/// <summary>
-		/// appendAll with trailing II takes a source list plus two ints. The array variant below
-		/// takes an IExpr array with the same two ints, and the two pairs must not be swapped.
-		/// </summary>
-		static Delegate cb_appendAll_Lorg_renvavo_core_interfaces_IAST_II;
-		IntPtr id_appendAll_Lorg_renvavo_core_interfaces_IAST_II;
-		static Delegate cb_appendAll_arrayLorg_renvavo_core_interfaces_IExpr_II;
-		IntPtr id_appendAll_arrayLorg_renvavo_core_interfaces_IExpr_II;
-		static Delegate cb_appendArgs_Lorg_renvavo_core_interfaces_IAST_;
-		IntPtr id_appendArgs_Lorg_renvavo_core_interfaces_IAST_;
-		static Delegate cb_appendArgs_Lorg_renvavo_core_interfaces_IAST_I;
-		IntPtr id_appendArgs_Lorg_renvavo_core_interfaces_IAST_I;
-		static Delegate cb_appendOneIdentity_Lorg_renvavo_core_interfaces_IAST_;
-		IntPtr id_appendOneIdentity_Lorg_renvavo_core_interfaces_IAST_;
-		static Delegate cb_appendRule_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_appendRule_Lorg_renvavo_core_interfaces_IExpr_;
-		/// <summary>
-		/// A method with no parameters gets a bare name with no suffix, as here for clear.
-		/// </summary>
-		static Delegate cb_clear;
-		IntPtr id_clear;
-		static Delegate cb_prependRule_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_prependRule_Lorg_renvavo_core_interfaces_IExpr_;
-		/// <summary>
-		/// remove_I and removeRange_II differ only in the number of int parameters. The suffix is
-		/// what keeps their cached handles apart.
-		/// </summary>
-		static Delegate cb_remove_I;
-		IntPtr id_remove_I;
-		static Delegate cb_removeRange_II;
-		IntPtr id_removeRange_II;
-		static Delegate cb_set_ILorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_set_ILorg_renvavo_core_interfaces_IExpr_;
-		/// <summary>
-		/// The getter and setter of the eval-flags pair are declared with both delegates first and
-		/// both handles after, not interleaved like the other pairs. Any pairing logic that assumes
-		/// strict delegate/handle alternation breaks here.
-		/// </summary>
-		static Delegate cb_getEvalFlags;
-		static Delegate cb_setEvalFlags_I;
 		/// <summary>
 		/// Handle for the getter. It pairs with cb_getEvalFlags two lines up, not with the setter
 		/// delegate directly above.
@@ -68,13 +20,9 @@ namespace Org.Renvavo.Core.Interfaces
 		/// has none.
 		/// </summary>
 		IntPtr id_setEvalFlags_I;
-		static Delegate cb_hasDefaultArgument;
 		IntPtr id_hasDefaultArgument;
-		static Delegate cb_hasNumericArgument;
 		IntPtr id_hasNumericArgument;
-		static Delegate cb_hasOptionalArgument;
 		IntPtr id_hasOptionalArgument;
-		static Delegate cb_hasTrigonometricFunction;
 		IntPtr id_hasTrigonometricFunction;
 		static Delegate cb_getHashCache;
 		IntPtr id_getHashCache;
@@ -296,73 +244,6 @@ namespace Org.Renvavo.Core.Interfaces
 		IntPtr id_isAST3;
 		static Delegate cb_isASTOrAssociation;
 		IntPtr id_isASTOrAssociation;
-		static Delegate cb_isAbs;
-		IntPtr id_isAbs;
-		static Delegate cb_isAllExpanded;
-		IntPtr id_isAllExpanded;
-		static Delegate cb_isAlternatives;
-		IntPtr id_isAlternatives;
-		static Delegate cb_isAnd;
-		IntPtr id_isAnd;
-		static Delegate cb_isArcCos;
-		IntPtr id_isArcCos;
-		static Delegate cb_isArcCosh;
-		IntPtr id_isArcCosh;
-		static Delegate cb_isArcSin;
-		IntPtr id_isArcSin;
-		static Delegate cb_isArcSinh;
-		IntPtr id_isArcSinh;
-		static Delegate cb_isArcTan;
-		IntPtr id_isArcTan;
-		static Delegate cb_isArcTanh;
-		IntPtr id_isArcTanh;
-		static Delegate cb_isAssociation;
-		IntPtr id_isAssociation;
-		static Delegate cb_isAtom;
-		IntPtr id_isAtom;
-		static Delegate cb_isBlank;
-		IntPtr id_isBlank;
-		static Delegate cb_isBooleanFormula;
-		IntPtr id_isBooleanFormula;
-		static Delegate cb_isBooleanFormulaSymbol;
-		IntPtr id_isBooleanFormulaSymbol;
-		static Delegate cb_isBooleanFunction;
-		IntPtr id_isBooleanFunction;
-		static Delegate cb_isBooleanResult;
-		IntPtr id_isBooleanResult;
-		static Delegate cb_isBuiltInSymbol;
-		IntPtr id_isBuiltInSymbol;
-		static Delegate cb_isComparatorFunction;
-		IntPtr id_isComparatorFunction;
-		static Delegate cb_isComparatorFunctionSymbol;
-		IntPtr id_isComparatorFunctionSymbol;
-		static Delegate cb_isComplex;
-		IntPtr id_isComplex;
-		static Delegate cb_isComplexInfinity;
-		IntPtr id_isComplexInfinity;
-		static Delegate cb_isComplexNumeric;
-		IntPtr id_isComplexNumeric;
-		static Delegate cb_isCondition;
-		IntPtr id_isCondition;
-		static Delegate cb_isConditionalExpression;
-		IntPtr id_isConditionalExpression;
-		static Delegate cb_isConjugate;
-		IntPtr id_isConjugate;
-		static Delegate cb_isConstantAttribute;
-		IntPtr id_isConstantAttribute;
-		static Delegate cb_isContinuousDistribution;
-		IntPtr id_isContinuousDistribution;
-		static Delegate cb_isCoreFunctionSymbol;
-		IntPtr id_isCoreFunctionSymbol;
-		static Delegate cb_isCos;
-		IntPtr id_isCos;
-		static Delegate cb_isCosh;
-		IntPtr id_isCosh;
-		static Delegate cb_isDataset;
-		IntPtr id_isDataset;
-		static Delegate cb_isDefer;
-		IntPtr id_isDefer;
-		static Delegate cb_isDirectedInfinity;
 		IntPtr id_isDirectedInfinity;
 		static Delegate cb_isDiscreteDistribution;
 		IntPtr id_isDiscreteDistribution;
@@ -432,304 +313,79 @@ namespace Org.Renvavo.Core.Interfaces
 		IntPtr id_isListOfMatrices;
 		static Delegate cb_isListOfRules;
 		IntPtr id_isListOfRules;
-		static Delegate cb_isListOrAssociation;
 		IntPtr id_isListOrAssociation;
-		static Delegate cb_isLog;
 		IntPtr id_isLog;
-		static Delegate cb_isMachineNumber;
 		IntPtr id_isMachineNumber;
-		static Delegate cb_isMinusOne;
 		IntPtr id_isMinusOne;
-		static Delegate cb_isModule;
 		IntPtr id_isModule;
-		static Delegate cb_isModuleOrWithCondition;
 		IntPtr id_isModuleOrWithCondition;
-		static Delegate cb_isNegative;
 		IntPtr id_isNegative;
-		static Delegate cb_isNegativeImaginaryUnit;
 		IntPtr id_isNegativeImaginaryUnit;
-		static Delegate cb_isNegativeInfinity;
 		IntPtr id_isNegativeInfinity;
-		static Delegate cb_isNegativeResult;
 		IntPtr id_isNegativeResult;
-		static Delegate cb_isNegativeSigned;
 		IntPtr id_isNegativeSigned;
-		static Delegate cb_isNonEmptyList;
 		IntPtr id_isNonEmptyList;
-		static Delegate cb_isNonNegativeResult;
 		IntPtr id_isNonNegativeResult;
-		static Delegate cb_isNonZeroComplexResult;
 		IntPtr id_isNonZeroComplexResult;
-		static Delegate cb_isNonZeroRealResult;
 		IntPtr id_isNonZeroRealResult;
-		static Delegate cb_isNot;
 		IntPtr id_isNot;
-		static Delegate cb_isNumIntValue;
 		IntPtr id_isNumIntValue;
-		static Delegate cb_isNumber;
 		IntPtr id_isNumber;
-		static Delegate cb_isNumeric;
 		IntPtr id_isNumeric;
-		static Delegate cb_isNumericAST;
 		IntPtr id_isNumericAST;
-		static Delegate cb_isNumericArgument;
 		IntPtr id_isNumericArgument;
-		static Delegate cb_isNumericArray;
 		IntPtr id_isNumericArray;
-		static Delegate cb_isNumericFunction;
 		IntPtr id_isNumericFunction;
-		static Delegate cb_isNumericMode;
 		IntPtr id_isNumericMode;
-		/// <summary>
-		/// isONE/isOne and isZERO/isZero are different Java methods that differ only in letter
-		/// case. Both pairs must be kept, because JNI method lookup is case-sensitive.
-		/// </summary>
-		static Delegate cb_isONE;
 		IntPtr id_isONE;
-		static Delegate cb_isOne;
 		IntPtr id_isOne;
-		static Delegate cb_isOneIdentityAST1;
 		IntPtr id_isOneIdentityAST1;
-		static Delegate cb_isOptional;
 		IntPtr id_isOptional;
-		static Delegate cb_isOptionsPattern;
 		IntPtr id_isOptionsPattern;
-		static Delegate cb_isOr;
 		IntPtr id_isOr;
-		static Delegate cb_isOrderlessAST;
 		IntPtr id_isOrderlessAST;
-		static Delegate cb_isPattern;
 		IntPtr id_isPattern;
-		static Delegate cb_isPatternDefault;
 		IntPtr id_isPatternDefault;
-		static Delegate cb_isPatternExpr;
-		IntPtr id_isPatternExpr;
-		static Delegate cb_isPatternOptional;
-		IntPtr id_isPatternOptional;
-		static Delegate cb_isPatternTest;
-		IntPtr id_isPatternTest;
-		static Delegate cb_isPi;
-		IntPtr id_isPi;
-		static Delegate cb_isPlus;
-		IntPtr id_isPlus;
-		static Delegate cb_isPlus2;
-		IntPtr id_isPlus2;
-		static Delegate cb_isPlus3;
-		IntPtr id_isPlus3;
-		static Delegate cb_isPlusTimesPower;
-		IntPtr id_isPlusTimesPower;
-		static Delegate cb_isPolynomialStruct;
-		IntPtr id_isPolynomialStruct;
-		static Delegate cb_isPositive;
-		IntPtr id_isPositive;
-		static Delegate cb_isPositiveResult;
-		IntPtr id_isPositiveResult;
-		static Delegate cb_isPower;
-		IntPtr id_isPower;
-		static Delegate cb_isPowerReciprocal;
-		IntPtr id_isPowerReciprocal;
-		static Delegate cb_isPredicateFunctionSymbol;
-		IntPtr id_isPredicateFunctionSymbol;
-		static Delegate cb_isPresent;
-		IntPtr id_isPresent;
-		static Delegate cb_isPureFunction;
-		IntPtr id_isPureFunction;
-		static Delegate cb_isQuantity;
-		IntPtr id_isQuantity;
-		static Delegate cb_isRational;
-		IntPtr id_isRational;
-		static Delegate cb_isRationalResult;
-		IntPtr id_isRationalResult;
-		static Delegate cb_isReal;
-		IntPtr id_isReal;
-		static Delegate cb_isRealConstant;
-		IntPtr id_isRealConstant;
-		static Delegate cb_isRealMatrix;
-		IntPtr id_isRealMatrix;
-		static Delegate cb_isRealNumber;
-		IntPtr id_isRealNumber;
-		static Delegate cb_isRealResult;
-		IntPtr id_isRealResult;
-		static Delegate cb_isRealVector;
-		IntPtr id_isRealVector;
-		static Delegate cb_isRepeated;
-		IntPtr id_isRepeated;
-		static Delegate cb_isRule;
-		IntPtr id_isRule;
-		static Delegate cb_isRuleAST;
-		IntPtr id_isRuleAST;
-		static Delegate cb_isRuleDelayed;
-		IntPtr id_isRuleDelayed;
-		static Delegate cb_isSequence;
-		IntPtr id_isSequence;
-		static Delegate cb_isSignedNumber;
-		IntPtr id_isSignedNumber;
-		static Delegate cb_isSignedNumberConstant;
-		IntPtr id_isSignedNumberConstant;
-		static Delegate cb_isSin;
-		IntPtr id_isSin;
-		static Delegate cb_isSinh;
-		IntPtr id_isSinh;
-		static Delegate cb_isSlot;
-		IntPtr id_isSlot;
-		static Delegate cb_isSlotSequence;
-		IntPtr id_isSlotSequence;
-		static Delegate cb_isSparseArray;
-		IntPtr id_isSparseArray;
-		static Delegate cb_isSqrt;
-		IntPtr id_isSqrt;
-		static Delegate cb_isSqrtExpr;
-		IntPtr id_isSqrtExpr;
-		static Delegate cb_isString;
-		IntPtr id_isString;
-		static Delegate cb_isSubscript;
-		IntPtr id_isSubscript;
-		static Delegate cb_isSymbol;
-		IntPtr id_isSymbol;
-		static Delegate cb_isSymbolOrPattern;
-		IntPtr id_isSymbolOrPattern;
-		static Delegate cb_isTan;
-		IntPtr id_isTan;
-		static Delegate cb_isTanh;
-		IntPtr id_isTanh;
-		static Delegate cb_isTimes2;
-		IntPtr id_isTimes2;
-		static Delegate cb_isTimes3;
-		IntPtr id_isTimes3;
-		static Delegate cb_isTrue;
-		IntPtr id_isTrue;
-		static Delegate cb_isTrueValue;
-		IntPtr id_isTrueValue;
-		static Delegate cb_isUnevaluated;
-		IntPtr id_isUnevaluated;
-		static Delegate cb_isUnit;
-		IntPtr id_isUnit;
-		static Delegate cb_isValue;
-		IntPtr id_isValue;
-		static Delegate cb_isVariable;
-		IntPtr id_isVariable;
-		static Delegate cb_isWith;
-		IntPtr id_isWith;
-		static Delegate cb_isZERO;
-		IntPtr id_isZERO;
-		static Delegate cb_isZero;
-		IntPtr id_isZero;
-		/// <summary>
-		/// From here the members bridge arithmetic, comparison and conversion operations on
-		/// expressions, following the same delegate-plus-handle pattern.
-		/// </summary>
-		static Delegate cb_getOptionalValue;
-		IntPtr id_getOptionalValue;
-		static Delegate cb_abs;
-		IntPtr id_abs;
-		static Delegate cb_add_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_add_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_addEvalFlags_I;
-		IntPtr id_addEvalFlags_I;
-		static Delegate cb_and_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_and_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_base;
-		IntPtr id_base;
-		static Delegate cb_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_complexArg;
 		IntPtr id_complexArg;
-		static Delegate cb_conjugate;
 		IntPtr id_conjugate;
-		/// <summary>
-		/// The parameter type here is ISignedNumber, not IExpr. A handle looked up with the IExpr
-		/// signature would not match this method.
-		/// </summary>
-		static Delegate cb_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
 		IntPtr id_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
-		static Delegate cb_dec;
 		IntPtr id_dec;
-		static Delegate cb_depth;
 		IntPtr id_depth;
-		static Delegate cb_determinePrecision;
 		IntPtr id_determinePrecision;
-		static Delegate cb_divide_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_divide_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_egcd_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_egcd_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_evalDouble;
 		IntPtr id_evalDouble;
-		static Delegate cb_evalNumber;
 		IntPtr id_evalNumber;
-		static Delegate cb_evalReal;
 		IntPtr id_evalReal;
-		static Delegate cb_evalSignedNumber;
 		IntPtr id_evalSignedNumber;
-		static Delegate cb_exponent;
 		IntPtr id_exponent;
-		static Delegate cb_fullFormString;
 		IntPtr id_fullFormString;
-		static Delegate cb_gaussianIntegers;
 		IntPtr id_gaussianIntegers;
-		static Delegate cb_gcd_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_getAt_I;
 		IntPtr id_getAt_I;
-		static Delegate cb_greater_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_greater_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_;
-		/// <summary>
-		/// The trailing Z marks a boolean second parameter. has(IExpr) and has(IExpr, boolean) are
-		/// distinct methods.
-		/// </summary>
-		static Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_Z;
 		IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-		static Delegate cb_head;
 		IntPtr id_head;
-		static Delegate cb_headID;
 		IntPtr id_headID;
-		static Delegate cb_hierarchy;
 		IntPtr id_hierarchy;
-		static Delegate cb_im;
 		IntPtr id_im;
-		static Delegate cb_inc;
 		IntPtr id_inc;
-		/// <summary>
-		/// Both string-form methods take a boolean then an int, encoded as ZI in that order.
-		/// Parameter order matters in the signature.
-		/// </summary>
-		static Delegate cb_internalFormString_ZI;
 		IntPtr id_internalFormString_ZI;
-		static Delegate cb_internalScalaString_ZI;
 		IntPtr id_internalScalaString_ZI;
-		static Delegate cb_inverse;
 		IntPtr id_inverse;
-		/// <summary>
-		/// isAST has six overloads here: String, String+int, IExpr, IExpr+int, IExpr+int+int, and
-		/// IExpr+int+IExpr-array. Each needs its own handle, and the zero-argument isAST declared
-		/// earlier is a seventh.
-		/// </summary>
-		static Delegate cb_isAST_Ljava_lang_String_;
 		IntPtr id_isAST_Ljava_lang_String_;
-		static Delegate cb_isAST_Ljava_lang_String_I;
 		IntPtr id_isAST_Ljava_lang_String_I;
-		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
 		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
-		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
 		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
-		static Delegate cb_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
 		IntPtr id_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
-		static Delegate cb_isDerivative;
 		IntPtr id_isDerivative;
 		static Delegate cb_isDerivativeAST1;
 		IntPtr id_isDerivativeAST1;

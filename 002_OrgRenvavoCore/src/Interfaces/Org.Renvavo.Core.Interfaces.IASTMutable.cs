@@ -888,19 +888,6 @@ namespace Org.Renvavo.Core.Interfaces {
 		}
 
 #pragma warning disable 0169
-		/// <summary>
-		/// The handler for add takes one IExpr argument. Its _JniMarshal_PPL_L shape has a third
-		/// pointer for that argument and returns an object handle, so the callback it wraps must
-		/// accept an extra IntPtr for the operand.
-		/// </summary>
-		static Delegate GetAdd_Lorg_renvavo_core_interfaces_IExpr_Handler ()
-		{
-			// The field name repeats the Java parameter type, which keeps it apart from any other
-			// add overloads that take different argument types.
-			if (cb_add_Lorg_renvavo_core_interfaces_IExpr_ == null)
-				cb_add_Lorg_renvavo_core_interfaces_IExpr_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Add_Lorg_renvavo_core_interfaces_IExpr_);
-			return cb_add_Lorg_renvavo_core_interfaces_IExpr_;
-		}
 #pragma warning restore 0169
 	}
 }

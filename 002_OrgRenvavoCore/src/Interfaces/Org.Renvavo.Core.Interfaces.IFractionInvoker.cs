@@ -4,167 +4,54 @@ using Android.Runtime;
 namespace Org.Renvavo.Core.Interfaces {
 	[Register ("org/renvavo/core/interfaces/IFraction", DoNotGenerateAcw = true)]
 	internal partial class IFractionInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IFraction {
-		/// <summary>
-		/// Holds a JNI class reference as a native-sized handle, so it stays pointer-width on both
-		/// 32-bit and 64-bit devices.
-		/// </summary>
-		nint class_ref;
 
-		/// <summary>
-		/// Each operation has a pair of fields. The static cb_ delegate is shared by every instance
-		/// of this type, while the nint id_ slot is per instance. Keep both fields of a pair
-		/// together and rename them as one.
-		/// </summary>
-		static Delegate? cb_add_Lorg_renvavo_core_interfaces_IFraction_;
-		/// <summary>
-		/// A JNI method ID belongs to one exact Java signature, so every overload below needs its
-		/// own id_ slot. This one is for add with an IFraction argument.
-		/// </summary>
-		nint id_add_Lorg_renvavo_core_interfaces_IFraction_;
 
-		static Delegate? cb_div_Lorg_renvavo_core_interfaces_IFraction_;
-		nint id_div_Lorg_renvavo_core_interfaces_IFraction_;
 
-		static Delegate? cb_divideAndRemainder;
-		nint id_divideAndRemainder;
 
-		static Delegate? cb_gcd_Lorg_renvavo_core_interfaces_IFraction_;
-		nint id_gcd_Lorg_renvavo_core_interfaces_IFraction_;
 
-		static Delegate? cb_mul_Lorg_renvavo_core_interfaces_IFraction_;
-		nint id_mul_Lorg_renvavo_core_interfaces_IFraction_;
 
-		static Delegate? cb_sub_Lorg_renvavo_core_interfaces_IFraction_;
-		nint id_sub_Lorg_renvavo_core_interfaces_IFraction_;
 
-		static Delegate? cb_toBigDenominator;
-		nint id_toBigDenominator;
 
-		static Delegate? cb_toBigNumerator;
-		nint id_toBigNumerator;
 
-		static Delegate? cb_getDenominator;
-		nint id_getDenominator;
 
-		static Delegate? cb_getNumerator;
-		nint id_getNumerator;
 
-		/// <summary>
-		/// This is a separate overload of add that takes an IRational. It cannot share the
-		/// IFraction slot above, because its method ID differs.
-		/// </summary>
-		static Delegate? cb_add_Lorg_renvavo_core_interfaces_IRational_;
-		nint id_add_Lorg_renvavo_core_interfaces_IRational_;
 
-		static Delegate? cb_ceil;
-		nint id_ceil;
 
-		static Delegate? cb_checkBitLength;
-		nint id_checkBitLength;
 
-		static Delegate? cb_compareInt_I;
-		nint id_compareInt_I;
 
-		static Delegate? cb_denominator;
-		nint id_denominator;
 
-		static Delegate? cb_divideBy_Lorg_renvavo_core_interfaces_IRational_;
-		nint id_divideBy_Lorg_renvavo_core_interfaces_IRational_;
 
-		static Delegate? cb_equalsFraction_II;
-		nint id_equalsFraction_II;
 
-		static Delegate? cb_factorInteger;
-		nint id_factorInteger;
 
-		static Delegate? cb_factorSmallPrimes_II;
-		nint id_factorSmallPrimes_II;
 
-		static Delegate? cb_floor;
-		nint id_floor;
 
-		static Delegate? cb_imRational;
-		nint id_imRational;
 
-		static Delegate? cb_mod_Lorg_renvavo_core_interfaces_IRational_;
-		nint id_mod_Lorg_renvavo_core_interfaces_IRational_;
 
-		static Delegate? cb_multiply_Lorg_renvavo_core_interfaces_IRational_;
-		nint id_multiply_Lorg_renvavo_core_interfaces_IRational_;
 
-		static Delegate? cb_numerator;
-		nint id_numerator;
 
-		static Delegate? cb_reRational;
-		nint id_reRational;
 
-		static Delegate? cb_subtract_Lorg_renvavo_core_interfaces_IRational_;
-		nint id_subtract_Lorg_renvavo_core_interfaces_IRational_;
 
-		static Delegate? cb_trunc;
-		nint id_trunc;
 
-		static Delegate? cb_numericNumber;
-		nint id_numericNumber;
 
-		static Delegate? cb_getImaginary;
-		nint id_getImaginary;
 
-		static Delegate? cb_getReal;
-		nint id_getReal;
 
-		static Delegate? cb_compareAbsValueToOne;
-		nint id_compareAbsValueToOne;
 
-		static Delegate? cb_complexArg;
-		nint id_complexArg;
 
-		static Delegate? cb_complexSign;
-		nint id_complexSign;
 
-		static Delegate? cb_eabs;
-		nint id_eabs;
 
-		static Delegate? cb_equalsInt_I;
-		nint id_equalsInt_I;
 
-		static Delegate? cb_imDoubleValue;
-		nint id_imDoubleValue;
 
-		static Delegate? cb_linear_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_linear_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate? cb_rationalFactor;
-		nint id_rationalFactor;
 
-		static Delegate? cb_reDoubleValue;
-		nint id_reDoubleValue;
 
-		static Delegate? cb_toPolarCoordinates;
-		nint id_toPolarCoordinates;
 
-		static Delegate? cb_hasComplexNumber;
-		nint id_hasComplexNumber;
 
-		static Delegate? cb_isAST;
-		nint id_isAST;
 
-		static Delegate? cb_isAST0;
-		nint id_isAST0;
 
-		static Delegate? cb_isAST1;
-		nint id_isAST1;
 
-		static Delegate? cb_isAST2;
-		nint id_isAST2;
 
-		static Delegate? cb_isAST3;
-		nint id_isAST3;
 
-		static Delegate? cb_isASTOrAssociation;
-		nint id_isASTOrAssociation;
 
-		static Delegate? cb_isAbs;
 		nint id_isAbs;
 
 		static Delegate? cb_isAllExpanded;
@@ -878,104 +765,40 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// isMatrix above.
 		/// </summary>
 		static Delegate? cb_isMatrix_Z;
-		nint id_isMatrix_Z;
 
-		static Delegate? cb_isMatrixIgnore;
-		nint id_isMatrixIgnore;
 
-		static Delegate? cb_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
-		nint id_isMember_Lorg_renvavo_core_interfaces_IExpr_Z;
 
-		static Delegate? cb_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
-		nint id_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_;
 
-		static Delegate? cb_isNumEqualRational_Lorg_renvavo_core_interfaces_IRational_;
-		nint id_isNumEqualRational_Lorg_renvavo_core_interfaces_IRational_;
 
-		static Delegate? cb_isNumericFunction_Z;
-		nint id_isNumericFunction_Z;
 
-		static Delegate? cb_isPatternSequence_Z;
-		nint id_isPatternSequence_Z;
 
-		static Delegate? cb_isPiecewise;
-		nint id_isPiecewise;
 
-		static Delegate? cb_isPolynomial_Lorg_renvavo_core_interfaces_IAST_;
-		nint id_isPolynomial_Lorg_renvavo_core_interfaces_IAST_;
 
-		static Delegate? cb_isPolynomial_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_isPolynomial_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate? cb_isPolynomialOfMaxDegree_Lorg_renvavo_core_interfaces_ISymbol_J;
-		nint id_isPolynomialOfMaxDegree_Lorg_renvavo_core_interfaces_ISymbol_J;
 
-		static Delegate? cb_isRationalValue_Lorg_renvavo_core_interfaces_IRational_;
-		nint id_isRationalValue_Lorg_renvavo_core_interfaces_IRational_;
 
-		static Delegate? cb_isSame_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_isSame_Lorg_renvavo_core_interfaces_IExpr_;
 
-		/// <summary>
-		/// This isSame overload adds a D parameter, so its slot is separate from the one-argument
-		/// isSame.
-		/// </summary>
-		static Delegate? cb_isSame_Lorg_renvavo_core_interfaces_IExpr_D;
-		nint id_isSame_Lorg_renvavo_core_interfaces_IExpr_D;
 
-		static Delegate? cb_isSameHeadSizeGE_Lorg_renvavo_core_interfaces_ISymbol_I;
-		nint id_isSameHeadSizeGE_Lorg_renvavo_core_interfaces_ISymbol_I;
 
-		static Delegate? cb_isSpan_I;
-		nint id_isSpan_I;
 
-		static Delegate? cb_isString_Ljava_lang_String_;
-		nint id_isString_Ljava_lang_String_;
 
-		static Delegate? cb_isVector;
-		nint id_isVector;
 
-		static Delegate? cb_last;
-		nint id_last;
 
-		static Delegate? cb_leafCount;
-		nint id_leafCount;
 
-		static Delegate? cb_leafCountSimplify;
 		nint id_leafCountSimplify;
 
-		static Delegate? cb_less_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_less_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate? cb_lessEqual_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_lessEqual_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate? cb_lessEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_lessEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate? cb_lessThan_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_lessThan_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate? cb_linearPower_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_linearPower_Lorg_renvavo_core_interfaces_IExpr_;
 
 		static Delegate? cb_lower;
 		nint id_lower;
 
-		static Delegate? cb_minus_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_minus_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate? cb_mod_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_mod_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate? cb_multiply_I;
-		nint id_multiply_I;
 
-		static Delegate? cb_multiply_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_multiply_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate? cb_multiplyDistributed_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_multiplyDistributed_Lorg_renvavo_core_interfaces_IExpr_;
 
 		static Delegate? cb_negate;
 		nint id_negate;
@@ -983,8 +806,6 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate? cb_negative;
 		nint id_negative;
 
-		static Delegate? cb_normal_Z;
-		nint id_normal_Z;
 
 		static Delegate? cb_opposite;
 		nint id_opposite;
@@ -992,11 +813,7 @@ namespace Org.Renvavo.Core.Interfaces {
 		static Delegate? cb_optional;
 		nint id_optional;
 
-		static Delegate? cb_or_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_or_Lorg_renvavo_core_interfaces_IExpr_;
 
-		static Delegate? cb_orElse_Lorg_renvavo_core_interfaces_IExpr_;
-		nint id_orElse_Lorg_renvavo_core_interfaces_IExpr_;
 
 		static Delegate? cb_orNewList;
 		nint id_orNewList;

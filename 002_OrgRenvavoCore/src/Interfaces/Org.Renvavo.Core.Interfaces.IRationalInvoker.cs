@@ -11,75 +11,6 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// before any of them is looked up.
 		/// </summary>
 		IntPtr class_ref;
-		/// <summary>
-		/// The cb_ fields are static, so one marshalling delegate per Java method is shared by
-		/// every wrapper instance. The id_ fields are instance fields and are filled per wrapper.
-		/// Every Java method therefore takes one static delegate and one instance ID, always
-		/// declared as a pair in the same order.
-		/// </summary>
-		static Delegate cb_getDenominator;
-		/// <summary>
-		/// This is a cached JNI method ID and starts as IntPtr.Zero. A zero value means the method
-		/// has not been looked up yet on this instance, so no call may go through it until it is
-		/// set.
-		/// </summary>
-		IntPtr id_getDenominator;
-		static Delegate cb_getNumerator;
-		IntPtr id_getNumerator;
-		/// <summary>
-		/// The suffix encodes the Java parameter list, here a single IRational argument. This keeps
-		/// this add apart from the IExpr overload further down, so each overload gets its own
-		/// delegate and method ID.
-		/// </summary>
-		static Delegate cb_add_Lorg_renvavo_core_interfaces_IRational_;
-		IntPtr id_add_Lorg_renvavo_core_interfaces_IRational_;
-		static Delegate cb_ceil;
-		IntPtr id_ceil;
-		static Delegate cb_checkBitLength;
-		IntPtr id_checkBitLength;
-		static Delegate cb_compareInt_I;
-		IntPtr id_compareInt_I;
-		static Delegate cb_denominator;
-		IntPtr id_denominator;
-		/// <summary>
-		/// This divideBy takes an IRational. The divideBy that takes an ISignedNumber has its own
-		/// pair of fields, because Java resolves overloads by exact signature. Reusing one ID for
-		/// both would call the wrong method.
-		/// </summary>
-		static Delegate cb_divideBy_Lorg_renvavo_core_interfaces_IRational_;
-		IntPtr id_divideBy_Lorg_renvavo_core_interfaces_IRational_;
-		static Delegate cb_equalsFraction_II;
-		IntPtr id_equalsFraction_II;
-		static Delegate cb_factorInteger;
-		IntPtr id_factorInteger;
-		static Delegate cb_factorSmallPrimes_II;
-		IntPtr id_factorSmallPrimes_II;
-		static Delegate cb_floor;
-		IntPtr id_floor;
-		static Delegate cb_imRational;
-		IntPtr id_imRational;
-		/// <summary>
-		/// This mod on IRational is separate from the mod on IExpr declared later. Both must stay,
-		/// since each maps to a distinct Java signature.
-		/// </summary>
-		static Delegate cb_mod_Lorg_renvavo_core_interfaces_IRational_;
-		IntPtr id_mod_Lorg_renvavo_core_interfaces_IRational_;
-		static Delegate cb_multiply_Lorg_renvavo_core_interfaces_IRational_;
-		IntPtr id_multiply_Lorg_renvavo_core_interfaces_IRational_;
-		static Delegate cb_numerator;
-		IntPtr id_numerator;
-		static Delegate cb_reRational;
-		IntPtr id_reRational;
-		static Delegate cb_subtract_Lorg_renvavo_core_interfaces_IRational_;
-		IntPtr id_subtract_Lorg_renvavo_core_interfaces_IRational_;
-		static Delegate cb_toBigDenominator;
-		IntPtr id_toBigDenominator;
-		static Delegate cb_toBigNumerator;
-		IntPtr id_toBigNumerator;
-		static Delegate cb_trunc;
-		IntPtr id_trunc;
-		static Delegate cb_numericNumber;
-		IntPtr id_numericNumber;
 		static Delegate cb_getImaginary;
 		IntPtr id_getImaginary;
 		static Delegate cb_getReal;
@@ -146,74 +77,6 @@ namespace Org.Renvavo.Core.Interfaces {
 		IntPtr id_isBlank;
 		static Delegate cb_isBooleanFormula;
 		IntPtr id_isBooleanFormula;
-		static Delegate cb_isBooleanFormulaSymbol;
-		IntPtr id_isBooleanFormulaSymbol;
-		static Delegate cb_isBooleanFunction;
-		IntPtr id_isBooleanFunction;
-		static Delegate cb_isBooleanResult;
-		IntPtr id_isBooleanResult;
-		static Delegate cb_isBuiltInSymbol;
-		IntPtr id_isBuiltInSymbol;
-		static Delegate cb_isComparatorFunction;
-		IntPtr id_isComparatorFunction;
-		static Delegate cb_isComparatorFunctionSymbol;
-		IntPtr id_isComparatorFunctionSymbol;
-		static Delegate cb_isComplex;
-		IntPtr id_isComplex;
-		static Delegate cb_isComplexInfinity;
-		IntPtr id_isComplexInfinity;
-		static Delegate cb_isComplexNumeric;
-		IntPtr id_isComplexNumeric;
-		static Delegate cb_isCondition;
-		IntPtr id_isCondition;
-		static Delegate cb_isConditionalExpression;
-		IntPtr id_isConditionalExpression;
-		static Delegate cb_isConjugate;
-		IntPtr id_isConjugate;
-		static Delegate cb_isConstantAttribute;
-		IntPtr id_isConstantAttribute;
-		static Delegate cb_isContinuousDistribution;
-		IntPtr id_isContinuousDistribution;
-		static Delegate cb_isCoreFunctionSymbol;
-		IntPtr id_isCoreFunctionSymbol;
-		static Delegate cb_isCos;
-		IntPtr id_isCos;
-		static Delegate cb_isCosh;
-		IntPtr id_isCosh;
-		static Delegate cb_isDataset;
-		IntPtr id_isDataset;
-		static Delegate cb_isDefer;
-		IntPtr id_isDefer;
-		static Delegate cb_isDirectedInfinity;
-		IntPtr id_isDirectedInfinity;
-		static Delegate cb_isDiscreteDistribution;
-		IntPtr id_isDiscreteDistribution;
-		static Delegate cb_isDistribution;
-		IntPtr id_isDistribution;
-		static Delegate cb_isEdge;
-		IntPtr id_isEdge;
-		static Delegate cb_isEmptyList;
-		IntPtr id_isEmptyList;
-		static Delegate cb_isEqual;
-		IntPtr id_isEqual;
-		static Delegate cb_isEvenResult;
-		IntPtr id_isEvenResult;
-		static Delegate cb_isExactNumber;
-		IntPtr id_isExactNumber;
-		static Delegate cb_isExcept;
-		IntPtr id_isExcept;
-		static Delegate cb_isExp;
-		IntPtr id_isExp;
-		static Delegate cb_isExpanded;
-		IntPtr id_isExpanded;
-		static Delegate cb_isFalse;
-		IntPtr id_isFalse;
-		static Delegate cb_isFalseValue;
-		IntPtr id_isFalseValue;
-		static Delegate cb_isFlatAST;
-		IntPtr id_isFlatAST;
-		static Delegate cb_isFraction;
-		IntPtr id_isFraction;
 		static Delegate cb_isFreeOfPatterns;
 		IntPtr id_isFreeOfPatterns;
 		static Delegate cb_isFunction;
@@ -282,252 +145,33 @@ namespace Org.Renvavo.Core.Interfaces {
 		IntPtr id_isNonNegativeResult;
 		static Delegate cb_isNonZeroComplexResult;
 		IntPtr id_isNonZeroComplexResult;
-		static Delegate cb_isNonZeroRealResult;
-		IntPtr id_isNonZeroRealResult;
-		static Delegate cb_isNot;
-		IntPtr id_isNot;
-		static Delegate cb_isNotDefined;
-		IntPtr id_isNotDefined;
-		static Delegate cb_isNumIntValue;
-		IntPtr id_isNumIntValue;
-		static Delegate cb_isNumber;
-		IntPtr id_isNumber;
-		static Delegate cb_isNumeric;
-		IntPtr id_isNumeric;
-		static Delegate cb_isNumericAST;
-		IntPtr id_isNumericAST;
-		static Delegate cb_isNumericArgument;
-		IntPtr id_isNumericArgument;
-		static Delegate cb_isNumericArray;
-		IntPtr id_isNumericArray;
-		static Delegate cb_isNumericFunction;
-		IntPtr id_isNumericFunction;
-		static Delegate cb_isNumericMode;
-		IntPtr id_isNumericMode;
-		/// <summary>
-		/// isONE and isOne differ only in letter case. Java method names are case sensitive, so
-		/// they are two methods, and each keeps its own delegate and ID.
-		/// </summary>
-		static Delegate cb_isONE;
-		IntPtr id_isONE;
-		static Delegate cb_isOne;
-		IntPtr id_isOne;
-		static Delegate cb_isOneIdentityAST1;
-		IntPtr id_isOneIdentityAST1;
-		static Delegate cb_isOptional;
-		IntPtr id_isOptional;
-		static Delegate cb_isOptionsPattern;
-		IntPtr id_isOptionsPattern;
-		static Delegate cb_isOr;
-		IntPtr id_isOr;
-		static Delegate cb_isOrderlessAST;
-		IntPtr id_isOrderlessAST;
-		static Delegate cb_isPattern;
-		IntPtr id_isPattern;
-		static Delegate cb_isPatternDefault;
-		IntPtr id_isPatternDefault;
-		static Delegate cb_isPatternExpr;
-		IntPtr id_isPatternExpr;
-		static Delegate cb_isPatternMatchingFunction;
-		IntPtr id_isPatternMatchingFunction;
-		static Delegate cb_isPatternOptional;
-		IntPtr id_isPatternOptional;
-		static Delegate cb_isPatternTest;
-		IntPtr id_isPatternTest;
-		static Delegate cb_isPi;
-		IntPtr id_isPi;
-		static Delegate cb_isPlus;
-		IntPtr id_isPlus;
-		static Delegate cb_isPlus2;
-		IntPtr id_isPlus2;
-		static Delegate cb_isPlus3;
-		IntPtr id_isPlus3;
-		static Delegate cb_isPlusTimesPower;
-		IntPtr id_isPlusTimesPower;
-		static Delegate cb_isPolynomialStruct;
-		IntPtr id_isPolynomialStruct;
-		static Delegate cb_isPositive;
-		IntPtr id_isPositive;
-		static Delegate cb_isPositiveResult;
-		IntPtr id_isPositiveResult;
-		static Delegate cb_isPower;
-		IntPtr id_isPower;
-		static Delegate cb_isPowerReciprocal;
 		IntPtr id_isPowerReciprocal;
-		static Delegate cb_isPredicateFunctionSymbol;
-		IntPtr id_isPredicateFunctionSymbol;
-		static Delegate cb_isPresent;
-		IntPtr id_isPresent;
-		static Delegate cb_isPureFunction;
-		IntPtr id_isPureFunction;
-		static Delegate cb_isQuantity;
-		IntPtr id_isQuantity;
-		static Delegate cb_isRational;
-		IntPtr id_isRational;
-		static Delegate cb_isRationalResult;
-		IntPtr id_isRationalResult;
-		static Delegate cb_isReal;
-		IntPtr id_isReal;
-		static Delegate cb_isRealConstant;
-		IntPtr id_isRealConstant;
-		static Delegate cb_isRealMatrix;
-		IntPtr id_isRealMatrix;
-		static Delegate cb_isRealNumber;
-		IntPtr id_isRealNumber;
-		static Delegate cb_isRealResult;
-		IntPtr id_isRealResult;
-		static Delegate cb_isRealVector;
-		IntPtr id_isRealVector;
-		static Delegate cb_isRepeated;
-		IntPtr id_isRepeated;
-		static Delegate cb_isRule;
-		IntPtr id_isRule;
-		static Delegate cb_isRuleAST;
-		IntPtr id_isRuleAST;
-		static Delegate cb_isRuleDelayed;
-		IntPtr id_isRuleDelayed;
-		static Delegate cb_isSequence;
-		IntPtr id_isSequence;
-		static Delegate cb_isSignedNumber;
-		IntPtr id_isSignedNumber;
-		static Delegate cb_isSignedNumberConstant;
-		IntPtr id_isSignedNumberConstant;
-		static Delegate cb_isSin;
-		IntPtr id_isSin;
-		static Delegate cb_isSinh;
-		IntPtr id_isSinh;
-		static Delegate cb_isSlot;
-		IntPtr id_isSlot;
-		static Delegate cb_isSlotSequence;
-		IntPtr id_isSlotSequence;
-		static Delegate cb_isSparseArray;
-		IntPtr id_isSparseArray;
-		static Delegate cb_isSqrt;
-		IntPtr id_isSqrt;
-		static Delegate cb_isSqrtExpr;
-		IntPtr id_isSqrtExpr;
-		static Delegate cb_isString;
-		IntPtr id_isString;
-		static Delegate cb_isSubscript;
-		IntPtr id_isSubscript;
-		static Delegate cb_isSymbol;
-		IntPtr id_isSymbol;
-		static Delegate cb_isSymbolOrPattern;
-		IntPtr id_isSymbolOrPattern;
-		static Delegate cb_isTan;
-		IntPtr id_isTan;
-		static Delegate cb_isTanh;
-		IntPtr id_isTanh;
-		static Delegate cb_isTimes;
-		IntPtr id_isTimes;
-		static Delegate cb_isTimes2;
-		IntPtr id_isTimes2;
-		static Delegate cb_isTimes3;
 		IntPtr id_isTimes3;
-		static Delegate cb_isTrigFunction;
 		IntPtr id_isTrigFunction;
-		static Delegate cb_isTrue;
 		IntPtr id_isTrue;
-		static Delegate cb_isTrueValue;
 		IntPtr id_isTrueValue;
-		static Delegate cb_isUnevaluated;
 		IntPtr id_isUnevaluated;
-		static Delegate cb_isUnit;
 		IntPtr id_isUnit;
-		static Delegate cb_isValue;
 		IntPtr id_isValue;
-		static Delegate cb_isVariable;
 		IntPtr id_isVariable;
-		static Delegate cb_isWith;
 		IntPtr id_isWith;
-		/// <summary>
-		/// Like isONE and isOne, isZERO and isZero are separate Java methods and must not be
-		/// merged.
-		/// </summary>
-		static Delegate cb_isZERO;
 		IntPtr id_isZERO;
-		static Delegate cb_isZero;
 		IntPtr id_isZero;
-		static Delegate cb_getOptionalValue;
 		IntPtr id_getOptionalValue;
-		static Delegate cb_abs;
 		IntPtr id_abs;
-		/// <summary>
-		/// This is the IExpr overload of add, separate from the IRational add near the top. A call
-		/// with an IRational argument picks the overload at compile time in C#, which fixes which
-		/// method ID is used.
-		/// </summary>
-		static Delegate cb_add_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_add_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_addEvalFlags_I;
 		IntPtr id_addEvalFlags_I;
-		static Delegate cb_and_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_and_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_argSize;
 		IntPtr id_argSize;
-		static Delegate cb_base;
 		IntPtr id_base;
-		static Delegate cb_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_conjugate;
 		IntPtr id_conjugate;
-		static Delegate cb_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
 		IntPtr id_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
-		static Delegate cb_dec;
 		IntPtr id_dec;
-		static Delegate cb_depth;
 		IntPtr id_depth;
-		static Delegate cb_determinePrecision;
 		IntPtr id_determinePrecision;
-		static Delegate cb_divide_Lorg_renvavo_core_interfaces_IExpr_;
 		IntPtr id_divide_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_egcd_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_egcd_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_evalDouble;
-		IntPtr id_evalDouble;
-		static Delegate cb_evalNumber;
-		IntPtr id_evalNumber;
-		static Delegate cb_evalReal;
-		IntPtr id_evalReal;
-		static Delegate cb_evalSignedNumber;
-		IntPtr id_evalSignedNumber;
-		static Delegate cb_exponent;
-		IntPtr id_exponent;
-		static Delegate cb_first;
-		IntPtr id_first;
-		static Delegate cb_fullFormString;
-		IntPtr id_fullFormString;
-		static Delegate cb_gaussianIntegers;
-		IntPtr id_gaussianIntegers;
-		static Delegate cb_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_getAt_I;
-		IntPtr id_getAt_I;
-		static Delegate cb_greater_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greater_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-		static Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_;
-		IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_;
-		/// <summary>
-		/// This has takes an extra boolean (the Z suffix). It is a different Java method from the
-		/// single-argument has above and needs its own ID.
-		/// </summary>
-		static Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-		IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-		static Delegate cb_head;
-		IntPtr id_head;
-		static Delegate cb_headID;
 		IntPtr id_headID;
 		static Delegate cb_hierarchy;
 		IntPtr id_hierarchy;

@@ -3,6 +3,7 @@ using Android.Content;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CAS.Controls.CatalogListView), typeof(CAS.Controls.CatalogListViewRenderer))]
 namespace CAS.Controls
 {
     public class CatalogListView : ListView

@@ -9,6 +9,7 @@ using CAS.Drawables;
 using AVisualElementRenderer = Xamarin.Forms.Platform.Android.VisualElementRenderer<CAS.Controls.DrawableView>;
 using Lazy = System.Lazy<Android.Graphics.Paint>;
 
+[assembly: ExportRenderer(typeof(CAS.Controls.DrawableView), typeof(CAS.Controls.DrawableRenderer))]
 namespace CAS.Controls
 {
     internal class DrawableRenderer : AVisualElementRenderer
@@ -39,7 +40,7 @@ namespace CAS.Controls
             var highlightPaint = new Paint();
             highlightPaint.StrokeWidth = 1f;
             highlightPaint.SetStyle(Paint.Style.Stroke);
-            highlightPaint.Color = Color.Blue;
+            highlightPaint.Color = Android.Graphics.Color.Blue;
             // Two-unit dashes with two-unit gaps, measured after the canvas is scaled by density.
             highlightPaint.SetPathEffect(new DashPathEffect(new float[] { 2f, 2f }, 0f));
             return highlightPaint;

@@ -7,6 +7,7 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CAS.Controls.EditDrawableView), typeof(CAS.Controls.EditDrawableRenderer))]
 namespace CAS.Controls
 {
     class MyGestureListerer : GestureDetector.SimpleOnGestureListener
@@ -118,7 +119,7 @@ namespace CAS.Controls
         {
             // Size comes from the Forms layout, at least 1 pixel each way, so the view never
             // measures to zero.
-            SetMeasuredDimension((int)Math.Max(Element?.Width ?? 1, 1), (int)Math.Max(Element?.Height ?? 1, 1));
+            SetMeasuredDimension((int)System.Math.Max(Element?.Width ?? 1, 1), (int)System.Math.Max(Element?.Height ?? 1, 1));
         }
     }
 

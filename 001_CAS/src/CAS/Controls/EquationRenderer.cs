@@ -10,6 +10,7 @@ using Xamarin.Forms.Platform.Android;
 using AScrollViewRenderer = Xamarin.Forms.Platform.Android.ScrollViewRenderer;
 using EquationControl = CASCalculator.Controls.EquationControl;
 
+[assembly: ExportRenderer(typeof(EquationControl), typeof(CAS.Controls.EquationRenderer))]
 namespace CAS.Controls
 {
     internal class EquationRenderer : AScrollViewRenderer, ICallbackResponse

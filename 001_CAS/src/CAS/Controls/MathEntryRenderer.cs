@@ -5,6 +5,7 @@ using CAS.Drawables;
 
 using AScrollViewRenderer = Xamarin.Forms.Platform.Android.ScrollViewRenderer;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(CASCalculator.Controls.MathEntry), typeof(CAS.Controls.MathEntryRenderer))]
 namespace CAS.Controls
 {
     internal class MathEntryRenderer : AScrollViewRenderer

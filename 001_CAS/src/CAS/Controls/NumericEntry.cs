@@ -2,6 +2,7 @@ using Android.Content;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(CAS.Controls.NumericEntry), typeof(CAS.Controls.NumericEntryRenderer))]
 namespace CAS.Controls
 {
     

@@ -7,6 +7,7 @@ using APage = Xamarin.Forms.Platform.Android.PageRenderer;
 using AVisualElementRenderer = Xamarin.Forms.Platform.Android.VisualElementRenderer<CASCalculator.Controls.StackItemControl>;
 using CAS.Drawables;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(StackItemControl), typeof(CAS.Controls.StackItemControlRenderer))]
 namespace CAS.Controls
 {
     internal class StackItemControlRenderer : AVisualElementRenderer

@@ -11,7 +11,7 @@ namespace CAS.Drawables
     /// </summary>
     class EditVariablePostfixDrawable : EditFixedPostfixDrawable
     {
-        public EditVariablePostfixDrawable(MathStack stack, PaintSet paintSet, Action requestDraw) : base(stack, paintSet, requestDraw) { }
+        public EditVariablePostfixDrawable(CASCalculator.Controls.MathStack stack, PaintSet paintSet, Action requestDraw) : base(stack, paintSet, requestDraw) { }
 
         public override float ProcessTap(float x, float y, out Action onSuccees)
         {

@@ -79,6 +79,9 @@ namespace CAS.Drawables
             Centroid,
             Maximum,
             CentroidToCenter,
+            Middle = Center,
+            StartCenterAlign = CentroidToCenter,
+            Panned,
         }
 
         protected DrawableBase() { }

@@ -153,6 +153,13 @@ namespace CAS.Drawables
                     minimumSelector = (drawable, index) => index == 0 ? drawable.Bottom - drawable.CentroidY : drawable.CenterY;
                     setPosition = (child, index) => child.Matrix.PreTranslate(0, Padding.Top + (CentroidY - (index == 0 ? child.Drawable.CentroidY : child.Drawable.CenterY)));
                     break;
+                case Alignment.Panned:
+                    // Panned raises the first child above the axis and lowers the last one below it,
+                    // the others centered on it, as in the icon of nPr.
+                    maximumSelector = (drawable, index) => index == 0 ? drawable.Height : index == Child.Count - 1 ? 0 : drawable.CenterY;
+                    minimumSelector = (drawable, index) => index == 0 ? 0 : index == Child.Count - 1 ? drawable.Height : drawable.CenterY;
+                    setPosition = (child, index) => child.Matrix.PreTranslate(0, Padding.Top + maximum - (index == 0 ? child.Drawable.Height : index == Child.Count - 1 ? 0 : child.Drawable.CenterY));
+                    break;
                 default:
                     maximumSelector = (drawable, index) => drawable.CentroidY;
                     minimumSelector = (drawable, index) => drawable.Bottom - drawable.CentroidY;

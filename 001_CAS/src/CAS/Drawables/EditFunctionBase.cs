@@ -15,7 +15,6 @@ namespace CAS.Drawables
         protected Func<PaintSet, MathBase> _maker;
         /// <summary>
         /// Used by UpdateDrawable to rebuild the layout from the row count and current children.
-        /// The constructor shown never assigns it.
         /// </summary>
         private readonly Func<int, IDrawable[], IDrawable> _wrapMaker;
         /// <summary>
@@ -41,6 +40,18 @@ namespace CAS.Drawables
             // PreDraw from being skipped.
             InvalidateMeasure();
         }
+
+        /// <summary>
+        /// The wrap maker lays out the children, now as one row and again on each UpdateDrawable.
+        /// </summary>
+        public EditFunctionBase(Func<int, IDrawable[], IDrawable> wrapMaker, Func<PaintSet, MathBase> maker, Action requestDraw, params IConsoleDrawable[] parameters)
+            : this(wrapMaker(1, parameters), maker, requestDraw, parameters)
+        {
+            _wrapMaker = wrapMaker;
+        }
+
+        public EditFunctionBase(Func<IDrawable[], IDrawable> wrapMaker, Func<PaintSet, MathBase> maker, Action requestDraw, params IConsoleDrawable[] parameters)
+            : this((rows, children) => wrapMaker(children), maker, requestDraw, parameters) { }
 
         /// <summary>
         /// Row count passed to the wrap maker. A single row unless a subclass lays children out as

@@ -45,7 +45,7 @@ namespace CAS.Drawables
             _numerator.PreDraw(canvas);
             _denominator.PreDraw(canvas);
 
-            Right = Math.Max(_numerator.Width, _denominator.Width) + Padding.Horizontal;
+            Right = System.Math.Max(_numerator.Width, _denominator.Width) + Padding.Horizontal;
             Bottom = _numerator.Height + _denominator.Height + pathHeight + Padding.Vertical;
             CentroidX = CenterX;
             // The centroid sits in the middle of the bar, so neighbouring terms align with the

@@ -63,13 +63,13 @@ namespace CAS.Drawables
             // Null without a root index; then left falls back to 0. With an index narrower than
             // 0.38 text sizes, left is also clamped to 0.
             float? rootLeft = _root?.Width - .38f * textSize;
-            float left = Math.Max(rootLeft ?? 0, 0);
+            float left = System.Math.Max(rootLeft ?? 0, 0);
 
             // The root index's bottom lines up with the hook's top point at 0.4199 text sizes;
             // radicantPlacement pushes everything down when the index is taller than the radicand.
             float? rootCenter = _root?.Height + .4199024f * textSize + calcHeight;
             float? middle = rootCenter - _radicant.Height;
-            float radicantPlacement = Math.Max(middle ?? 0, 0);
+            float radicantPlacement = System.Math.Max(middle ?? 0, 0);
 
             float radicandTop = 1f * textSize - height + calcHeight;
 

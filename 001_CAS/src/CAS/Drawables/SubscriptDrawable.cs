@@ -38,7 +38,7 @@ namespace CAS.Drawables
 
             // Height is the larger of the two overlap options, with each part rising a third of
             // the other's height above it.
-            Bottom = Padding.Top + Math.Max(Child[0].Drawable.Top + Child[0].Drawable.Height / 3f + Child[1].Drawable.Height, Child[1].Drawable.Top + Child[1].Drawable.Height / 3f + Child[0].Drawable.Height) + Padding.Bottom;
+            Bottom = Padding.Top + System.Math.Max(Child[0].Drawable.Top + Child[0].Drawable.Height / 3f + Child[1].Drawable.Height, Child[1].Drawable.Top + Child[1].Drawable.Height / 3f + Child[0].Drawable.Height) + Padding.Bottom;
 
             // The centroid follows the base so the whole term aligns on the base's baseline.
             CentroidX = Child[1].Drawable.CentroidX + Padding.Left;
@@ -86,7 +86,7 @@ namespace CAS.Drawables
 
             // Same height rule as the other script drawables: the script overlaps the base by a
             // third of one part's height.
-            Bottom = Padding.Top + Math.Max(Child[0].Drawable.Top + Child[0].Drawable.Height / 3f + Child[1].Drawable.Height, Child[1].Drawable.Top + Child[1].Drawable.Height / 3f + Child[0].Drawable.Height) + Padding.Bottom;
+            Bottom = Padding.Top + System.Math.Max(Child[0].Drawable.Top + Child[0].Drawable.Height / 3f + Child[1].Drawable.Height, Child[1].Drawable.Top + Child[1].Drawable.Height / 3f + Child[0].Drawable.Height) + Padding.Bottom;
 
             CentroidX = Child[0].Drawable.CentroidX + Padding.Left;
             CentroidY = Padding.Top + Child[0].Drawable.CentroidY;

@@ -33,15 +33,15 @@ namespace CAS.Drawables
             Child[2].Matrix.Reset();
 
             // Width uses the wider of the two scripts, since they share one column.
-            Right = Padding.Horizontal + Child[0].Drawable.Width + Math.Max(Child[1].Drawable.Width, Child[2].Drawable.Width);
+            Right = Padding.Horizontal + Child[0].Drawable.Width + System.Math.Max(Child[1].Drawable.Width, Child[2].Drawable.Width);
 
             if (_isPower)
             {
                 // max is the base's top offset from the superscript rule, and the subscript rule
                 // adds on below it.
-                float max = Padding.Top + Math.Max(Child[0].Drawable.Top + Child[0].Drawable.Height / 3f + Child[1].Drawable.Height, Child[1].Drawable.Top + Child[1].Drawable.Height / 3f + Child[0].Drawable.Height) - Child[0].Drawable.Height;
+                float max = Padding.Top + System.Math.Max(Child[0].Drawable.Top + Child[0].Drawable.Height / 3f + Child[1].Drawable.Height, Child[1].Drawable.Top + Child[1].Drawable.Height / 3f + Child[0].Drawable.Height) - Child[0].Drawable.Height;
 
-                Bottom = max + Math.Max(Child[0].Drawable.Top + Child[0].Drawable.Height / 3f + Child[2].Drawable.Height, Child[2].Drawable.Top + Child[2].Drawable.Height / 3f + Child[0].Drawable.Height) + Padding.Bottom;
+                Bottom = max + System.Math.Max(Child[0].Drawable.Top + Child[0].Drawable.Height / 3f + Child[2].Drawable.Height, Child[2].Drawable.Top + Child[2].Drawable.Height / 3f + Child[0].Drawable.Height) + Padding.Bottom;
 
                 Child[0].Matrix.PreTranslate(Padding.Left, max);
                 Child[1].Matrix.PreTranslate(Padding.Left + Child[0].Drawable.Width, Padding.Top);
@@ -56,13 +56,13 @@ namespace CAS.Drawables
             {
                 // The non-power layout centres scripts around the base's middle: each half takes
                 // the taller of the base half and its script.
-                float topHeight = Math.Max(Child[0].Drawable.CenterY, Child[1].Drawable.Height);
-                float bottomHeight = Math.Max(Child[0].Drawable.Bottom - Child[0].Drawable.CenterY, Child[2].Drawable.Height);
+                float topHeight = System.Math.Max(Child[0].Drawable.CenterY, Child[1].Drawable.Height);
+                float bottomHeight = System.Math.Max(Child[0].Drawable.Bottom - Child[0].Drawable.CenterY, Child[2].Drawable.Height);
                 Bottom = topHeight + bottomHeight + Padding.Vertical;
 
                 // Pushes the base down only when the superscript is taller than the base's upper
                 // half.
-                Child[0].Matrix.PreTranslate(Padding.Left, Padding.Top + Math.Max(topHeight - Child[0].Drawable.CenterY, 0));
+                Child[0].Matrix.PreTranslate(Padding.Left, Padding.Top + System.Math.Max(topHeight - Child[0].Drawable.CenterY, 0));
                 Child[1].Matrix.PreTranslate(Padding.Left + Child[0].Drawable.Width, Padding.Top);
                 Child[2].Matrix.PreTranslate(Padding.Left + Child[0].Drawable.Width, Height - Padding.Bottom - Child[2].Drawable.Height);
 

@@ -33,7 +33,7 @@ namespace CAS.Drawables
             }
             Right = left + Padding.Right;
 
-            Bottom = Padding.Top + Math.Max(Child[0].Drawable.Top + Child[0].Drawable.Height / 3f + Child[1].Drawable.Height, Child[1].Drawable.Top + Child[1].Drawable.Height / 3f + Child[0].Drawable.Height) + Padding.Bottom;
+            Bottom = Padding.Top + System.Math.Max(Child[0].Drawable.Top + Child[0].Drawable.Height / 3f + Child[1].Drawable.Height, Child[1].Drawable.Top + Child[1].Drawable.Height / 3f + Child[0].Drawable.Height) + Padding.Bottom;
 
             CentroidX = Child[0].Drawable.CentroidX + Padding.Left;
             // Follows the base's own vertical offset below, keeping alignment on the base rather

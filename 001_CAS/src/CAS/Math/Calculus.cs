@@ -1,14 +1,12 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Input;
 using CAS.Drawables;
 using CAS.Math;
 using CASCalculator.Controls;
-using CASCalculator.resx;
+using CAS.resx;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
-using MathGrid = CAS.Drawables.MathGrid;
 
 /// <summary>
 /// A namespace of classes inherited from MathFunctionBase that convert into built-in Symja functions

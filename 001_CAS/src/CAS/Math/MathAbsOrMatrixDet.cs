@@ -30,7 +30,7 @@ namespace CAS.Math
                     return _value;
                 }
                 // MatrixQ also decides Det against Abs, so a non-square matrix still reaches Det.
-                if (MathStack.EvalEngine.Evaluate(F.UnaryAST1(F.MatrixQ, Child[0].Value)).IsTrue)
+                if (MathStack.EvalEngine.Evaluate(F.UnaryAST1(F.IBuiltInSymbol.MatrixQ, Child[0].Value)).IsTrue)
                 {
                     _value = F.Det(Child[0].Value);
                 }

@@ -50,7 +50,7 @@ namespace CAS.Math
         {
             // The lower stack entry y becomes the list and the top x the appended element.
             return BasicAction2(p: p,
-                getResult: (y, x) => new MathAppend(p.QuestionPaintSet, y, x));
+                qMaker: (y, x) => new MathAppend(p.QuestionPaintSet, y, x));
         }
 
         public static System.Windows.Input.ICommand ALG_Append(CASCalculator.Controls.IConsole console)

@@ -55,7 +55,7 @@ namespace CAS.Math
         public static System.Windows.Input.ICommand RPN_Apply2(CASCalculator.Controls.IStackSource p)
         {
             return BasicAction2(p: p,
-                getResult: (y, x) => new MathApply(p.QuestionPaintSet, y, x));
+                qMaker: (y, x) => new MathApply(p.QuestionPaintSet, y, x));
         }
 
         public static System.Windows.Input.ICommand RPN_Apply3(CASCalculator.Controls.IStackSource p)
@@ -63,7 +63,7 @@ namespace CAS.Math
             // Three stack entries are taken with z deepest and x on top; z becomes the first
             // argument.
             return BasicAction3(p: p,
-                getResult: (z, y, x) => new MathApply(p.QuestionPaintSet, z, y, x));
+                qMaker: (z, y, x) => new MathApply(p.QuestionPaintSet, z, y, x));
         }
 
         public static System.Windows.Input.ICommand ALG_Apply(CASCalculator.Controls.IConsole console)

@@ -5,10 +5,10 @@ using Org.Renvavo.Core.Interfaces;
 using CAS.Drawables;
 using CAS.resx;
 using Xamarin.Forms;
-using Controls = CASCalculator.Controls;
 
 namespace CAS.Math
 {
+    using Controls = CASCalculator.Controls;
     /// <summary>
     /// Inverse cosine whose result is expressed in degrees, drawn as cos with a "-1" superscript
     /// and a "deg" tag.
@@ -30,7 +30,7 @@ namespace CAS.Math
                 throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
             // Dividing the radian result by Degree converts it to degrees; ArcCos[0] is Pi/2, and
             // Pi/2 over Pi/180 gives 90.
-            return Org.Renvavo.Core.Expression.F.Divide(Org.Renvavo.Core.Expression.F.ArcCos(parameters[0]), Org.Renvavo.Core.Expression.F.Degree);
+            return Org.Renvavo.Core.Expression.F.Divide(Org.Renvavo.Core.Expression.F.ArcCos(parameters[0]), Org.Renvavo.Core.Expression.F.IBuiltInSymbol.Degree);
         }
 
         public override IConsoleDrawable ToConsole(Controls.MathStack mathStack, PaintSet paintSet, Action requestDraw)

@@ -23,7 +23,7 @@ namespace CAS.Math
 				throw new ArgumentException(string.Format(resx.AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
 			// Dividing by Degree turns radians into degrees, e.g. ArcCot[1] is Pi/4, and
 			// (Pi/4)/(Pi/180) gives 45.
-			return Org.Renvavo.Core.Expression.F.Divide(Org.Renvavo.Core.Expression.F.ArcCot(parameters[0]), Org.Renvavo.Core.Expression.F.Degree);
+			return Org.Renvavo.Core.Expression.F.Divide(Org.Renvavo.Core.Expression.F.ArcCot(parameters[0]), Org.Renvavo.Core.Expression.F.IBuiltInSymbol.Degree);
 		}
 		public override Drawables.IConsoleDrawable ToConsole(CASCalculator.Controls.MathStack mathStack, Drawables.PaintSet paintSet, Action requestDraw)
 		{

@@ -23,7 +23,7 @@ namespace CAS.Math
 				throw new ArgumentException(string.Format(resx.AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
 			// Dividing the radian result by Degree converts it to degrees, e.g. ArcCsc[2] is Pi/6,
 			// and (Pi/6)/(Pi/180) gives 30.
-			return Org.Renvavo.Core.Expression.F.Divide(Org.Renvavo.Core.Expression.F.ArcCsc(parameters[0]), Org.Renvavo.Core.Expression.F.Degree);
+			return Org.Renvavo.Core.Expression.F.Divide(Org.Renvavo.Core.Expression.F.ArcCsc(parameters[0]), Org.Renvavo.Core.Expression.F.IBuiltInSymbol.Degree);
 		}
 		public override Drawables.IConsoleDrawable ToConsole(CASCalculator.Controls.MathStack mathStack, Drawables.PaintSet paintSet, Action requestDraw)
 		{

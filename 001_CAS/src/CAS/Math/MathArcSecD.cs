@@ -1,13 +1,11 @@
 using System;
 using Xamarin.Forms;
-using CAS.Widget;
 using CAS.Drawables;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using CAS.resx;
 using System.Windows.Input;
 using CASCalculator.Controls;
-using CAS.Drawables.LineCharts;
 
 namespace CAS.Math
 {
@@ -34,7 +32,7 @@ namespace CAS.Math
             {
                 // Divides the radian result by Degree (π/180); for example, ArcSec[2] = π/3 gives
                 // 60.
-                return F.Divide(F.ArcSec(parameters[0]), F.Degree);
+                return F.Divide(F.ArcSec(parameters[0]), F.IBuiltInSymbol.Degree);
             }
         }
 

@@ -5,10 +5,10 @@ using Org.Renvavo.Core.Interfaces;
 using CAS.Drawables;
 using CAS.resx;
 using Xamarin.Forms;
-using Controls = CASCalculator.Controls;
 
 namespace CAS.Math
 {
+    using Controls = CASCalculator.Controls;
     /// <summary>
     /// Inverse sine in radians. It is also the entry point for the keys that choose between radians
     /// and degrees.

@@ -5,10 +5,10 @@ using Org.Renvavo.Core.Interfaces;
 using CAS.Drawables;
 using CAS.resx;
 using Xamarin.Forms;
-using Controls = CASCalculator.Controls;
 
 namespace CAS.Math
 {
+    using Controls = CASCalculator.Controls;
     /// <summary>
     /// Inverse sine whose result is expressed in degrees, drawn as sin with a "-1" superscript and
     /// a "deg" tag.
@@ -27,7 +27,7 @@ namespace CAS.Math
             if (parameters.Length != 1)
                 throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
             // Dividing by Degree turns radians into degrees; ArcSin[1] is Pi/2, which becomes 90.
-            return Org.Renvavo.Core.Expression.F.Divide(Org.Renvavo.Core.Expression.F.ArcSin(parameters[0]), Org.Renvavo.Core.Expression.F.Degree);
+            return Org.Renvavo.Core.Expression.F.Divide(Org.Renvavo.Core.Expression.F.ArcSin(parameters[0]), Org.Renvavo.Core.Expression.F.IBuiltInSymbol.Degree);
         }
 
         public override IConsoleDrawable ToConsole(Controls.MathStack mathStack, PaintSet paintSet, Action requestDraw)

@@ -5,10 +5,10 @@ using Org.Renvavo.Core.Interfaces;
 using CAS.Drawables;
 using CAS.resx;
 using Xamarin.Forms;
-using Controls = CASCalculator.Controls;
 
 namespace CAS.Math
 {
+    using Controls = CASCalculator.Controls;
     /// <summary>
     /// Inverse hyperbolic sine. It has no degree variant because its result is not an angle.
     /// </summary>

@@ -4,10 +4,10 @@ using System.Windows.Input;
 using Org.Renvavo.Core.Interfaces;
 using CAS.resx;
 using CAS.Drawables;
-using Controls = CASCalculator.Controls;
 
 namespace CAS.Math
 {
+    using Controls = CASCalculator.Controls;
     /// <summary>
     /// Inverse tangent in radians. It also supplies the keys that choose between radians and
     /// degrees.

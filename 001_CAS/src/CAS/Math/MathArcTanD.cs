@@ -40,7 +40,7 @@ namespace CAS.Math
                 throw new ArgumentException(string.Format(CAS.resx.AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
             // Converts the radian result to degrees by dividing by Degree (pi/180); for example,
             // ArcTan[1] = pi/4 divided by pi/180 gives 45.
-            return F.Divide(F.ArcTan(parameters[0]), F.Degree);
+            return F.Divide(F.ArcTan(parameters[0]), F.IBuiltInSymbol.Degree);
         }
 
         /// <summary>

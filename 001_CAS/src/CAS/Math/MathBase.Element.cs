@@ -19,7 +19,7 @@ namespace CAS.Math
             // Folds left, so three operands a, b, c give Element[Element[a, b], c]. An empty array
             // throws, because Aggregate has no seed.
             return parameters.Aggregate((IExpr ret, IExpr next) =>
-                F.BinaryAST2(F.Element, ret, next));
+                F.BinaryAST2(F.IBuiltInSymbol.Element, ret, next));
         }
 
         public static MathBase FromIExpr(IExpr expr, PaintSet paintSet)

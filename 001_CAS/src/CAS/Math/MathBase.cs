@@ -380,7 +380,7 @@ namespace CAS.Math
         /// stays bare, while in a-(b-c) the last operand is wrapped. A right-to-left operator does
         /// the mirror image: its last operand stays bare and its first is wrapped.
         /// </summary>
-        public IDrawable ParenWrap(PriorityEnum outerPriority, bool outerAssociative, bool isFirst, bool isLast)
+        public IDrawable ParenWrap(PriorityEnum outerPriority, bool outerAssociative = false, bool isFirst = false, bool isLast = false)
         {
             if (Priority < outerPriority)
             {

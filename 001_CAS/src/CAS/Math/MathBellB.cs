@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using static CASCalculator.Controls.MathStack;
 using System.Windows.Input;
-using Org.Renvavo.Core.Expression.ID;
 using Xamarin.Forms;
 using CASCalculator.Controls;
 using Android.Util;

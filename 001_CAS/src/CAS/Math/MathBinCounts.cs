@@ -51,7 +51,7 @@ namespace CAS.Math
         {
             // The lower stack entry y becomes the data and the top x the bin argument.
             return BasicAction2(p: p,
-                getResult: (y, x) => new MathBinCounts(p.QuestionPaintSet, y, x));
+                qMaker: (y, x) => new MathBinCounts(p.QuestionPaintSet, y, x));
         }
 
         public static System.Windows.Input.ICommand ALG_BinCounts(CASCalculator.Controls.IConsole console)

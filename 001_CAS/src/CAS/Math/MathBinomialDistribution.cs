@@ -9,9 +9,7 @@ using CAS.resx;
 using Android.OS;
 using System.Windows.Input;
 using CASCalculator.Controls;
-using CASCalculator.Commands;
 using static CAS.Drawables.EditTextDrawable;
-using Org.Renvavo.Core.Convert;
 using Org.Renvavo.Core.Eval;
 using Newtonsoft.Json;
 

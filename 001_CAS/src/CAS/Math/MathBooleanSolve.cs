@@ -1,8 +1,6 @@
 using Android.Graphics;
-using App.Tools;
 using CAS.Drawables;
 using CASCalculator.Controls;
-using CASCalculator.Tools;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using System;

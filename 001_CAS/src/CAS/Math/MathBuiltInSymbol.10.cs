@@ -1,6 +1,5 @@
 namespace CAS.Math
 {
-    using CAS.Command;
     using CASCalculator.Controls;
     using System.Windows.Input;
 

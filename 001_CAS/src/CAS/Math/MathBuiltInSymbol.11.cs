@@ -1,8 +1,7 @@
-using Org.Renvavo.Core.Expression.F;
+using static Org.Renvavo.Core.Expression.F;
 
 using System.Windows.Input;
 
-using static CASCalculator.Controls.Calculator;
 
 namespace CAS.Math
 {

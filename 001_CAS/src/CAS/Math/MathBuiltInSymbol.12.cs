@@ -8,11 +8,11 @@ namespace CAS.Math
     /// <summary>
     /// Supplies one keypad command factory per built-in symbol, from Roots through
     /// UniformDistribution. Each factory takes the console that the command acts on and passes it
-    /// to ALG_IBuiltInSymbol in MathBase together with one symbol. The class only forwards, so any
+    /// to ALG_IBuiltInSymbol of this class together with one symbol. The class only forwards, so any
     /// change to how a command inserts or applies its function belongs in ALG_IBuiltInSymbol, not
     /// here.
     /// </summary>
-    public class MathBuiltInSymbol : MathBase
+    public partial class MathBuiltInSymbol : MathBase
     {
         #region Public Statics
         /// <summary>

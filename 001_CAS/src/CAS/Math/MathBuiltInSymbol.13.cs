@@ -1,16 +1,17 @@
 using System;
 using System.Linq;
 using System.Windows.Input;
-using Org.Renvavo.Core.Expression.F;
+using static Org.Renvavo.Core.Expression.F;
+using IBuiltInSymbol = Org.Renvavo.Core.Expression.F.IBuiltInSymbol;
 using Org.Renvavo.Core.Interfaces;
 using Drawables = CAS.Drawables;
-using Controls = CASCalculator.Controls;
 using Resx = CAS.resx;
 using System.Xml;
 using System.Reflection;
 
 namespace CAS.Math
 {
+    using Controls = CASCalculator.Controls;
     public partial class MathBuiltInSymbol : MathBase
     {
 
@@ -19,36 +20,36 @@ namespace CAS.Math
         /// ALG_IBuiltInSymbol helper. The member name after "ALG_" matches the symbol's property
         /// name, which keeps the list easy to scan when adding entries.
         /// </summary>
-        public static ICommand ALG_Union(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.Union);
-        public static ICommand ALG_Unique(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.Unique);
-        public static ICommand ALG_UnitConvert(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.UnitConvert);
-        public static ICommand ALG_UnitStep(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.UnitStep);
-        public static ICommand ALG_UnitVector(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.UnitVector);
-        public static ICommand ALG_UnitaryMatrixQ(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.UnitaryMatrixQ);
-        public static ICommand ALG_Unitize(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.Unitize);
-        public static ICommand ALG_Unknown(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.Unknown);
-        public static ICommand ALG_UnsameQ(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.UnsameQ);
-        public static ICommand ALG_Unset(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.Unset);
-        public static ICommand ALG_UpSet(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.UpSet);
-        public static ICommand ALG_UpSetDelayed(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.UpSetDelayed);
-        public static ICommand ALG_UpperCaseQ(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.UpperCaseQ);
-        public static ICommand ALG_UpperTriangularize(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.UpperTriangularize);
-        public static ICommand ALG_ValueQ(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.ValueQ);
-        public static ICommand ALG_VandermondeMatrix(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.VandermondeMatrix);
-        public static ICommand ALG_Variable(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.Variable);
-        public static ICommand ALG_Variables(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.Variables);
-        public static ICommand ALG_Variance(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.Variance);
-        public static ICommand ALG_VectorAngle(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.VectorAngle);
-        public static ICommand ALG_VectorQ(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.VectorQ);
-        public static ICommand ALG_WeibullDistribution(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.WeibullDistribution);
-        public static ICommand ALG_Which(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.Which);
-        public static ICommand ALG_While(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.While);
-        public static ICommand ALG_White(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.White);
-        public static ICommand ALG_With(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.With);
-        public static ICommand ALG_Xor(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.Xor);
-        public static ICommand ALG_YuleDissimilarity(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.YuleDissimilarity);
-        public static ICommand ALG_ZeroSymmetric(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.ZeroSymmetric);
-        public static ICommand ALG_Zeta(Controls.IConsole console) => MathBase.ALG_IBuiltInSymbol(console, IBuiltInSymbol.Zeta);
+        public static ICommand ALG_Union(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.Union);
+        public static ICommand ALG_Unique(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.Unique);
+        public static ICommand ALG_UnitConvert(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.UnitConvert);
+        public static ICommand ALG_UnitStep(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.UnitStep);
+        public static ICommand ALG_UnitVector(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.UnitVector);
+        public static ICommand ALG_UnitaryMatrixQ(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.UnitaryMatrixQ);
+        public static ICommand ALG_Unitize(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.Unitize);
+        public static ICommand ALG_Unknown(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.Unknown);
+        public static ICommand ALG_UnsameQ(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.UnsameQ);
+        public static ICommand ALG_Unset(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.Unset);
+        public static ICommand ALG_UpSet(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.UpSet);
+        public static ICommand ALG_UpSetDelayed(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.UpSetDelayed);
+        public static ICommand ALG_UpperCaseQ(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.UpperCaseQ);
+        public static ICommand ALG_UpperTriangularize(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.UpperTriangularize);
+        public static ICommand ALG_ValueQ(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.ValueQ);
+        public static ICommand ALG_VandermondeMatrix(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.VandermondeMatrix);
+        public static ICommand ALG_Variable(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.Variable);
+        public static ICommand ALG_Variables(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.Variables);
+        public static ICommand ALG_Variance(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.Variance);
+        public static ICommand ALG_VectorAngle(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.VectorAngle);
+        public static ICommand ALG_VectorQ(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.VectorQ);
+        public static ICommand ALG_WeibullDistribution(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.WeibullDistribution);
+        public static ICommand ALG_Which(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.Which);
+        public static ICommand ALG_While(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.While);
+        public static ICommand ALG_White(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.White);
+        public static ICommand ALG_With(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.With);
+        public static ICommand ALG_Xor(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.Xor);
+        public static ICommand ALG_YuleDissimilarity(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.YuleDissimilarity);
+        public static ICommand ALG_ZeroSymmetric(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.ZeroSymmetric);
+        public static ICommand ALG_Zeta(Controls.IConsole console) => ALG_IBuiltInSymbol(console, IBuiltInSymbol.Zeta);
 
         /// <summary>
         /// The blank icon hides the base Icon, so this class shows no symbol of its own in pickers.

@@ -1,6 +1,7 @@
 using System.Windows.Input;
 using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
+using F = Org.Renvavo.Core.Expression.F.IBuiltInSymbol;
 
 namespace CAS.Math
 {

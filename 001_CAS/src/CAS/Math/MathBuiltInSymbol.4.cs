@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using CASCalculator.Controls;
-using CASCalculator.Mvvm;
-using CASCalculator.View;
-using CASCalculator.ViewModel;
 using Org.Renvavo.Core.Eval;
 using Org.Renvavo.Core.Expression;
-using Org.Renvavo.Core.Expression.F;
+using static Org.Renvavo.Core.Expression.F;
+using IBuiltInSymbol = Org.Renvavo.Core.Expression.F.IBuiltInSymbol;
 using Org.Renvavo.Core.Interfaces;
 
 namespace CAS.Math

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Input;
 using Org.Renvavo.Core.Eval;
 using Org.Renvavo.Core.Expression;
-using Org.Renvavo.Core.Expression.F;
+using static Org.Renvavo.Core.Expression.F;
 using CASCalculator.Controls;
 
 namespace CAS.Math

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Input;
 using Newtonsoft.Json;
-using Org.Renvavo.Core.Expression.F;
+using static Org.Renvavo.Core.Expression.F;
 using Xamarin.Forms;
 using CASCalculator.Controls;
 

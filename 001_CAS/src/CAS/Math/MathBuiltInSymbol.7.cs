@@ -1,13 +1,12 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using Org.Renvavo.Core.Expression;
+using F = Org.Renvavo.Core.Expression.F.IBuiltInSymbol;
 using Org.Renvavo.Core.Interfaces;
 using Xamarin.Forms;
 using AlgoObj = Org.Renvavo.Core.Interfaces.IExpr;
 using IConsole = CASCalculator.Controls.IConsole;
 using IStackSource = CASCalculator.Controls.IStackSource;
-using IStack = CASCalculator.Controls.IStack;
 using System.Windows.Input;
 using CASCalculator.Controls;
 using Color = System.Drawing.Color;

@@ -1,5 +1,5 @@
 using System;
-using Org.Renvavo.Core.Expression.F;
+using static Org.Renvavo.Core.Expression.F;
 using CASCalculator.Controls;
 using System.Windows.Input;
 

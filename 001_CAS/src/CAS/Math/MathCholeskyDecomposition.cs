@@ -1,7 +1,5 @@
 using CAS.Drawables;
-using CAS.Globalization;
 using CASCalculator.Controls;
-using CASCalculator.Ex;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using System;

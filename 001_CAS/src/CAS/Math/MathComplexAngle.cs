@@ -49,7 +49,7 @@ namespace CAS.Math
 			}
 			
 			// Euler identity: x cis θ = x cos θ + x sin θ i
-			return F.Plus(F.Times(F.Cos(parameters[1]), parameters[0]), F.Times(F.Sin(parameters[1]), parameters[0], F.I));
+			return F.Plus(F.Times(F.Cos(parameters[1]), parameters[0]), F.Times(F.Sin(parameters[1]), parameters[0], F.IBuiltInSymbol.I));
 		}
 		#endregion
 
@@ -137,7 +137,7 @@ namespace CAS.Math
 			// taken from the returned one.
 			addTo = addTo.CheckForAns();
 
-			IDrawable parent = addTo.Parent;
+			IConsoleDrawable parent = addTo.Parent;
 			EditTextDrawable beta = new EditTextDrawable(addTo.MathStack, addTo.PaintSet, addTo.RequestDraw, 0, temp);
 			IConsoleDrawable newTextDrawable = null;
 			// At the end of the text, the existing box is the magnitude and the new empty box is

@@ -46,16 +46,16 @@ namespace CAS.Math
             return F.Plus(
                 F.Times(
                     F.Cos(
-                        parameters[1].Times(F.Degree)
+                        parameters[1].Times(F.IBuiltInSymbol.Degree)
                         ),
                     parameters[0]
                     ),
                 F.Times(
                     F.Sin(
-                        parameters[1].Times(F.Degree)
+                        parameters[1].Times(F.IBuiltInSymbol.Degree)
                         ),
                     parameters[0],
-                    F.I
+                    F.IBuiltInSymbol.I
                     )
                 );
         }

@@ -10,7 +10,6 @@ using static CAS.Drawables.EditTextDrawable;
 
 
 using F = Org.Renvavo.Core.Expression.F;
-using S = Org.Renvavo.Core.Expression.S;
 
 namespace CAS.Math
 {
@@ -38,7 +37,7 @@ namespace CAS.Math
         {
             if (parameters.Length == 1)
             {
-                return F.UnaryAST1 (F.ComplexExpand,
+                return F.UnaryAST1 (F.IBuiltInSymbol.ComplexExpand,
                                     parameters[0]);
             }
             throw new ArgumentException (string.Format (resx.AllResources.MathBase_InvalidArgumentException,

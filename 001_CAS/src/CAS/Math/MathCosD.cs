@@ -53,7 +53,7 @@ namespace CAS.Math
             // The Degree factor is what turns the degree input into radians for the engine;
             // dropping it silently changes every result.
             return Org.Renvavo.Core.Expression.F
-                .Cos(Org.Renvavo.Core.Expression.F.Times(parameters[0], Org.Renvavo.Core.Expression.F.Degree));
+                .Cos(Org.Renvavo.Core.Expression.F.Times(parameters[0], Org.Renvavo.Core.Expression.F.IBuiltInSymbol.Degree));
             }
         #endregion
 

@@ -30,7 +30,7 @@ namespace CAS.Math
 
 			// Multiplying by Degree converts to radians before Cot, so exact angles can simplify
 			// symbolically; a multiple of 180 lands on a pole.
-			return Go.Cot(Go.Times(parameters[0], Go.Degree));
+			return Go.Cot(Go.Times(parameters[0], Go.IBuiltInSymbol.Degree));
 		}
 
 		public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)

@@ -30,7 +30,7 @@ namespace CAS.Math
 
 			// Multiplying by Degree converts to radians before Csc, so exact angles can simplify
 			// symbolically; a multiple of 180 lands on a pole.
-			return Go.Csc(Go.Times(parameters[0], Go.Degree));
+			return Go.Csc(Go.Times(parameters[0], Go.IBuiltInSymbol.Degree));
 		}
 
 		public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)

@@ -153,7 +153,7 @@ namespace CAS.Math
 			Application.Current.Properties.TryGetValue("IsRadians", out object obj);
 			if (obj as bool? is not false)
 			{
-				Value = MathStack.EvalEngine.Evaluate(Value.Multiply(F.Degree));
+				Value = MathStack.EvalEngine.Evaluate(Value.Multiply(F.IBuiltInSymbol.Degree));
 			}
 		}
 
@@ -176,11 +176,11 @@ namespace CAS.Math
 			}
 			else if(isDeg is false)
 			{
-				Value = value.Divide(F.Degree);
+				Value = value.Divide(F.IBuiltInSymbol.Degree);
 			}
 			else if (obj as bool? is not false)
 			{
-				Value = value.Divide(F.Degree);
+				Value = value.Divide(F.IBuiltInSymbol.Degree);
 			}
 			else
 			{
@@ -215,7 +215,7 @@ namespace CAS.Math
 			// setting asks for.
 			if (obj as bool? is not false)
 			{
-				Value = MathStack.EvalEngine.Evaluate(Value.Multiply(F.Degree));
+				Value = MathStack.EvalEngine.Evaluate(Value.Multiply(F.IBuiltInSymbol.Degree));
 			}
 		}
 

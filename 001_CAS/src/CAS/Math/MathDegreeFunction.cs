@@ -4,9 +4,7 @@ using CAS.Drawables;
 using CAS.resx;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
-using CAS.Widget;
 using CASCalculator.Controls;
-using CAS.Drawables.LineCharts;
 
 namespace CAS.Math
 {

@@ -7,7 +7,6 @@ using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using System.Reflection;
-using System.Drawing;
 
 namespace CAS.Math {
 	/// <summary>
@@ -21,7 +20,7 @@ namespace CAS.Math {
 				throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
 			// The value is set here so that this node never has to build an engine expression from
 			// children.
-			Value = F.E;
+			Value = F.IBuiltInSymbol.E;
 		}
 
 		public static MathBase FromIExpr(IExpr expr, PaintSet paintSet) {

@@ -1,7 +1,6 @@
 using CAS.Drawables;
 using CAS.resx;
 using CASCalculator.Controls;
-using Java.Lang.Reflect;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using System;

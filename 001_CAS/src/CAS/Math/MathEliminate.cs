@@ -8,6 +8,7 @@ using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using static Org.Renvavo.Core.Expression.F;
+using IBuiltInSymbol = Org.Renvavo.Core.Expression.F.IBuiltInSymbol;
 
 namespace CAS.Math
 {

@@ -26,7 +26,7 @@ namespace CAS.Math
                     System.Reflection.MethodBase.GetCurrentMethod()!.Name));
             }
             // The value is an empty Symja List, as the summary's "List[]" says.
-            Value = F.List();
+            Value = F.List(new IExpr[0]);
         }
 
         public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)

@@ -3,7 +3,6 @@ using System;
 using System.Xml;
 using CAS.Drawables;
 using Org.Renvavo.Core.Interfaces;
-using CAS.PatternMatching;
 using Android.Graphics;
 using System.Reflection;
 using CAS.resx;
@@ -31,6 +30,7 @@ namespace CAS.Math
         }
 
         public MathError(PaintSet paintSet, string str) : this(paintSet, F.CreateString(str)) { }
+        public MathError(PaintSet paintSet, Exception exception) : this(paintSet, exception.GetBaseException().Message) { }
 
         public override MathBase Clone(PaintSet paintSet)
         {

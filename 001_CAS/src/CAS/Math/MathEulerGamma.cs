@@ -25,7 +25,7 @@ namespace CAS.Math
                     System.Reflection.MethodBase.GetCurrentMethod()!.DeclaringType!.Name,
                     System.Reflection.MethodBase.GetCurrentMethod()!.Name));
             }
-            Value = F.EulerGamma;
+            Value = F.IBuiltInSymbol.EulerGamma;
         }
 
         public static MathBase? FromIExpr(IExpr expr, PaintSet paintSet)

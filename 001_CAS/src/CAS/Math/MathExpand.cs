@@ -10,7 +10,6 @@ using static CAS.Drawables.EditTextDrawable;
 
 
 using F = Org.Renvavo.Core.Expression.F;
-using S = Org.Renvavo.Core.Expression.S;
 
 namespace CAS.Math
 {

@@ -1,10 +1,7 @@
 using Android.Graphics;
 using CAS.Drawables;
-using CAS.extensions;
-using CAS.gesture;
 using CAS.resx;
 using CASCalculator.Controls;
-using CASCalculator.extensions;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using System;

@@ -60,7 +60,7 @@ namespace CAS.Math
       // F.Ast builds the call from the whole array, so any count of two or more keeps its order.
       if (parameters.Length >= 2)
       {
-        return F.Ast(parameters, F.ExtendedGCD);
+        return F.Ast(parameters, F.IBuiltInSymbol.ExtendedGCD);
       }
       throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
     }

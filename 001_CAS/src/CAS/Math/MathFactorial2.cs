@@ -1,8 +1,6 @@
 using Android.Graphics;
 using CAS.Drawables;
 using CASCalculator.Controls;
-using CASCalculator.Effects;
-using CASCalculator.Effects.Settings;
 using Org.Renvavo.Core.Interfaces;
 using System;
 using System.Reflection;

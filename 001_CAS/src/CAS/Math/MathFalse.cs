@@ -20,7 +20,7 @@ namespace CAS.Math
 			{
 				throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name));
 			}
-			Value = F.False;
+			Value = F.IBuiltInSymbol.False;
 		}
 		public static MathBase? FromIExpr(IExpr expr, PaintSet paintSet)
 		{

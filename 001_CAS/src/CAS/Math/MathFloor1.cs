@@ -77,9 +77,9 @@ namespace CAS.Math
 
         public static Func<PaintSet, IDrawable> Icon => p =>
             new HorizontalArrayDrawable(
-                new TextDrawable("⌊", p.Serif, isReadonly: true),
-                new TextDrawable("x", p.SerifItalic, isReadonly: false),
-                new TextDrawable("⌋", p.Serif, isReadonly: true));
+                new TextDrawable("⌊", p.Serif, tight: true),
+                new TextDrawable("x", p.SerifItalic, tight: false),
+                new TextDrawable("⌋", p.Serif, tight: true));
 
         public static string CatalogRPN => "Floor[x]";
         public static string CatalogAlg => "Floor[▢]";

@@ -60,11 +60,11 @@ namespace CAS.Math
       // handled separately; any other count throws.
       if (parameters.Length == 2)
       {
-        return F.BinaryAST2(F.FrobeniusSolve, parameters[0], parameters[1]);
+        return F.BinaryAST2(F.IBuiltInSymbol.FrobeniusSolve, parameters[0], parameters[1]);
       }
       if (parameters.Length == 3)
       {
-        return F.TernaryAST3(F.FrobeniusSolve, parameters[0], parameters[1], parameters[2]);
+        return F.TernaryAST3(F.IBuiltInSymbol.FrobeniusSolve, parameters[0], parameters[1], parameters[2]);
       }
       throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
     }

@@ -1,6 +1,5 @@
 using CAS.Drawables;
 using CASCalculator.Controls;
-using MoreLinq;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using System;
@@ -205,11 +204,11 @@ namespace CAS.Math
       /// With one child only the body is drawn, after a leading arrow.
       /// </summary>
       public override Func<IDrawable> DrawableMaker => () => (Child.Count > 1
-                                                               ? new HorizontalArrayDrawable(Child[0].ParenWrap(Priority, Associative, isLeft: true),
+                                                               ? new HorizontalArrayDrawable(Child[0].ParenWrap(Priority, Associative, isFirst: true),
                                                                                              "⟼".ToDrawable(PaintSet.Serif, isCentered: true),
-                                                                                             Child[1].ParenWrap(Priority, Associative, isRight: true))
+                                                                                             Child[1].ParenWrap(Priority, Associative, isLast: true))
                                                                : new HorizontalArrayDrawable("⟼".ToDrawable(PaintSet.Serif, isCentered: true),
-                                                                                             Child[0].ParenWrap(Priority, Associative, isRight: true))
+                                                                                             Child[0].ParenWrap(Priority, Associative, isLast: true))
                                                                );
       #endregion
 

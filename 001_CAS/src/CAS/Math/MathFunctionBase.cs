@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Android.Graphics;
 using CAS.Drawables;
-using CAS.Extensions;
 
 namespace CAS.Math {
 	/// <summary>

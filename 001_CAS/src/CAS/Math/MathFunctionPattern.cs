@@ -202,7 +202,7 @@ namespace CAS.Math
                                 }
                                 else if (fNameMaybe.ReturnType == typeof(MathBuiltInSymbol))
                                 {
-                                    var fVarMaybe = fNameMaybe.ToMath();
+                                    var fVarMaybe = fNameMaybe.ToMath(console.PaintSet);
                                     if (fVarMaybe is MathBuiltInSymbol bis)
                                     {
                                         // A built-in head is drawn as its symbol name in monospace

@@ -165,7 +165,6 @@ namespace CAS.Math
 
             // First throws unless fVar is registered in MathVariable.variables, so an unregistered
             // symbol fails when the command is built, not when it is run.
-            var f = MathVariable.variables.First(x => x.Value.variable.IsSame(fVar)).Value.function;
             var x = MathVariable.variables.First(x => x.Value.variable.IsSame(fVar)).Value.variable;
 
             Action action = () =>

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Input;
 using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
-using CAS.Applications;
 
 namespace CAS.Math
 {

@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Windows.Input;
 using Android.Graphics;
 using CAS.Drawables;
-using CAS.TypeCharacterization;
 using CASCalculator.Controls;
 using Java.Lang;
 using Org.Renvavo.Core.Expression;

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Input;
 using Org.Renvavo.Core.Expression;
 using CASCalculator.Controls;
-using CAS.Applications;
 
 namespace CAS.Math
 {

@@ -6,6 +6,7 @@ using CASCalculator.Controls;
 using System.Reflection;
 using System.Windows.Input;
 using static Org.Renvavo.Core.Expression.F;
+using IBuiltInSymbol = Org.Renvavo.Core.Expression.F.IBuiltInSymbol;
 using Org.Renvavo.Core.Interfaces;
 
 namespace CAS.Math

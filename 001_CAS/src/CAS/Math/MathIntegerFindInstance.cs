@@ -35,7 +35,7 @@ namespace CAS.Math
 
 			// The domain is always fixed to Integers as a third argument, so a user never enters
 			// the domain.
-			return F.TernaryAST3(F.IBuiltInSymbol.FindInstance, parameters[0], parameters[1], F.Integers);
+			return F.TernaryAST3(F.IBuiltInSymbol.FindInstance, parameters[0], parameters[1], F.IBuiltInSymbol.Integers);
 		}
 
 		public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)

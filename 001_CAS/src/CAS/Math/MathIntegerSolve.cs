@@ -5,6 +5,7 @@ using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using System;
 using System.Reflection;
+using System.Windows.Input;
 using Xamarin.Forms;
 
 namespace CAS.Math
@@ -36,7 +37,7 @@ namespace CAS.Math
 
             // Produces Solve[equations, variables, Integers], where the third argument restricts
             // the domain to the integers.
-            return F.TernaryAST3(F.IBuiltInSymbol.Solve, parameters[0], parameters[1], F.Integers);
+            return F.TernaryAST3(F.IBuiltInSymbol.Solve, parameters[0], parameters[1], F.IBuiltInSymbol.Integers);
         }
 
 

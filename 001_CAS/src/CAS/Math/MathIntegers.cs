@@ -1,14 +1,15 @@
 using System;
 using System.Windows.Input;
-using Org.Renvavo.Core.Expression.F;
+using static Org.Renvavo.Core.Expression.F;
+using IBuiltInSymbol = Org.Renvavo.Core.Expression.F.IBuiltInSymbol;
 using Org.Renvavo.Core.Interfaces;
 using Drawables = CAS.Drawables;
-using Controls = CASCalculator.Controls;
 using Resx = CAS.resx;
 using CAS.resx;
 
 namespace CAS.Math
 {
+    using Controls = CASCalculator.Controls;
     /// <summary>
     /// This node stands for the integer set. It is a leaf that always holds IBuiltInSymbol.Integers
     /// and is drawn as ℤ.

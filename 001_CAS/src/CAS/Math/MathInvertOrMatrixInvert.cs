@@ -31,7 +31,7 @@ namespace CAS.Math
                 }
                 // The MatrixQ test runs through the shared engine, so the choice follows what
                 // Symja counts as a matrix.
-                if (MathStack.EvalEngine.Evaluate(F.UnaryAST1(F.MatrixQ, Child[0].Value)).IsTrue)
+                if (MathStack.EvalEngine.Evaluate(F.UnaryAST1(F.IBuiltInSymbol.MatrixQ, Child[0].Value)).IsTrue)
                 {
                     _value = F.Inverse(Child[0].Value);
                 }

@@ -4,7 +4,6 @@ using Org.Renvavo.Core.Interfaces;
 using System;
 using System.Linq;
 using System.Windows.Input;
-using Org.Renvavo.Core.Expression.ID;
 using Xamarin.Forms;
 using CASCalculator.Controls;
 using Android.Util;

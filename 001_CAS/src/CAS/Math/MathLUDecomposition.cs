@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Input;
 using CAS.Drawables;
-using CAS.TypeCharacterization;
 using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;

@@ -1,9 +1,7 @@
 using Android.Graphics;
-using App.Tools;
 using CAS.Drawables;
 using CAS.resx;
 using CASCalculator.Controls;
-using CASCalculator.Tools;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using System;

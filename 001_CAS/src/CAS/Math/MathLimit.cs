@@ -3,7 +3,6 @@ using CAS.Drawables;
 using CAS.resx;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
-using SkiaSharp;
 using System;
 using System.Linq;
 using System.Reflection;

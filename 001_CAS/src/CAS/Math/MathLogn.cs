@@ -161,7 +161,7 @@ namespace CAS.Math
                 // subscript "n" is drawn at two thirds scale, not at the half scale used for the
                 // real base.
                 return p => new HorizontalArrayDrawable(DrawableBase.Alignment.CentroidToCenter,
-                        new TextDrawable("log", p.Serif).SetPadding(paddingRight: 0).SetPadding(3),
+                        new TextDrawable("log", p.Serif).SetPadding(right: 0).SetPadding(3),
                         new ScaleDrawable(.67f, new TextDrawable("n", p.SerifItalic, true)));
             }
         }

@@ -237,7 +237,7 @@ namespace CAS.Math
 		{
 			if (parameters.Length != 0)
 				throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
-			Value = F.List();
+			Value = F.List(new IExpr[0]);
 		}
 
 		public override PriorityEnum Priority => PriorityEnum.PriorityConstant;

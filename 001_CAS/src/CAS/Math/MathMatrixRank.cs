@@ -10,7 +10,7 @@ using System.Windows.Input;
 
 using IExpr = Org.Renvavo.Core.Interfaces.IExpr;
 using static Org.Renvavo.Core.Expression.F;
-using static Org.Renvavo.Core.Expression.S;
+using IBuiltInSymbol = Org.Renvavo.Core.Expression.F.IBuiltInSymbol;
 using System.Linq;
 
 namespace CAS.Math

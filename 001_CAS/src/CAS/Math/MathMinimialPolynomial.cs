@@ -42,7 +42,7 @@ namespace CAS.Math
                 // The head and argument order match what FromIExpr reads back, so
                 // MinimalPolynomial[a, b] built here converts back to this class with y = a and x
                 // = b.
-                return F.BinaryAST2(F.MinimalPolynomial, parameters[0], parameters[1]);
+                return F.BinaryAST2(F.IBuiltInSymbol.MinimalPolynomial, parameters[0], parameters[1]);
             }
             throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodInfo.GetCurrentMethod().Name));
         }

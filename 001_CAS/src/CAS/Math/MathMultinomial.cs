@@ -5,12 +5,10 @@ using System;
 using System.Linq;
 using static CASCalculator.Controls.MathStack;
 using System.Windows.Input;
-using Org.Renvavo.Core.Expression.ID;
 using Xamarin.Forms;
 using CASCalculator.Controls;
 using Android.Util;
 using Android.Graphics;
-using Org.Renvavo.Core.Convert;
 using Color = Android.Graphics.Color;
 
 namespace CAS.Math

@@ -41,7 +41,7 @@ namespace CAS.Math
             {
                 // The argument order here is the order FromIExpr restores, so
                 // MultiplicativeOrder[a, b] round-trips with y = a and x = b.
-                return F.BinaryAST2(F.MultiplicativeOrder, parameters[0], parameters[1]);
+                return F.BinaryAST2(F.IBuiltInSymbol.MultiplicativeOrder, parameters[0], parameters[1]);
             }
             throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodInfo.GetCurrentMethod().Name));
         }

@@ -22,7 +22,7 @@ namespace CAS.Math
 
 		public static IExpr ValueMaker(params IExpr[] parameters)
 		{
-			if (parameters.Length == 2) { return F.BinaryAST2(F.Nand, parameters[0], parameters[1]); }
+			if (parameters.Length == 2) { return F.BinaryAST2(F.IBuiltInSymbol.Nand, parameters[0], parameters[1]); }
 			throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name));
 		}
 

@@ -41,10 +41,10 @@ namespace CAS.Math
             // NextPrime[y, x].
             if (parameters.Length == 1)
             {
-                return F.UnaryAST1(F.NextPrime, parameters[0]);
+                return F.UnaryAST1(F.IBuiltInSymbol.NextPrime, parameters[0]);
             } if (parameters.Length == 2)
             {
-                return F.BinaryAST2(F.NextPrime, parameters[0], parameters[1]);
+                return F.BinaryAST2(F.IBuiltInSymbol.NextPrime, parameters[0], parameters[1]);
             }
             throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodInfo.GetCurrentMethod().Name));
         }

@@ -2,7 +2,6 @@ using Android.Graphics;
 using CAS.Drawables;
 using Org.Renvavo.Core.Expression;
 using CASCalculator.Controls;
-using Org.Renvavo.Core.Basic;
 using Org.Renvavo.Core.Interfaces;
 using System;
 using System.Collections.Generic;
@@ -96,15 +95,15 @@ namespace CAS.Math
         {
             return ALG_FrontFunction2(
                 console: console,
-                acceptanceType: EditTextDrawable.AcceptanceType.Functions,
+                acceptance: EditTextDrawable.AcceptanceType.Functions,
                 drawableMaker: (y, x) => EditDrawableMaker(
                     console.PaintSet,
                     () => console.PaintSet.Monospace,
                     "Normalize",
                     new IDrawable[2] { y, x }),
-                creator: (p, y, x) => new MathNormalize(p, new MathBase[] { y, x }.ToArray().Where(i => !(i is MathUnusedParameter)).ToArray()),
-                optionalMaker1: (whatToReplace) => new EditHorizontalOperatorCollection(console as MathStack, console.PaintSet, console.RequestDraw, new IDrawable[1] { whatToReplace }),
-                optionalMaker2: (unused) => new EditOptionalHorizontalCollection(console as MathStack, console.PaintSet, console.RequestDraw, new IDrawable[1] {
+                mathMaker: (p, y, x) => new MathNormalize(p, new MathBase[] { y, x }.ToArray().Where(i => !(i is MathUnusedParameter)).ToArray()),
+                paramFunc1: (whatToReplace) => new EditHorizontalOperatorCollection(console as MathStack, console.PaintSet, console.RequestDraw, new IDrawable[1] { whatToReplace }),
+                paramFunc2: (unused) => new EditOptionalHorizontalCollection(console as MathStack, console.PaintSet, console.RequestDraw, new IDrawable[1] {
                     new EditTextDrawable(console as MathStack, 
                         EditTextDrawable.AcceptanceType.Everything,
                         console.PaintSet,
@@ -207,13 +206,13 @@ namespace CAS.Math
         {
             return ALG_FrontFunction1(
                 console: console,
-                acceptanceType: EditTextDrawable.AcceptanceType.Functions,
+                acceptance: EditTextDrawable.AcceptanceType.Functions,
                 drawableMaker: (x) => EditDrawableMaker(
                     console.PaintSet,
                     () => console.PaintSet.Monospace,
                     "Orthogonalize",
                     new IDrawable[1] { x }),
-                creator: (p, x) => new MathOrthogonalize(p, x));
+                mathMaker: (p, x) => new MathOrthogonalize(p, x));
         }
 
         #endregion ALG Commmands
@@ -303,13 +302,13 @@ namespace CAS.Math
             // Normalize.
             return ALG_FrontFunction3(
                 console: console,
-                acceptanceType: EditTextDrawable.AcceptanceType.Functions,
+                acceptance: EditTextDrawable.AcceptanceType.Functions,
                 drawableMaker: (z, y, x) => EditDrawableMaker(
                     console.PaintSet,
                     () => console.PaintSet.Monospace,
                     "LinearRecurrence",
                     new IDrawable[3] { z, y, x }),
-                creator: (p, z, y, x) => new MathLinearRecurrence(p, z, y, x));
+                mathMaker: (p, z, y, x) => new MathLinearRecurrence(p, z, y, x));
         }
 
         #endregion ALG Commmands
@@ -415,11 +414,11 @@ namespace CAS.Math
         new public static ICommand ALG_BellY(IConsole console)
         {
             // The variant form lets the user enter any number of x slots after n and k.
-            // optionalMaker supplies each extra empty slot.
+            // blankMaker supplies each extra empty slot.
             return ALG_FrontFunctionVariant3(
                 console: console,
-                acceptanceType: EditTextDrawable.AcceptanceType.Functions,
-                paramDrawableMaker: (arry) => new HorizontalArrayDrawable(DrawableBase.Alignment.CentroidToCenter, new IDrawable[2]
+                acceptance: EditTextDrawable.AcceptanceType.Functions,
+                wrapMaker: (arry) => new HorizontalArrayDrawable(DrawableBase.Alignment.CentroidToCenter, new IDrawable[2]
                 {   new SubscriptDrawable(
                         new TextDrawable("Y", console.PaintSet.SerifItalic, false),
                         new ScaleDrawable(0.5f, new HorizontalOperatorDrawable(", ", console.PaintSet.Serif, new IDrawable[2] { arry[0], arry[1] }))),
@@ -427,8 +426,8 @@ namespace CAS.Math
                         console.PaintSet.Serif,
                         new HorizontalOperatorDrawable(", ", console.PaintSet.Serif, arry.Skip(2).ToArray()))
                 }),
-                creator: (p, collection) => new MathBellY(p, collection),
-                optionalMaker: () => new EditHorizontalOperatorCollection(console as MathStack, console.PaintSet, console.RequestDraw, new IDrawable[1] {
+                mathMaker: (p, collection) => new MathBellY(p, collection),
+                blankMaker: () => new EditHorizontalOperatorCollection(console as MathStack, console.PaintSet, console.RequestDraw, new IDrawable[1] {
                     new EditTextDrawable(console as MathStack,
                         EditTextDrawable.AcceptanceType.Everything,
                         console.PaintSet,

@@ -40,7 +40,7 @@ namespace CAS.Math
             {
                 // Wraps the single argument as a one-argument PerfectNumber expression for Symja
                 // to evaluate.
-                return F.UnaryAST1(F.PerfectNumber, parameters[0]);
+                return F.UnaryAST1(F.IBuiltInSymbol.PerfectNumber, parameters[0]);
             }
 
             throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));

@@ -40,7 +40,7 @@ namespace CAS.Math
             if (parameters.Length == 1)
             {
                 // Builds PerfectNumberQ[x], the single-argument form that FromIExpr recognises.
-                return F.UnaryAST1(F.PerfectNumberQ, parameters[0]);
+                return F.UnaryAST1(F.IBuiltInSymbol.PerfectNumberQ, parameters[0]);
             }
             throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodInfo.GetCurrentMethod().Name));
         }

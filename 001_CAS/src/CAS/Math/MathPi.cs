@@ -23,7 +23,7 @@ namespace CAS.Math
             {
                 throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
             }
-            Value = F.Pi;
+            Value = F.IBuiltInSymbol.Pi;
         }
 
         // front hand

@@ -15,7 +15,7 @@ namespace CAS.Math
     public class MathPlus : MathOperatorBase
     {
         public MathPlus(PaintSet paintSet, params MathBase[] parameters) : base(paintSet, parameters) {}
-        public static IExpr ValueMaker(params IExpr[] parameters) => F.Ast(parameters, F.Plus);
+        public static IExpr ValueMaker(params IExpr[] parameters) => F.Ast(parameters, F.IBuiltInSymbol.Plus);
         public static MathBase FromIExpr(IExpr expr, PaintSet paintSet)
         {
             if (!expr.IsPlus) return null;

@@ -41,7 +41,7 @@ namespace CAS.Math
             {
                 // PowerMod[2, 10, 7] built here is read back by FromIExpr as z = 2, y = 10, x = 7,
                 // and drawn as 2 with a raised 10, then "mod 7".
-                return F.TernaryAST3(F.PowerMod, parameters[0], parameters[1], parameters[2]);
+                return F.TernaryAST3(F.IBuiltInSymbol.PowerMod, parameters[0], parameters[1], parameters[2]);
             }
             throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodInfo.GetCurrentMethod().Name));
         }

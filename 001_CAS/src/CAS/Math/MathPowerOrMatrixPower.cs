@@ -3,6 +3,7 @@ using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using System;
+using System.Windows.Input;
 using Xamarin.Forms;
 
 namespace CAS.Math

@@ -34,7 +34,7 @@ namespace CAS.Math
             if (parameters.Length == 1)
             {
                 // Builds a one-argument PrimePi expression for Symja.
-                return F.UnaryAST1(F.PrimePi, parameters[0]);
+                return F.UnaryAST1(F.IBuiltInSymbol.PrimePi, parameters[0]);
             }
 
             throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));

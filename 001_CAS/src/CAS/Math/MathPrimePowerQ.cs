@@ -42,7 +42,7 @@ namespace CAS.Math
             {
                 // Builds a one-argument PrimePowerQ expression; the result is a truth value rather
                 // than a number.
-                return F.UnaryAST1(F.PrimePowerQ, parameters[0]);
+                return F.UnaryAST1(F.IBuiltInSymbol.PrimePowerQ, parameters[0]);
             }
 
             throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));

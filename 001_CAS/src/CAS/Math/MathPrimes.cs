@@ -21,7 +21,7 @@ namespace CAS.Math
             {
                 throw new ArgumentException(string.Format(resx.AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name));
             }
-            Value = F.Primes;
+            Value = F.IBuiltInSymbol.Primes;
         }
         #endregion
         #region public static

@@ -32,11 +32,11 @@ namespace CAS.Math
             {
                 // The arity chosen here carries over to the Symja call, so a one-child node never
                 // gets an extra argument.
-                return F.UnaryAST1(F.PrimitiveRoot, parameters[0]);
+                return F.UnaryAST1(F.IBuiltInSymbol.PrimitiveRoot, parameters[0]);
             }
             if (parameters.Length == 2)
             {
-                return F.BinaryAST2(F.PrimitiveRoot, parameters[0], parameters[1]);
+                return F.BinaryAST2(F.IBuiltInSymbol.PrimitiveRoot, parameters[0], parameters[1]);
             }
 
             throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));

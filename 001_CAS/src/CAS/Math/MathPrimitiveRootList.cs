@@ -55,7 +55,7 @@ namespace CAS.Math
         public static System.Windows.Input.ICommand RPN_PrimitiveRootList(CASCalculator.Controls.IStackSource p)
         {
             return BasicAction1(p: p,
-                getResult: x => new MathPrimitiveRootList(p.QuestionPaintSet, x));
+                qMaker: x => new MathPrimitiveRootList(p.QuestionPaintSet, x));
         }
 
         public static System.Windows.Input.ICommand ALG_PrimitiveRootList(CASCalculator.Controls.IConsole console)

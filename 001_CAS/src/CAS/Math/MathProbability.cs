@@ -32,7 +32,7 @@ namespace CAS.Math
         public static IExpr ValueMaker(params IExpr[] parameters)
         {
             if (parameters.Length == 2)
-                return F.BinaryAST2(F.Probability, parameters[0], parameters[1]);
+                return F.BinaryAST2(F.IBuiltInSymbol.Probability, parameters[0], parameters[1]);
 
             throw new ArgumentException(string.Format(
                 AllResources.MathBase_InvalidArgumentException,

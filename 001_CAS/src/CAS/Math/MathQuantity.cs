@@ -11,7 +11,7 @@ namespace CAS.Math
     using Android.Runtime;
     using CAS.Drawables;
     using CAS.resx;
-    using CASCalculator.Catalog;
+    using static CASCalculator.Catalog;
     using CASCalculator.Controls;
     using Org.Renvavo.Core.Expression;
     using Org.Renvavo.Core.Interfaces;

@@ -56,7 +56,7 @@ namespace CAS.Math
         public static System.Windows.Input.ICommand RPN_Rationalize1(CASCalculator.Controls.IStackSource p)
         {
             return BasicAction1(p: p,
-                getResult: x => new MathRationalize(p.QuestionPaintSet, x));
+                qMaker: x => new MathRationalize(p.QuestionPaintSet, x));
         }
         /// <summary>
         /// Two stack entries are taken; y is the lower entry and becomes the first argument, x the
@@ -65,7 +65,7 @@ namespace CAS.Math
         public static System.Windows.Input.ICommand RPN_Rationalize2(CASCalculator.Controls.IStackSource p)
         {
             return BasicAction2(p: p,
-                getResult: (y, x) => new MathRationalize(p.QuestionPaintSet, y, x));
+                qMaker: (y, x) => new MathRationalize(p.QuestionPaintSet, y, x));
         }
 
         public static System.Windows.Input.ICommand ALG_Rationalize(CASCalculator.Controls.IConsole console)

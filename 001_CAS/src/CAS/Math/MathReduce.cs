@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Input;
-using MoreLinq;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 

@@ -1,6 +1,4 @@
 using CAS.Drawables;
-using CASCalculator.Adapters;
-using CASCalculator.Binders;
 using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
@@ -22,7 +20,7 @@ namespace CAS.Math
         /// Aggregate throw.
         /// </summary>
         public static new IExpr ValueMaker(params IExpr[] parameters)
-        => parameters.Aggregate((ret, next) => F.BinaryAST2(F.Rule, ret, next));
+        => parameters.Aggregate((ret, next) => F.BinaryAST2(F.IBuiltInSymbol.Rule, ret, next));
 
         public static new MathBase FromIExpr(IExpr expr, PaintSet paintSet)
         {

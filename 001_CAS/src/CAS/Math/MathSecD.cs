@@ -30,7 +30,7 @@ namespace CAS.Math
 
 			// Multiplying by Degree (pi/180) converts to radians before Sec, so exact angles such
 			// as 60 can simplify symbolically.
-			return Go.Sec(Go.Times(parameters[0], Go.Degree));
+			return Go.Sec(Go.Times(parameters[0], Go.IBuiltInSymbol.Degree));
 		}
 
 		public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)

@@ -53,7 +53,7 @@ namespace CAS.Math
             // The Degree factor converts the degree input to radians for the engine; without it
             // the input would be read as radians.
             return Org.Renvavo.Core.Expression.F
-                .Sin(Org.Renvavo.Core.Expression.F.Times(parameters[0], Org.Renvavo.Core.Expression.F.Degree));
+                .Sin(Org.Renvavo.Core.Expression.F.Times(parameters[0], Org.Renvavo.Core.Expression.F.IBuiltInSymbol.Degree));
             }
         #endregion
 

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Input;
 using Xamarin.Forms;
 using System.Linq;
-using MoreLinq;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 

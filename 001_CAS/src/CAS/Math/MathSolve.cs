@@ -1,7 +1,6 @@
 #nullable enable
 
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using CAS.resx;

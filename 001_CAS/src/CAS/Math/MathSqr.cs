@@ -5,6 +5,7 @@ using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using System;
 using System.Reflection;
+using System.Windows.Input;
 using Xamarin.Forms;
 
 namespace CAS.Math
@@ -97,9 +98,9 @@ namespace CAS.Math
 
         public override Func<IDrawable> DrawableMaker => () =>
         {
-            // The child is checked for parentheses as the left operand, passing right: true, under
+            // The child is checked for parentheses as the left operand, passing isFirst: true, under
             // power priority and associativity.
-            return new SuperscriptDrawable(Child[0].ParenWrap(Priority, Associative, right: true),
+            return new SuperscriptDrawable(Child[0].ParenWrap(Priority, Associative, isFirst: true),
                             new ScaleDrawable(.67f, new TextDrawable("2", PaintSet.Serif, false)));
         };
 

@@ -26,7 +26,7 @@ namespace CAS.Math
                 {
                     return _value;
                 }
-                if (MathStack.EvalEngine.Evaluate(F.UnaryAST1(F.MatrixQ, Child[0].Value)).IsTrue)
+                if (MathStack.EvalEngine.Evaluate(F.UnaryAST1(F.IBuiltInSymbol.MatrixQ, Child[0].Value)).IsTrue)
                 {
                     // MatrixPower gives the matrix product m·m, not the element-wise square that
                     // Sqr would give.

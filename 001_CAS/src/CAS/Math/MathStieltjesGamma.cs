@@ -1,7 +1,6 @@
 using Android.Graphics;
 using CAS.Drawables;
 using CASCalculator.Controls;
-using CASCalculator.Effects;
 using Org.Renvavo.Core.Interfaces;
 using System;
 using System.Linq;
@@ -123,7 +122,7 @@ namespace CAS.Math
             // follow the subscripted symbol.
             if (Child.Count == 2)
                 return new HorizontalArrayDrawable(Alignment.CentroidToCenter,
-                    new SubscriptDrawable(new TextDrawable("γ", PaintSet.SerifItalic).SetPadding(null, null, top: 0), new ScaleDrawable(0.5f, (Child[0]))),
+                    new SubscriptDrawable(new TextDrawable("γ", PaintSet.SerifItalic).SetPadding(top: 0), new ScaleDrawable(0.5f, (Child[0]))),
                     new ParenWrapDrawable(PaintSet.Serif, Child[1]));
             else
                 return new SubscriptDrawable(new TextDrawable("γ", PaintSet.SerifItalic), new ScaleDrawable(0.5f, Child[0]));

@@ -1,5 +1,4 @@
 using CAS.Drawables;
-using CAS.Widget;
 using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;

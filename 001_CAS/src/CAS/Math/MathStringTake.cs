@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Xamarin.Forms;
-using CAS.Widget;
 using CAS.Drawables;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;

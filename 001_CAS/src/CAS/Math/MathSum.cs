@@ -10,7 +10,6 @@ using CAS.resx;
 using Android.OS;
 using System.Windows.Input;
 using CASCalculator.Controls;
-using CASCalculator.Commands;
 using static CAS.Drawables.EditTextDrawable;
 
 namespace CAS.Math

@@ -39,7 +39,7 @@ namespace CAS.Math
 			// SyntaxQ is built with the generic unary AST constructor, F.UnaryAST1, instead of a
 			// dedicated helper.
 			if (parameters.Length == 1)
-				return F.UnaryAST1(F.SyntaxQ, parameters[0]);
+				return F.UnaryAST1(F.IBuiltInSymbol.SyntaxQ, parameters[0]);
 			throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
 		}
 

@@ -36,7 +36,7 @@ namespace CAS.Math
 				throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
 			}
 
-            return F.Tan(F.Times(parameters[0], F.Degree));
+            return F.Tan(F.Times(parameters[0], F.IBuiltInSymbol.Degree));
         }
 
 		public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)

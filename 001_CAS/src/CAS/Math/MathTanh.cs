@@ -3,7 +3,6 @@ using Android.Graphics;
 using CAS.Drawables;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
-using CAS.Misc;
 using System.Windows.Input;
 using CASCalculator.Controls;
 using System.Reflection;

@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Windows.Input;
 using CAS.Drawables;
 using CASCalculator.Controls;
-using CASCalculator.NonVisualPart.Calculator;
 using CAS.resx;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;

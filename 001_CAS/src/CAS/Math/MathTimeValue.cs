@@ -31,7 +31,7 @@ namespace CAS.Math
         public static IExpr ValueMaker(params IExpr[] parameters)
         {
             if (parameters.Length == 3)
-                return F.TernaryAST3(F.TimeValue, parameters[0], parameters[1], parameters[2]);
+                return F.TernaryAST3(F.IBuiltInSymbol.TimeValue, parameters[0], parameters[1], parameters[2]);
 
             throw new ArgumentException(string.Format(
                 AllResources.MathBase_InvalidArgumentException,

@@ -2,6 +2,7 @@ using CAS.Drawables;
 using Org.Renvavo.Core.Expression;
 using System;
 using System.Linq;
+using System.Windows.Input;
 using Xamarin.Forms;
 using Org.Renvavo.Core.Interfaces;
 using CASCalculator.Controls;

@@ -1,6 +1,5 @@
 using CAS.Drawables;
 using CAS.resx;
-using CAS.Widget;
 using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;

@@ -1,7 +1,6 @@
 using CAS.Drawables;
 using CAS.resx;
 using CASCalculator.Controls;
-using CASCalculator.Servives;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
 using System;

@@ -26,7 +26,7 @@ namespace CAS.Math
 			}
 
 			// Value is fixed to the CAS True symbol.
-			Value = F.True;
+			Value = F.IBuiltInSymbol.True;
 		}
 
 

@@ -38,7 +38,7 @@ namespace CAS.Math
 		{
 			// The AST is built through F.UnaryAST1 with the TrueQ symbol as its head.
 			if (parameters.Length == 1)
-				return F.UnaryAST1(F.TrueQ, parameters[0]);
+				return F.UnaryAST1(F.IBuiltInSymbol.TrueQ, parameters[0]);
 			throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
 		}
 

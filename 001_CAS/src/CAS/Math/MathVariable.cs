@@ -6,7 +6,6 @@ using CASCalculator.Controls;
 using Org.Renvavo.Core.Eval;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
-using Org.Renvavo.Core.Object;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,6 +6,7 @@ using Org.Renvavo.Core.Interfaces;
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Input;
 using Xamarin.Forms;
 
 namespace CAS.Math

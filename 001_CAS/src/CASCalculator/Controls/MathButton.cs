@@ -10,6 +10,7 @@ namespace CASCalculator.Controls
 	[ContentProperty("Content")]
 	public class MathButton : Button
 	{
+		public object Content { get; set; }
 
 
 		/// <summary>

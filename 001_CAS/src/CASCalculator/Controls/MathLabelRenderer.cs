@@ -10,6 +10,7 @@ using Android.Views;
 using CAS.Drawables;
 using Xamarin.Forms.Internals;
 
+[assembly: ExportRenderer(typeof(CASCalculator.Controls.MathLabel), typeof(CASCalculator.Controls.MathLabelRenderer))]
 namespace CASCalculator.Controls
 {
     /// <summary>

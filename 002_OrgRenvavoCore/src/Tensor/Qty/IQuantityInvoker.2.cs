@@ -255,9 +255,8 @@ namespace Org.Renvavo.Core.Tensor.Qty {
 		static int n_CompareTo_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_o)
 		{
 			global::Org.Renvavo.Core.Tensor.Qty.IQuantity? __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Tensor.Qty.IQuantity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The argument is wrapped as a plain Java.Lang.Object because the Java method declares
-			// Object. A zero handle stays null.
-			global::Java.Lang.Object? o = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_o, JniHandleOwnership.DoNotTransfer);
+			// The argument is wrapped as the IExpr that CompareTo takes. A zero handle stays null.
+			global::Org.Renvavo.Core.Interfaces.IExpr? o = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (native_o, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.CompareTo (o);
 			return __ret;
 		}

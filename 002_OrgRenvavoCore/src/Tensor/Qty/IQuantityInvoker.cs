@@ -11,82 +11,6 @@ using System;
 			/// until assigned, so it must be set before any id_ field is resolved.
 			/// </summary>
 			IntPtr class_ref;
-			static Delegate? cb_ofUnit_Lorg_renvavo_core_interfaces_IExpr_;
-			/// <summary>
-			/// An id_ field is an instance field, so a lookup is cached per wrapper, not per
-			/// process. The handle is only valid together with the class_ref it was looked up
-			/// against.
-			/// </summary>
-			IntPtr id_ofUnit_Lorg_renvavo_core_interfaces_IExpr_;
-			/// <summary>
-			/// The members from ofUnit to value are the quantity-specific members: building from a
-			/// unit, and reading the unit, its text and the numeric value. The rest are general
-			/// expression members.
-			/// </summary>
-			static Delegate? cb_unit;
-			IntPtr id_unit;
-			static Delegate? cb_unitString;
-			IntPtr id_unitString;
-			static Delegate? cb_value;
-			IntPtr id_value;
-			/// <summary>
-			/// compareTo has two entries, one taking java.lang.Object and one taking IExpr. They
-			/// are different Java signatures, so each needs its own ID. Merging them would call the
-			/// wrong overload.
-			/// </summary>
-			static Delegate? cb_compareTo_Ljava_lang_Object_;
-			IntPtr id_compareTo_Ljava_lang_Object_;
-			static Delegate? cb_hasComplexNumber;
-			IntPtr id_hasComplexNumber;
-			static Delegate? cb_isAST;
-			IntPtr id_isAST;
-			/// <summary>
-			/// isAST0 through isAST3 are separate Java methods without parameters. The digit is
-			/// part of the method name, not a parameter count in the signature, so they cannot
-			/// share an entry with isAST.
-			/// </summary>
-			static Delegate? cb_isAST0;
-			IntPtr id_isAST0;
-			static Delegate? cb_isAST1;
-			IntPtr id_isAST1;
-			static Delegate? cb_isAST2;
-			IntPtr id_isAST2;
-			static Delegate? cb_isAST3;
-			IntPtr id_isAST3;
-			static Delegate? cb_isASTOrAssociation;
-			IntPtr id_isASTOrAssociation;
-			static Delegate? cb_isAbs;
-			IntPtr id_isAbs;
-			static Delegate? cb_isAllExpanded;
-			IntPtr id_isAllExpanded;
-			static Delegate? cb_isAlternatives;
-			IntPtr id_isAlternatives;
-			static Delegate? cb_isAnd;
-			IntPtr id_isAnd;
-			static Delegate? cb_isArcCos;
-			IntPtr id_isArcCos;
-			static Delegate? cb_isArcCosh;
-			IntPtr id_isArcCosh;
-			static Delegate? cb_isArcSin;
-			IntPtr id_isArcSin;
-			static Delegate? cb_isArcSinh;
-			IntPtr id_isArcSinh;
-			static Delegate? cb_isArcTan;
-			IntPtr id_isArcTan;
-			static Delegate? cb_isArcTanh;
-			IntPtr id_isArcTanh;
-			static Delegate? cb_isAssociation;
-			IntPtr id_isAssociation;
-			static Delegate? cb_isAtom;
-			IntPtr id_isAtom;
-			static Delegate? cb_isBlank;
-			IntPtr id_isBlank;
-			static Delegate? cb_isBooleanFormula;
-			IntPtr id_isBooleanFormula;
-			static Delegate? cb_isBooleanFormulaSymbol;
-			IntPtr id_isBooleanFormulaSymbol;
-			static Delegate? cb_isBooleanFunction;
-			IntPtr id_isBooleanFunction;
 			static Delegate? cb_isBooleanResult;
 			IntPtr id_isBooleanResult;
 			static Delegate? cb_isBuiltInSymbol;
@@ -353,194 +277,22 @@ using System;
 			IntPtr id_isSubscript;
 			static Delegate? cb_isSymbol;
 			IntPtr id_isSymbol;
-			static Delegate? cb_isSymbolOrPattern;
 			IntPtr id_isSymbolOrPattern;
-			static Delegate? cb_isTan;
 			IntPtr id_isTan;
-			static Delegate? cb_isTanh;
 			IntPtr id_isTanh;
-			static Delegate? cb_isTimes;
 			IntPtr id_isTimes;
-			static Delegate? cb_isTimes2;
 			IntPtr id_isTimes2;
-			static Delegate? cb_isTimes3;
 			IntPtr id_isTimes3;
-			static Delegate? cb_isTrigFunction;
 			IntPtr id_isTrigFunction;
-			static Delegate? cb_isTrue;
 			IntPtr id_isTrue;
-			static Delegate? cb_isTrueValue;
 			IntPtr id_isTrueValue;
-			static Delegate? cb_isUnevaluated;
 			IntPtr id_isUnevaluated;
-			static Delegate? cb_isUnit;
 			IntPtr id_isUnit;
-			static Delegate? cb_isValue;
 			IntPtr id_isValue;
-			static Delegate? cb_isVariable;
 			IntPtr id_isVariable;
-			static Delegate? cb_isWith;
 			IntPtr id_isWith;
-			/// <summary>
-			/// isZERO and isZero differ only by case and are separate Java methods. Each keeps its
-			/// own delegate and ID.
-			/// </summary>
-			static Delegate? cb_isZERO;
 			IntPtr id_isZERO;
-			static Delegate? cb_isZero;
 			IntPtr id_isZero;
-			static Delegate? cb_getOptionalValue;
-			IntPtr id_getOptionalValue;
-			static Delegate? cb_abs;
-			IntPtr id_abs;
-			static Delegate? cb_add_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_add_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_addEvalFlags_I;
-			IntPtr id_addEvalFlags_I;
-			static Delegate? cb_and_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_and_Lorg_renvavo_core_interfaces_IExpr_;
-			/// <summary>
-			/// The "array" prefix marks a Java array parameter of IExpr, so the signature differs
-			/// from a single IExpr argument.
-			/// </summary>
-			static Delegate? cb_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_argSize;
-			IntPtr id_argSize;
-			static Delegate? cb_base;
-			IntPtr id_base;
-			/// <summary>
-			/// This compareTo overload takes IExpr, unlike the Object overload above. The suffix
-			/// keeps the two field names apart.
-			/// </summary>
-			static Delegate? cb_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_complexArg;
-			IntPtr id_complexArg;
-			static Delegate? cb_conjugate;
-			IntPtr id_conjugate;
-			static Delegate? cb_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
-			IntPtr id_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
-			static Delegate? cb_dec;
-			IntPtr id_dec;
-			static Delegate? cb_depth;
-			IntPtr id_depth;
-			static Delegate? cb_determinePrecision;
-			IntPtr id_determinePrecision;
-			static Delegate? cb_divide_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_divide_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_egcd_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_egcd_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_evalDouble;
-			IntPtr id_evalDouble;
-			static Delegate? cb_evalNumber;
-			IntPtr id_evalNumber;
-			static Delegate? cb_evalReal;
-			IntPtr id_evalReal;
-			static Delegate? cb_evalSignedNumber;
-			IntPtr id_evalSignedNumber;
-			static Delegate? cb_exponent;
-			IntPtr id_exponent;
-			static Delegate? cb_first;
-			IntPtr id_first;
-			static Delegate? cb_fullFormString;
-			IntPtr id_fullFormString;
-			static Delegate? cb_gaussianIntegers;
-			IntPtr id_gaussianIntegers;
-			static Delegate? cb_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_gcd_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_getAt_I;
-			IntPtr id_getAt_I;
-			static Delegate? cb_greater_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_greater_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_greaterEqual_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_greaterThan_Lorg_renvavo_core_interfaces_IExpr_;
-			/// <summary>
-			/// has exists with and without a trailing boolean (Z). Each overload resolves to a
-			/// different method ID.
-			/// </summary>
-			static Delegate? cb_has_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-			IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_Z;
-			static Delegate? cb_head;
-			IntPtr id_head;
-			static Delegate? cb_headID;
-			IntPtr id_headID;
-			static Delegate? cb_hierarchy;
-			IntPtr id_hierarchy;
-			static Delegate? cb_im;
-			IntPtr id_im;
-			static Delegate? cb_inc;
-			IntPtr id_inc;
-			static Delegate? cb_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_internalFormString_ZI;
-			IntPtr id_internalFormString_ZI;
-			static Delegate? cb_internalScalaString_ZI;
-			IntPtr id_internalScalaString_ZI;
-			static Delegate? cb_inverse;
-			IntPtr id_inverse;
-			/// <summary>
-			/// isAST is overloaded six ways here, on String, String with int, IExpr, IExpr with
-			/// int, IExpr with two ints, and IExpr with int and an IExpr array. These are in
-			/// addition to the parameterless isAST above. Every signature needs a separate ID, and
-			/// reusing one for another overload would call the wrong Java method.
-			/// </summary>
-			static Delegate? cb_isAST_Ljava_lang_String_;
-			IntPtr id_isAST_Ljava_lang_String_;
-			static Delegate? cb_isAST_Ljava_lang_String_I;
-			IntPtr id_isAST_Ljava_lang_String_I;
-			static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
-			IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_I;
-			static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
-			IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_II;
-			static Delegate? cb_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
-			IntPtr id_isASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_I;
-			static Delegate? cb_isDerivative;
-			IntPtr id_isDerivative;
-			static Delegate? cb_isDerivativeAST1;
-			IntPtr id_isDerivativeAST1;
-			/// <summary>
-			/// This isDirectedInfinity takes an IExpr and is a separate overload from the
-			/// parameterless one declared earlier.
-			/// </summary>
-			static Delegate? cb_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_isE;
-			IntPtr id_isE;
-			static Delegate? cb_isEvalFlagOff_I;
-			IntPtr id_isEvalFlagOff_I;
-			static Delegate? cb_isEvalFlagOn_I;
-			IntPtr id_isEvalFlagOn_I;
-			/// <summary>
-			/// isFree exists with and without a boolean flag. Both entries are required.
-			/// </summary>
-			static Delegate? cb_isFree_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
-			IntPtr id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z;
-			static Delegate? cb_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-			IntPtr id_isLEOrdered_Lorg_renvavo_core_interfaces_IExpr_;
-			static Delegate? cb_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 			IntPtr id_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_;
 			/// <summary>
 			/// isListOfRules with a boolean is a separate overload from the parameterless
