@@ -753,6 +753,8 @@ namespace Engine
 				case "Complex": return n == 2 && Num.IsNum(x) && Num.IsNum(y) ? Num.Add(x, Num.Mul(y, I)) : null;
 				case "Expand": case "ExpandAll": return n == 1 ? Expand(x) : null;
 				case "Simplify": case "FullSimplify": case "Together": return n == 1 ? x : null;
+				case "Factor": case "Apart": case "Cancel": case "PowerExpand": case "ComplexExpand":
+				case "TrigExpand": case "TrigReduce": case "ExpToTrig": case "TrigToExp": return n == 1 && Num.IsNum(x) ? x : null;
 				case "Set": case "SetDelayed":
 					if (n != 2) return null;
 					if (f == "Set" && x is AST sl && sl.Is("List") && y is AST sr && sr.Is("List") && sl.size() == sr.size())

@@ -67,6 +67,7 @@ namespace Engine
 				case float f: return new Real(f);
 				case char c: return new Str(c.ToString());
 				case Java.Math.BigInteger bi: return new Int(bi.Value);
+				case Java.Math.BigDecimal bd: return new Real(double.Parse(bd.ToString(), System.Globalization.CultureInfo.InvariantCulture));
 				case Java.Lang.Integer ji: return new Int(ji.IntValue());
 			}
 			throw new ArgumentException("cast: no expression for " + o);

@@ -54,6 +54,20 @@ namespace CASCalculator
 				return;
 			}
 
+			await RestoreState(statusLabel);
+
+			if (await LicenseManager.ReviewCandidate() == true)
+			{
+				await CrossStoreReview.Current.RequestReview(false);
+			}
+		}
+
+		/// <summary>
+		/// Builds the real page, restores the settings, stack and add-on state that OnSleep saved,
+		/// and puts the page in place of the splash page; OnStart runs it once the licence check passes.
+		/// </summary>
+		public async Task RestoreState(Label statusLabel)
+		{
 			Page realFirstPage = await Task.Factory.StartNew<Page>(() =>
 			{
 				// This routine blocks on the thread it is executed on so it needs to be pushed to
@@ -164,11 +178,6 @@ namespace CASCalculator
 			// so the real page becomes the root that OnSleep reads the stack from.
 			MainPage.Navigation.InsertPageBefore(realFirstPage, ((NavigationPage)MainPage).RootPage);
 			await ((NavigationPage)MainPage).PopToRootAsync();
-
-			if (await LicenseManager.ReviewCandidate() == true)
-			{
-				await CrossStoreReview.Current.RequestReview(false);
-			}
 		}
 
 		/// <summary>

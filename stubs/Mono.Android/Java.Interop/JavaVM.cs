@@ -102,13 +102,13 @@ namespace Java.Interop
                 ?? t.GetCustomAttributes<RegisterAttribute>(false).FirstOrDefault()?.Name ?? t.FullName;
         }
 
-        // Peers: the live object if it is a T, else a new T (or T's invoker) over the handle.
+        // Peers: the live object if it is a T, else a new T (or the invoker of PeerInterface) over the handle.
         public static object GetObject(IntPtr handle, Type t)
         {
             var o = FromHandle(handle);
             if (o == null || t.IsInstanceOfType(o))
                 return o;
-            var k = t.IsInterface ? InvokerOf(t) : t;
+            var k = t.IsInterface ? InvokerOf(PeerInterface(o.GetType(), t)) : t;
             try
             {
                 return Activator.CreateInstance(k, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
@@ -118,6 +118,23 @@ namespace Java.Interop
             {
                 throw e.InnerException;
             }
+        }
+
+        // Of the binding interfaces that are a T, the one of the Java-side object's most derived interface, so that an
+        // expression handed out as IExpr is also the ISymbol, IInteger, ... that the app tests it for with `is`.
+        static readonly Dictionary<(Type, Type), Type> peerInterfaces = new Dictionary<(Type, Type), Type>();
+
+        static Type PeerInterface(Type java, Type t)
+        {
+            lock (gate)
+                if (peerInterfaces.TryGetValue((java, t), out var found))
+                    return found;
+            var best = java.GetInterfaces()
+                .Select(i => t.Assembly.GetTypes().FirstOrDefault(b => b.IsInterface && t.IsAssignableFrom(b)
+                    && b.GetCustomAttributes<RegisterAttribute>(false).Any(r => r.Name == ClassName(i))))
+                .Where(b => b != null).OrderByDescending(b => b.GetInterfaces().Length).FirstOrDefault() ?? t;
+            lock (gate)
+                return peerInterfaces[(java, t)] = best;
         }
 
         static Type InvokerOf(Type t)

@@ -242,6 +242,7 @@ namespace CAS.Drawables
             box.Parent.Replace(box, console);
             console.Activate(false, null);
             RaiseTextChanged();
+            RequestDraw?.Invoke();
         }
 
         public virtual MathBase ToMath(PaintSet paintSet)
@@ -430,17 +431,24 @@ namespace CAS.Drawables
         }
 
         /// <summary>
-        /// Inserts the last answer as a constant.
+        /// Inserts the last answer as a constant; beeps when there is none.
         /// </summary>
         public ICommand ALG_Ans => Edit(() =>
         {
-            var last = LastItem;
-            if (last == null)
+            Org.Renvavo.Core.Interfaces.IExpr value = null;
+            try
+            {
+                value = LastItem?.AnswerExpr.Result;
+            }
+            catch
+            {
+                // an answer that failed to evaluate can't be reused
+            }
+            if (value == null)
             {
                 CASCalculator.Controls.MathStack.Beep();
                 return;
             }
-            var value = last.AnswerExpr.Result;
             MathBase.ALG_Constant(MathStack, AcceptanceType.Constants, () => new MathAns(PaintSet, "1", value), p => new MathAns(p, "1", value), typeof(MathAns)).Execute(null);
         });
 

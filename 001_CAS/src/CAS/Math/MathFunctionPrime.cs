@@ -113,7 +113,7 @@ namespace CAS.Math
 				}
 			}
 
-			// With no orders given, as in ALG_FunctionPrime1, this defaults to a first derivative.
+			// With no orders given, this defaults to a first derivative.
 			if (_primeCount.Count < 1)
 				_primeCount.Add(1);
 		}
@@ -272,7 +272,8 @@ namespace CAS.Math
 				}),
 				(p, x) => new MathFunctionPrime(
 					p,
-					new MathFunctionPattern(p, x.Where(y => y is not MathUnusedParameter).ToArray())
+					new MathFunctionPattern(p, x.Where(y => y is not MathUnusedParameter).ToArray()),
+					new MathNumber(p, F.C1)
 				),
 				() => new EditHorizontalOperatorCollection(
 					console as MathStack,

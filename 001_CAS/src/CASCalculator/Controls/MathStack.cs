@@ -278,7 +278,7 @@ namespace CASCalculator.Controls
 
         /// <summary>
         /// "Class/Method" names the static factory CAS.Math.Class.Method(IConsole or IStackSource),
-        /// called with this stack.
+        /// called with this stack; "Class/Method/arg" calls Method(arg, stack).
         /// </summary>
         public ICommand this[string name]
         {
@@ -287,10 +287,11 @@ namespace CASCalculator.Controls
                 if (!_commands.TryGetValue(name, out var command))
                 {
                     var parts = name.Split('/');
+                    var args = parts.Length > 2 ? new object[] { parts[2], this } : new object[] { this };
                     var method = typeof(MathBase).Assembly.GetType("CAS.Math." + parts[0])
                         .GetMethods(BindingFlags.Public | BindingFlags.Static)
-                        .First(x => x.Name == parts[1] && x.GetParameters().Length == 1);
-                    command = _commands[name] = (ICommand)method.Invoke(null, new object[] { this });
+                        .First(x => x.Name == parts[1] && x.GetParameters().Length == args.Length);
+                    command = _commands[name] = (ICommand)method.Invoke(null, args);
                 }
                 return command;
             }
@@ -332,6 +333,26 @@ namespace CASCalculator.Controls
             await PopupNavigation.Instance.PushAsync(popup);
             var name = await popup.PageClosedTask;
             (IsRPN ? MathVariable.RPN_Variable(name, this) : MathVariable.ALG_Variable(name, this)).Execute(null);
+        });
+
+        /// <summary>
+        /// STO→: picks a variable and stores the top entry (a typed console first) in it.
+        /// </summary>
+        public ICommand Store => new Command(async () =>
+        {
+            var popup = new VariablePopup();
+            await PopupNavigation.Instance.PushAsync(popup);
+            MathVariableStore.RPN_Store(await popup.PageClosedTask, this).Execute(null);
+        });
+
+        /// <summary>
+        /// Picks a variable and clears its value.
+        /// </summary>
+        public ICommand Unset => new Command(async () =>
+        {
+            var popup = new VariablePopup();
+            await PopupNavigation.Instance.PushAsync(popup);
+            MathVariableUnset.RPN_Unset(await popup.PageClosedTask, this).Execute(null);
         });
 
         public ICommand Solver => new Command(async () => await EquationSolverPage.DoModal(this));

@@ -1,0 +1,230 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using CAS.Math;
+using CASCalculator;
+using CASCalculator.Controls;
+using Xamarin.Forms;
+using Xunit;
+
+namespace CAS.Tests
+{
+    /// <summary>
+    /// Entering and reusing values on a MainPagePhone built directly (behind the licence):
+    /// variables, user functions, strings, lists from a selection, Ans and the alpha layer.
+    /// </summary>
+    public class EntryTests
+    {
+        static MathStack NewPhone(bool rpn)
+        {
+            TestForms.Init();
+            Application.Current.Properties["IsRPN"] = rpn;
+            var page = new MainPagePhone();
+            Application.Current.MainPage = new NavigationPage(page);
+            return (MathStack)page.BindingContext;
+        }
+
+        static IEnumerable<MathButton> Keys(Element root) =>
+            root.LogicalChildren.SelectMany(x => x is MathButton b ? new[] { b } : Keys(x));
+
+        static Element Keypad() => ((Grid)((ContentPage)((NavigationPage)Application.Current.MainPage).RootPage).Content)
+            .Children.Single(x => x.IsVisible && (x is PhoneButtonsAlg || x is PhoneButtonsRPN));
+
+        static MathButton Key(string text) => Keys(Keypad()).Single(x => x.Text == text);
+
+        static MathButton Key(System.Windows.Input.ICommand command) => Keys(Keypad()).Single(x => x.Command0 == command || x.Command4 == command || x.Command8 == command);
+
+        static void Press(params MathButton[] keys)
+        {
+            foreach (var key in keys)
+                key.SendClicked();
+        }
+
+        static List<StackItemControl> Items(MathStack stack) => ((StackLayout)stack.Content).Children.OfType<StackItemControl>().ToList();
+
+        static async Task<string> Answer(StackItemControl item) => (await item.AnswerExpr).ToString();
+
+        /// <summary>Taps the item's question, as the user selects it.</summary>
+        static void Select(StackItemControl item)
+        {
+            var question = (EquationControl)item.Children[0];
+            ((TapGestureRecognizer)question.Drawable.GestureRecognizers[0]).SendTapped(question.Drawable);
+        }
+
+        static async Task Until(Func<bool> done)
+        {
+            for (int i = 0; i < 300 && !done(); i++)
+                await Task.Delay(10);
+            Assert.True(done());
+        }
+
+        [Fact]
+        public async Task ReuseSelectedItemAndAns()
+        {
+            var stack = NewPhone(false);
+            Press(Key("2"), Key(stack["MathPlus/ALG_Plus"]), Key("3"), Key("ENTER"));
+            Assert.Equal("5", await Answer(Items(stack)[0]));
+
+            // Tapping the question selects it; ENTER copies it into the console.
+            Select(Items(stack)[0]);
+            Assert.Same(Items(stack)[0], stack.SelectedItem);
+            Press(Key("ENTER"), Key(stack["MathPlus/ALG_Plus"]), Key("4"), Key("ENTER"));
+            Assert.Equal("9", await Answer(Items(stack)[1]));
+
+            // 2nd 0 is Ans: the last answer.
+            Press(Key("2nd"), Key("0"), Key(stack["MathPlus/ALG_Plus"]), Key("1"), Key("ENTER"));
+            Assert.Equal("10", await Answer(Items(stack)[2]));
+        }
+
+        [Fact]
+        public async Task StringFromPopup()
+        {
+            var stack = NewPhone(false);
+            // StringPopup leaves and restores full screen on the activity that Forms runs in.
+            Forms.Init(new CAS.MainActivity(), null);
+            Press(Key("2nd"), Key("3"));
+            StringPopup popup = null;
+            await Until(() => (popup = stack.Navigation.ModalStack.LastOrDefault() as StringPopup) != null);
+            // No activity shows pages behind the licence, so the test sends what it would.
+            popup.SendAppearing();
+            var entry = popup.FindByName<Entry>("_textBox");
+            entry.Text = "hello";
+            entry.SendCompleted();
+            await Until(() => stack.Navigation.ModalStack.Count == 0);
+            popup.SendDisappearing();
+            await Until(() => !stack.Console.IsEmpty());
+            Press(Key("ENTER"));
+            Assert.Equal("hello", await Answer(Items(stack).Last()));
+        }
+
+        [Fact]
+        public async Task ListsAndMatrixFromSelection()
+        {
+            var stack = NewPhone(true);
+            Press(Key("1"), Key("ENTER"), Key("2"), Key("ENTER"), Key("3"), Key("ENTER"));
+            // Selecting the first entry takes it and everything above it: 2nd 1 makes a list.
+            Select(Items(stack)[0]);
+            Press(Key("2nd"), Key("1"));
+            Assert.Single(Items(stack));
+            Assert.Equal("{1,2,3}", await Answer(Items(stack)[0]));
+
+            Press(Key("4"), Key("ENTER"), Key("5"), Key("ENTER"), Key("6"), Key("ENTER"));
+            Select(Items(stack)[1]);
+            Press(Key("2nd"), Key("1"));
+            Assert.Equal("{4,5,6}", await Answer(Items(stack)[1]));
+            // Two lists of the same length selected: 3rd 1 makes the matrix of those rows.
+            Select(Items(stack)[0]);
+            Press(Key("3rd"), Key("1"));
+            Assert.Single(Items(stack));
+            Assert.Equal("{{1,2,3},{4,5,6}}", await Answer(Items(stack)[0]));
+        }
+
+        /// <summary>
+        /// Waits for the catalog page on top of the navigation stack and taps its row with the text.
+        /// </summary>
+        static async Task Tap(string text)
+        {
+            Catalog page = null;
+            ListView list = null;
+            await Until(() => (page = Application.Current.MainPage.Navigation.NavigationStack.Last() as Catalog) != null
+                && (list = ((AbsoluteLayout)page.Content).Children.OfType<ListView>().Single()).ItemsSource.Cast<Catalog.RowData>().Any(x => x.Text == text));
+            var rows = list.ItemsSource.Cast<Catalog.RowData>().ToList();
+            list.NotifyRowTapped(rows.FindIndex(x => x.Text == text), null);
+        }
+
+        static async Task FromCatalog(params string[] rows)
+        {
+            Press(Key("CAT"));
+            foreach (var row in rows)
+                await Tap(row);
+            await Until(() => Application.Current.MainPage.Navigation.NavigationStack.Count == 1);
+        }
+
+        [Fact]
+        public async Task UserFunctionAndItsDerivative()
+        {
+            var stack = NewPhone(false);
+            await FromCatalog("Function", "f(x):=▢");
+            Press(Key("α"), Key("0"), Key(stack["MathPower/ALG_Power"]), Key("2"), Key("ENTER"));
+            Assert.Equal("x^2", await Answer(Items(stack)[0]));
+
+            await FromCatalog("Function", "f(▢)");
+            Press(Key("3"), Key("ENTER"));
+            Assert.Equal("9", await Answer(Items(stack)[1]));
+
+            await FromCatalog("Function", "f′(▢)");
+            Press(Key("3"), Key("ENTER"));
+            Assert.Equal("Derivative[1][f][3]", ((MathBase)Items(stack)[2].QuestionDrawable).Value.ToString());
+            Assert.Equal("6", await Answer(Items(stack)[2]));
+        }
+
+        /// <summary>Taps the variable with the key in the picker popup and waits for it to close.</summary>
+        static async Task Pick(string key)
+        {
+            VariablePopup popup = null;
+            await Until(() => (popup = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.LastOrDefault() as VariablePopup) != null);
+            var buttons = popup.FindByName<FlexLayout>("VariableList").Children.OfType<MathButton>().ToList();
+            Press(buttons.Single(x => ((KeyValuePair<string, MathVariable.VariableInfo>)x.CommandParameter).Key == key));
+            await Until(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count == 0);
+        }
+
+        [Fact]
+        public async Task VariableStoredUsedAndUnset()
+        {
+            var stack = NewPhone(false);
+            // The editor page makes a variable labelled a and lists it.
+            var before = MathVariable.variables.Keys.ToList();
+            _ = VariableEditorPage.DoModal();
+            var editor = (VariableEditorPage)Application.Current.MainPage.Navigation.NavigationStack.Last();
+            ((IButtonController)((AbsoluteLayout)editor.Content).Children.OfType<ImageButton>().Single(x => ((FileImageSource)x.Source).File == "add.png")).SendClicked();
+            editor.FindByName<Entry>("MainLabel").Text = "a";
+            ((IButtonController)editor.FindByName<Button>("OKButton")).SendClicked();
+            var a = MathVariable.variables.Keys.Except(before).Single();
+            Assert.Contains(editor.FindByName<FlexLayout>("VariableList").Children.OfType<MathButton>(),
+                x => ((KeyValuePair<string, MathVariable.VariableInfo>)x.CommandParameter).Key == a);
+            editor.SendBackButtonPressed();
+            await Until(() => Application.Current.MainPage.Navigation.NavigationStack.Count == 1);
+
+            // 5 STO→ a (2nd (-)), then a×2 through VARS (2nd ◀).
+            Press(Key("5"), Key("2nd"), Key("(-)"));
+            await Pick(a);
+            Assert.Equal("5", await Answer(Items(stack)[0]));
+            Press(Key("2nd"), Key("◀"));
+            await Pick(a);
+            Press(Key(stack["MathTimes/ALG_Times"]), Key("2"), Key("ENTER"));
+            Assert.Equal("10", await Answer(Items(stack)[1]));
+
+            // UNSET a (3rd (-)) clears its value.
+            Press(Key("3rd"), Key("(-)"));
+            await Pick(a);
+            await Answer(Items(stack)[2]);
+            Assert.False(MathVariable.variables[a].variable.HasAssignedSymbolValue);
+            // The registry is static: leave no variable of the user's to other tests' save and restore.
+            MathVariable.variables.Remove(a);
+        }
+
+        [Fact]
+        public async Task AlphaAndThirdLayers()
+        {
+            var stack = NewPhone(false);
+            // α then 0 types x; the layer is used up by the key.
+            Press(Key("α"));
+            Assert.Equal(1u, stack.ButtonModifiers);
+            Press(Key("0"));
+            Assert.Equal(0u, stack.ButtonModifiers);
+            Press(Key(stack["MathPlus/ALG_Plus"]), Key("α"), Key("0"), Key("ENTER"));
+            Assert.Equal("2*x", await Answer(Items(stack)[0]));
+
+            // 3rd 7 is e.
+            Press(Key("3rd"), Key("7"), Key("ENTER"));
+            Assert.Equal("E", await Answer(Items(stack)[1]));
+
+            // α steps through its three layers and back to none.
+            Press(Key("α"), Key("α"), Key("α"));
+            Assert.Equal(3u, stack.ButtonModifiers);
+            Press(Key("α"));
+            Assert.Equal(0u, stack.ButtonModifiers);
+        }
+    }
+}

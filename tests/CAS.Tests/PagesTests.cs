@@ -1,0 +1,280 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using CAS.Drawables;
+using CAS.Math;
+using CASCalculator;
+using CASCalculator.Controls;
+using Xamarin.Forms;
+using Xunit;
+
+namespace CAS.Tests
+{
+    /// <summary>
+    /// The settings pages (mode, number format, alternate answers, advanced display) reached from a
+    /// MainPagePhone built directly (behind the licence), and the answers they change.
+    /// </summary>
+    public class PagesTests : IDisposable
+    {
+        static readonly string[] Settings = { "IsRPN", "IsRadians", "ExactMode", "RetainedStackCount", "AnswerHints", "CatalogHistory",
+            "ShowAlternateAnswers", "AlternateDigits", "NumberNames", "Exponential", "FixedMode", "DisplayDigits", "ScreenDensity", "PhoneLayout" };
+
+        readonly bool _isPhone = DrawableBase.IsPhone;
+
+        /// <summary>
+        /// The pages change shared statics and Properties; each test leaves the defaults behind (the
+        /// density stays as a started MainActivity sets it, since that activity keeps laying out pages).
+        /// </summary>
+        public void Dispose()
+        {
+            DrawableBase.IsPhone = _isPhone;
+            foreach (var key in Settings)
+                Application.Current.Properties.Remove(key);
+            Application.Current.SavePropertiesAsync().Wait();
+            MathStack.EvalEngine.NumericMode = false;
+            MathStack.RetainedCount = int.MaxValue;
+            MathNumber.ShowAlternateAnswers = MathNumber.ShowAnswerHints = true;
+            MathNumber.AlternateDigits = 4;
+            MathNumber.DisplayDigits = 12;
+            MathNumber.FixedMode = MathNumber.Exponential = 0;
+        }
+
+        static MathStack NewPhone(bool rpn)
+        {
+            TestForms.Init();
+            Application.Current.Properties["IsRPN"] = rpn;
+            var page = new MainPagePhone();
+            Application.Current.MainPage = new NavigationPage(page);
+            return (MathStack)page.BindingContext;
+        }
+
+        /// <summary>
+        /// Presses a key that evaluates while holding the engine, so the answer comes after its item
+        /// is on the stack, as on the device, where the answer is drawn from the main-thread queue.
+        /// </summary>
+        static void Press(System.Windows.Input.ICommand key)
+        {
+            lock (MathStack.EvalEngine)
+                key.Execute(null);
+        }
+
+        static StackItemControl Top(MathStack stack) => ((StackLayout)stack.Content).Children.OfType<StackItemControl>().Last();
+
+        static async Task Until(Func<bool> done)
+        {
+            for (int i = 0; i < 500 && !done(); i++)
+                await Task.Delay(10);
+            Assert.True(done());
+        }
+
+        /// <summary>Waits for a page of type T on top of the navigation stack and shows it, as the platform does.</summary>
+        static async Task<T> Shown<T>() where T : Page
+        {
+            T page = null;
+            await Until(() => (page = Application.Current.MainPage.Navigation.NavigationStack.Last() as T) != null);
+            page.SendAppearing();
+            return page;
+        }
+
+        /// <summary>The text a drawable shows, its pieces joined in order.</summary>
+        static string Text(IDrawable drawable) => drawable switch
+        {
+            MathBase math => Text(math.Drawable),
+            TextDrawable text => text.Text,
+            DrawableContainer container => string.Concat(container.Child.Select(x => Text(x.Drawable))),
+            _ => ""
+        };
+
+        static T Named<T>(Element page, string name) where T : Element => page.FindByName<T>(name) ?? throw new Exception(name);
+
+        static void Back() => ((NavigationPage)Application.Current.MainPage).SendBackButtonPressed();
+
+        /// <summary>Taps the row of a page that holds the named view.</summary>
+        static void TapRow(Page page, string name)
+        {
+            var row = (View)Named<View>(page, name).Parent;
+            row.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(row);
+        }
+
+        static async Task<string> AlternateOf(MathStack stack)
+        {
+            await Until(() => Top(stack).Children.Count > 2);
+            return Text(((EquationControl)Top(stack).Children[2]).Drawable.Drawable);
+        }
+
+        [Fact]
+        public async Task AlternateAnswersPageSetsTheDecimalBesideOneThirdAndEGetsItsHint()
+        {
+            var stack = NewPhone(false);
+            stack.Console.Digit1.Execute(null);
+            stack["MathDivide/ALG_Divide"].Execute(null);
+            stack.Console.Digit3.Execute(null);
+            Press(stack.Console.ALG_Enter);
+            Assert.Equal("1/3", (await Top(stack).AnswerExpr).ToString());
+            Assert.Equal("333.3 thousandths", await AlternateOf(stack));
+            Assert.StartsWith("0.3333", (await ((EquationControl)Top(stack).Children[2]).Expr).ToString());
+
+            // Mode, then the alternate answers row: six digits.
+            stack.Mode.Execute(null);
+            TapRow(await Shown<ModePage>(), "AlternateAnswerLabel");
+            var page = await Shown<AlternateAnswerPage>();
+            Named<Stepper>(page, "Digits").Value = 6;
+            Back();
+            await Shown<ModePage>();
+            Back();
+            await Until(() => Application.Current.MainPage.Navigation.NavigationStack.Count == 1);
+            stack.Console.Digit1.Execute(null);
+            stack["MathDivide/ALG_Divide"].Execute(null);
+            stack.Console.Digit3.Execute(null);
+            Press(stack.Console.ALG_Enter);
+            Assert.Equal("333.333 thousandths", await AlternateOf(stack));
+
+            // e gets its alternate and, under it, its hint.
+            stack["MathE/ALG_E"].Execute(null);
+            Press(stack.Console.ALG_Enter);
+            await Until(() => Top(stack).Children.Count > 3);
+            Assert.Equal("2.71828", await AlternateOf(stack));
+            Assert.Equal("e Euler's number", Text(((EquationControl)Top(stack).Children[3]).Drawable.Drawable));
+        }
+
+        [Fact]
+        public async Task ModePageSwitchesToRPNDegreesApproximateAndRetainedCount()
+        {
+            var stack = NewPhone(false);
+            var phone = (MainPagePhone)((NavigationPage)Application.Current.MainPage).RootPage;
+            stack.Mode.Execute(null);
+            var mode = await Shown<ModePage>();
+            Named<Picker>(mode, "InputMode").SelectedIndex = 1;
+            Named<Picker>(mode, "AngleMode").SelectedIndex = 1;
+            Named<Picker>(mode, "PersistedHistoryMode").SelectedIndex = 2;
+            Back();
+            await Until(() => Named<View>(phone, "RPNButtons").IsVisible);
+            Assert.False(Named<View>(phone, "AlgButtons").IsVisible);
+            Assert.Equal(10, MathStack.RetainedCount);
+
+            stack.Console.Digit3.Execute(null);
+            stack.Console.Digit0.Execute(null);
+            Press(stack["MathSin/RPN_SinX"]);
+            Assert.Equal("1/2", (await Top(stack).AnswerExpr).ToString());
+
+            stack.Mode.Execute(null);
+            mode = await Shown<ModePage>();
+            Named<Picker>(mode, "ExactMode").SelectedIndex = 2;
+            Back();
+            await Until(() => Application.Current.MainPage.Navigation.NavigationStack.Count == 1);
+            stack.Console.Digit1.Execute(null);
+            Press(stack.Console.RPN_Enter);
+            stack.Console.Digit3.Execute(null);
+            Press(stack["MathDivide/RPN_Divide"]);
+            Assert.StartsWith("0.333", (await Top(stack).AnswerExpr).ToString());
+        }
+
+        /// <summary>The shown answer of the newest item, once drawn.</summary>
+        static async Task<string> AnswerText(MathStack stack)
+        {
+            var answer = (EquationControl)Top(stack).Children[1];
+            await Until(() => answer.Drawable != null);
+            return Text(answer.Drawable.Drawable);
+        }
+
+        /// <summary>N(π) or, with a thousand, N(π×1000).</summary>
+        static Task<string> ApproxPi(MathStack stack, bool thousand = false)
+        {
+            stack["MathN/ALG_N"].Execute(null);
+            stack["MathPi/ALG_Pi"].Execute(null);
+            if (thousand)
+            {
+                stack["MathTimes/ALG_Times"].Execute(null);
+                stack.Console.Digit1.Execute(null);
+                for (int i = 0; i < 3; i++)
+                    stack.Console.Digit0.Execute(null);
+            }
+            Press(stack.Console.ALG_Enter);
+            return AnswerText(stack);
+        }
+
+        [Fact]
+        public async Task NumberFormatPageFixesTwoDigitsAndScientific()
+        {
+            var stack = NewPhone(false);
+            stack.Mode.Execute(null);
+            TapRow(await Shown<ModePage>(), "NumberFormatLabel");
+            var page = await Shown<NumberFormatPage>();
+            Named<Picker>(page, "Fix").SelectedIndex = 1;
+            Named<Stepper>(page, "Digits").Value = 2;
+            Back();
+            await Shown<ModePage>();
+            Back();
+            Assert.Equal(" ▪ 3.14", await ApproxPi(stack));
+
+            stack.Mode.Execute(null);
+            TapRow(await Shown<ModePage>(), "NumberFormatLabel");
+            page = await Shown<NumberFormatPage>();
+            Named<Picker>(page, "Exponential").SelectedIndex = 1;
+            Back();
+            await Shown<ModePage>();
+            Back();
+            Assert.Equal(" ▪ 3.14", await ApproxPi(stack));
+            Assert.Equal(" ▪ 3.14⋅103", await ApproxPi(stack, true));
+        }
+
+        [Fact]
+        public async Task AdvancedDisplayChoicesAreReadByMainActivityOnTheNextStart()
+        {
+            NewPhone(false);
+            _ = AdvancedDisplayPage.DoModal();
+            var page = await Shown<AdvancedDisplayPage>();
+            var dpi = Named<Entry>(page, "DPIEdit");
+            dpi.Text = "360";
+            dpi.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
+            dpi.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+            Assert.Equal(360f, Application.Current.Properties["ScreenDensity"]);
+            var tablet = Named<Switch>(page, "ForceTabletSwitch");
+            Assert.True(((View)tablet.Parent).IsVisible);
+            tablet.IsToggled = true;
+            Assert.Equal(false, Application.Current.Properties["PhoneLayout"]);
+            await Application.Current.SavePropertiesAsync();
+
+            DrawableBase.Density = 1;
+            DrawableBase.IsPhone = true;
+            new Android.App.Instrumentation().CallActivityOnCreate(new MainActivity(), null);
+            Assert.Equal(2f, DrawableBase.Density);
+            Assert.False(DrawableBase.IsPhone);
+        }
+
+        /// <summary>An activity that keeps the action mode it starts, as the screen shows it.</summary>
+        class MenuActivity : Android.App.Activity
+        {
+            public Android.Views.ActionMode Mode;
+            public override Android.Views.ActionMode StartActionMode(Android.Views.ActionMode.ICallback callback, Android.Views.ActionModeType type) =>
+                Mode = base.StartActionMode(callback, type);
+        }
+
+        [Fact]
+        public async Task AnswerMenuOffersTheDecimalForm()
+        {
+            var stack = NewPhone(false);
+            var activity = new MenuActivity();
+            Xamarin.Essentials.Platform.Init(activity, null);
+            Xamarin.Forms.Platform.Android.Platform.Attach(Application.Current.MainPage, activity);
+            stack.Console.Digit1.Execute(null);
+            stack["MathDivide/ALG_Divide"].Execute(null);
+            stack.Console.Digit3.Execute(null);
+            Press(stack.Console.ALG_Enter);
+            Assert.Equal(" ▪ 13", await AnswerText(stack));
+
+            var answer = (EquationControl)Top(stack).Children[1];
+            answer.Selected = true;
+            await Until(() => activity.Mode != null);
+            var menu = activity.Mode.Menu;
+            var items = Enumerable.Range(0, menu.Size()).Select(i => menu.GetItem(i)).ToList();
+            Assert.Equal(new[] { "decimal", "deg ⇒ dms" }, items.Select(x => x.ToString()));
+            menu.PerformIdentifierAction(items.Single(x => x.ToString() == "decimal").ItemId, 0);
+            await Until(() => answer.Drawable != null && Text(answer.Drawable.Drawable) != " ▪ 13");
+            Assert.Equal(" ▪ 0.333\u200A333\u200A333\u200A333", Text(answer.Drawable.Drawable));
+            // The new answer keeps the one it replaced behind it.
+            Assert.Equal("1/3", ((MathBase)answer.Drawable.Drawable).Child[1].Value.ToString());
+        }
+    }
+}
