@@ -58,41 +58,25 @@ namespace Plugin.InAppBilling
     }
 
     /// <summary>
-    /// A store with no products and no payment: a purchase started here always fails. Only
-    /// <see cref="AddPurchase"/>, which the app never calls, puts a purchase on record.
+    /// A store with no products and no payment: it holds no purchases, and a purchase started here
+    /// always fails.
     /// </summary>
     public class InAppBillingImplementation : IInAppBilling
     {
-        readonly List<(ItemType Type, InAppBillingPurchase Purchase)> _purchases = new List<(ItemType, InAppBillingPurchase)>();
+        public Task<bool> ConnectAsync() => Task.FromResult(true);
 
-        public bool IsConnected { get; private set; }
-
-        public Task<bool> ConnectAsync()
-        {
-            IsConnected = true;
-            return Task.FromResult(true);
-        }
-
-        public Task DisconnectAsync()
-        {
-            IsConnected = false;
-            return Task.CompletedTask;
-        }
+        public Task DisconnectAsync() => Task.CompletedTask;
 
         public Task<IEnumerable<InAppBillingProduct>> GetProductInfoAsync(ItemType itemType, params string[] productIds)
             => Task.FromResult(Enumerable.Empty<InAppBillingProduct>());
 
         public Task<IEnumerable<InAppBillingPurchase>> GetPurchasesAsync(ItemType itemType)
-            => Task.FromResult<IEnumerable<InAppBillingPurchase>>(_purchases.Where(p => p.Type == itemType).Select(p => p.Purchase).ToList());
+            => Task.FromResult(Enumerable.Empty<InAppBillingPurchase>());
 
         public Task<InAppBillingPurchase> PurchaseAsync(string productId, ItemType itemType)
             => Task.FromResult(new InAppBillingPurchase { ProductId = productId, State = PurchaseState.Failed, TransactionDateUtc = DateTime.UtcNow });
 
-        /// <summary>Acknowledges only a purchase on record.</summary>
-        public Task<bool> AcknowledgePurchaseAsync(string purchaseToken)
-            => Task.FromResult(_purchases.Any(p => p.Purchase.PurchaseToken == purchaseToken));
-
-        /// <summary>For a test's own call: puts a purchase on record, as if paid elsewhere.</summary>
-        public void AddPurchase(ItemType itemType, InAppBillingPurchase purchase) => _purchases.Add((itemType, purchase));
+        /// <summary>There is no purchase to acknowledge.</summary>
+        public Task<bool> AcknowledgePurchaseAsync(string purchaseToken) => Task.FromResult(false);
     }
 }

@@ -23,8 +23,8 @@ namespace Xamarin.Forms.Platform.Android
             if (handler == null)
                 return null;
             var renderer = (IVisualElementRenderer)Activator.CreateInstance(handler, context);
-            SetRenderer(element, renderer);
             renderer.SetElement(element);
+            SetRenderer(element, renderer);
             return renderer;
         }
 

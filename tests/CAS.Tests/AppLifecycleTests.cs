@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -12,6 +11,7 @@ using CASCalculator.Controls;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
+using static CAS.Tests.Ui;
 
 namespace CAS.Tests
 {
@@ -21,40 +21,6 @@ namespace CAS.Tests
     /// </summary>
     public class AppLifecycleTests
     {
-        static MathStack NewPhone()
-        {
-            TestForms.Init();
-            Application.Current.Properties["IsRPN"] = false;
-            var page = new MainPagePhone();
-            Application.Current.MainPage = new NavigationPage(page);
-            return (MathStack)page.BindingContext;
-        }
-
-        static IEnumerable<MathButton> Keys(Element root) =>
-            root.LogicalChildren.SelectMany(x => x is MathButton b ? new[] { b } : Keys(x));
-
-        /// <summary>Presses the keys of the phone's algebraic keypad with these texts, in order.</summary>
-        static void Press(params string[] texts)
-        {
-            var keys = Keys(All<PhoneButtonsAlg>(((NavigationPage)Application.Current.MainPage).RootPage).Single()).ToList();
-            foreach (var text in texts)
-                keys.Single(x => x.Text == text).SendClicked();
-        }
-
-        static Page Top() => Application.Current.MainPage.Navigation.NavigationStack.Last();
-
-        static StackItemControl TopItem(MathStack stack) => ((StackLayout)stack.Content).Children.OfType<StackItemControl>().Last();
-
-        static async Task Until(Func<bool> done)
-        {
-            for (int i = 0; i < 500 && !done(); i++)
-                await Task.Delay(10);
-            Assert.True(done());
-        }
-
-        static IEnumerable<T> All<T>(Element root) =>
-            root.LogicalChildren.SelectMany(x => x is T t ? new[] { t } : All<T>(x));
-
         static Button ButtonOf(Element root, string text) => All<Button>(root).Single(x => x.Text == text);
 
         /// <summary>Enters a = b*c on the entry line and pushes it.</summary>
@@ -67,9 +33,6 @@ namespace CAS.Tests
             MathVariable.ALG_Variable("c", stack).Execute(null);
             Press("ENTER");
         }
-
-        /// <summary>Back, as the activity hands it to the main page.</summary>
-        static bool Back() => Application.Current.MainPage.SendBackButtonPressed();
 
         /// <summary>The add-on's state as OnSleep saves it; null when it keeps none.</summary>
         static string SavedState(AddOnBase addOn)
@@ -85,15 +48,14 @@ namespace CAS.Tests
             return active ? text.ToString() : null;
         }
 
-        static async Task TapRow(ListView list, Func<AddOnBase, bool> which)
+        static void TapRow(ListView list, Func<AddOnBase, bool> which)
         {
             var rows = list.ItemsSource.Cast<AddOnBase>().ToList();
             list.NotifyRowTapped(rows.FindIndex(x => which(x)), null);
-            await Task.Yield();
         }
 
         [Fact]
-        public async Task AppsPageLaunchesTheEquationSolverWhichSolvesForC()
+        public void AppsPageLaunchesTheEquationSolverWhichSolvesForC() => TestForms.Run(async () =>
         {
             var stack = NewPhone();
             EnterEquation(stack);
@@ -101,10 +63,10 @@ namespace CAS.Tests
             Press("3rd", "◀");
             await Until(() => Top() is AppsPage);
             var list = All<ListView>(Top()).Single();
-            Assert.Equal(new[] { AllResources.AddOn_EquationSolverTitle, AllResources.AppsPage_PelsavanStore }.OrderBy(x => x),
+            Assert.Equal(new[] { AllResources.AddOn_EquationSolverTitle, AllResources.AppsPage_PelsavanStore, AllResources.AdvancedDisplay_TitleLabel }.OrderBy(x => x),
                 list.ItemsSource.Cast<AddOnBase>().Select(x => x.Title).OrderBy(x => x));
 
-            await TapRow(list, x => x is EquationSolverAddOn);
+            TapRow(list, x => x is EquationSolverAddOn);
             await Until(() => Top() is EquationSolverPage);
             var solver = Top();
             var grid = solver.FindByName<Grid>("VariableGrid");
@@ -115,24 +77,24 @@ namespace CAS.Tests
             var sendC = All<ImageButton>(grid).Single(x => Grid.GetRow(x) == 2);
             await Until(() => sendC.Opacity == 1);
             sendC.Command.Execute(null);
-            Assert.Equal("3", (await TopItem(stack).AnswerExpr).ToString());
+            Assert.Equal("3", await Answer(Top(stack)));
 
             Back();
             await Until(() => Top() is MainPagePhone);
-        }
+        });
 
         [Fact]
-        public async Task StoreListsTheSubscriptionWhosePurchaseEndsUnpaid()
+        public void StoreListsTheSubscriptionWhosePurchaseEndsUnpaid() => TestForms.Run(async () =>
         {
             NewPhone();
             Press("3rd", "◀");
             await Until(() => Top() is AppsPage);
-            await TapRow(All<ListView>(Top()).Single(), x => x is StoreAddOn);
+            TapRow(All<ListView>(Top()).Single(), x => x is StoreAddOn);
             await Until(() => Top() is StorePage);
             var list = All<ListView>(Top()).Single();
             Assert.Equal(AllResources.StorePage_ConfigureSubscriptionLabel, list.ItemsSource.Cast<AddOnBase>().Last().Title);
 
-            await TapRow(list, x => x is ConfigureSubscriptionAddOn);
+            TapRow(list, x => x is ConfigureSubscriptionAddOn);
             await Until(() => Top() is LicensePage);
             var license = Top();
             // The licence server refuses, so the page shows its no-network pane.
@@ -145,10 +107,10 @@ namespace CAS.Tests
 
             Back();
             await Until(() => Top() is StorePage);
-        }
+        });
 
         [Fact]
-        public async Task SleepSavesAndARestartRestoresStackSettingsAndSolver()
+        public void SleepSavesAndARestartRestoresStackSettingsAndSolver() => TestForms.Run(async () =>
         {
             var stack = NewPhone();
             var app = (App)Application.Current;
@@ -176,7 +138,7 @@ namespace CAS.Tests
                 await restarted.RestoreState(((SplashScreen)((NavigationPage)restarted.MainPage).RootPage).StatusLabel);
                 var restored = (MathStack)((NavigationPage)restarted.MainPage).RootPage.BindingContext;
                 Assert.Equal(1, restored.StackCount());
-                Assert.IsType<MathEqual>(TopItem(restored).QuestionDrawable);
+                Assert.IsType<MathEqual>(Top(restored).QuestionDrawable);
                 Assert.Equal(!hints, MathNumber.ShowAnswerHints);
                 Assert.Contains("Eq1", SavedState(solverAddOn));
             }
@@ -185,10 +147,10 @@ namespace CAS.Tests
                 MathNumber.ShowAnswerHints = hints;
                 Application.Current.Properties.Remove("AnswerHints");
             }
-        }
+        });
 
         [Fact]
-        public async Task BackWithMoreThanTenItemsAsksHowManyToKeep()
+        public void BackWithMoreThanTenItemsAsksHowManyToKeep() => TestForms.Run(async () =>
         {
             NewPhone();
             Application.Current.Properties.Remove("RetainedStackCount");
@@ -214,10 +176,10 @@ namespace CAS.Tests
                 MathStack.RetainedCount = int.MaxValue;
                 Application.Current.Properties.Remove("RetainedStackCount");
             }
-        }
+        });
 
         [Fact]
-        public async Task ClearPopupClearsTheStackTheVariablesOrBoth()
+        public void ClearPopupClearsTheStackTheVariablesOrBoth() => TestForms.Run(async () =>
         {
             var stack = NewPhone();
             foreach (var (choice, stackCleared, variablesCleared) in new[] {
@@ -227,7 +189,7 @@ namespace CAS.Tests
             {
                 Press("5", "ENTER");
                 MathVariableStore.RPN_Store("a", stack).Execute(null);
-                Assert.Equal("5", (await TopItem(stack).AnswerExpr).ToString());
+                Assert.Equal("5", await Answer(Top(stack)));
                 Assert.Equal("5", (await stack.Evaluate(() => Org.Renvavo.Core.Expression.F.a)).ToString());
 
                 Press("3rd", "⌫");
@@ -237,10 +199,10 @@ namespace CAS.Tests
                 Assert.Equal(stackCleared, stack.StackCount() == 0);
                 await Until(() => stack.Evaluate(() => Org.Renvavo.Core.Expression.F.a).AsTask().Result.ToString() == (variablesCleared ? "a" : "5"));
             }
-        }
+        });
 
         [Fact]
-        public async Task QuestionAndAnswerDrawIntoAPng()
+        public void QuestionAndAnswerDrawIntoAPng() => TestForms.Run(async () =>
         {
             // As the start does: the activity sets the drawing density and shows the app's pages,
             // each view with its renderer.
@@ -250,8 +212,8 @@ namespace CAS.Tests
             Press("2");
             stack["MathPlus/ALG_Plus"].Execute(null);
             Press("3", "ENTER");
-            var item = TopItem(stack);
-            Assert.Equal("5", (await item.AnswerExpr).ToString());
+            var item = Top(stack);
+            Assert.Equal("5", await Answer(item));
             var views = item.Children.OfType<EquationControl>().ToList();
             await Until(() => views.All(x => x.Drawable != null));
 
@@ -277,6 +239,6 @@ namespace CAS.Tests
                 Assert.NotEmpty(columns);
                 Assert.InRange(columns.Last() - columns.First() + 1, measured / 2, measured);
             }
-        }
+        });
     }
 }

@@ -1,5 +1,4 @@
 using System.Globalization;
-using System.Threading.Tasks;
 using Android.Graphics;
 using CAS.Drawables;
 using CASCalculator.Controls;
@@ -14,9 +13,8 @@ namespace CAS.Tests
     public class DrawableTests
     {
         [Fact]
-        public async Task TypeMoveBackspaceNegate()
+        public void TypeMoveBackspaceNegate() => TestForms.Run(async () =>
         {
-            TestForms.Init();
             var stack = new MathStack();
             var console = stack.Console;
             string point = NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
@@ -41,7 +39,7 @@ namespace CAS.Tests
             console.ALG_Negate.Execute(null);
             math = console.ConsoleDrawable.ToMath(stack.QuestionPaintSet);
             Assert.Equal("12.5", (await stack.Evaluate(() => math.Value)).ToString());
-        }
+        });
 
         [Fact]
         public void MatrixAndRowMeasureForReal()

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -7,6 +6,7 @@ using CASCalculator;
 using CASCalculator.Controls;
 using Xamarin.Forms;
 using Xunit;
+using static CAS.Tests.Ui;
 
 namespace CAS.Tests
 {
@@ -16,35 +16,6 @@ namespace CAS.Tests
     /// </summary>
     public class EntryTests
     {
-        static MathStack NewPhone(bool rpn)
-        {
-            TestForms.Init();
-            Application.Current.Properties["IsRPN"] = rpn;
-            var page = new MainPagePhone();
-            Application.Current.MainPage = new NavigationPage(page);
-            return (MathStack)page.BindingContext;
-        }
-
-        static IEnumerable<MathButton> Keys(Element root) =>
-            root.LogicalChildren.SelectMany(x => x is MathButton b ? new[] { b } : Keys(x));
-
-        static Element Keypad() => ((Grid)((ContentPage)((NavigationPage)Application.Current.MainPage).RootPage).Content)
-            .Children.Single(x => x.IsVisible && (x is PhoneButtonsAlg || x is PhoneButtonsRPN));
-
-        static MathButton Key(string text) => Keys(Keypad()).Single(x => x.Text == text);
-
-        static MathButton Key(System.Windows.Input.ICommand command) => Keys(Keypad()).Single(x => x.Command0 == command || x.Command4 == command || x.Command8 == command);
-
-        static void Press(params MathButton[] keys)
-        {
-            foreach (var key in keys)
-                key.SendClicked();
-        }
-
-        static List<StackItemControl> Items(MathStack stack) => ((StackLayout)stack.Content).Children.OfType<StackItemControl>().ToList();
-
-        static async Task<string> Answer(StackItemControl item) => (await item.AnswerExpr).ToString();
-
         /// <summary>Taps the item's question, as the user selects it.</summary>
         static void Select(StackItemControl item)
         {
@@ -52,15 +23,8 @@ namespace CAS.Tests
             ((TapGestureRecognizer)question.Drawable.GestureRecognizers[0]).SendTapped(question.Drawable);
         }
 
-        static async Task Until(Func<bool> done)
-        {
-            for (int i = 0; i < 300 && !done(); i++)
-                await Task.Delay(10);
-            Assert.True(done());
-        }
-
         [Fact]
-        public async Task ReuseSelectedItemAndAns()
+        public void ReuseSelectedItemAndAns() => TestForms.Run(async () =>
         {
             var stack = NewPhone(false);
             Press(Key("2"), Key(stack["MathPlus/ALG_Plus"]), Key("3"), Key("ENTER"));
@@ -75,10 +39,10 @@ namespace CAS.Tests
             // 2nd 0 is Ans: the last answer.
             Press(Key("2nd"), Key("0"), Key(stack["MathPlus/ALG_Plus"]), Key("1"), Key("ENTER"));
             Assert.Equal("10", await Answer(Items(stack)[2]));
-        }
+        });
 
         [Fact]
-        public async Task StringFromPopup()
+        public void StringFromPopup() => TestForms.Run(async () =>
         {
             var stack = NewPhone(false);
             // StringPopup leaves and restores full screen on the activity that Forms runs in.
@@ -96,10 +60,10 @@ namespace CAS.Tests
             await Until(() => !stack.Console.IsEmpty());
             Press(Key("ENTER"));
             Assert.Equal("hello", await Answer(Items(stack).Last()));
-        }
+        });
 
         [Fact]
-        public async Task ListsAndMatrixFromSelection()
+        public void ListsAndMatrixFromSelection() => TestForms.Run(async () =>
         {
             var stack = NewPhone(true);
             Press(Key("1"), Key("ENTER"), Key("2"), Key("ENTER"), Key("3"), Key("ENTER"));
@@ -118,20 +82,7 @@ namespace CAS.Tests
             Press(Key("3rd"), Key("1"));
             Assert.Single(Items(stack));
             Assert.Equal("{{1,2,3},{4,5,6}}", await Answer(Items(stack)[0]));
-        }
-
-        /// <summary>
-        /// Waits for the catalog page on top of the navigation stack and taps its row with the text.
-        /// </summary>
-        static async Task Tap(string text)
-        {
-            Catalog page = null;
-            ListView list = null;
-            await Until(() => (page = Application.Current.MainPage.Navigation.NavigationStack.Last() as Catalog) != null
-                && (list = ((AbsoluteLayout)page.Content).Children.OfType<ListView>().Single()).ItemsSource.Cast<Catalog.RowData>().Any(x => x.Text == text));
-            var rows = list.ItemsSource.Cast<Catalog.RowData>().ToList();
-            list.NotifyRowTapped(rows.FindIndex(x => x.Text == text), null);
-        }
+        });
 
         static async Task FromCatalog(params string[] rows)
         {
@@ -142,7 +93,7 @@ namespace CAS.Tests
         }
 
         [Fact]
-        public async Task UserFunctionAndItsDerivative()
+        public void UserFunctionAndItsDerivative() => TestForms.Run(async () =>
         {
             var stack = NewPhone(false);
             await FromCatalog("Function", "f(x):=▢");
@@ -157,7 +108,7 @@ namespace CAS.Tests
             Press(Key("3"), Key("ENTER"));
             Assert.Equal("Derivative[1][f][3]", ((MathBase)Items(stack)[2].QuestionDrawable).Value.ToString());
             Assert.Equal("6", await Answer(Items(stack)[2]));
-        }
+        });
 
         /// <summary>Taps the variable with the key in the picker popup and waits for it to close.</summary>
         static async Task Pick(string key)
@@ -170,7 +121,7 @@ namespace CAS.Tests
         }
 
         [Fact]
-        public async Task VariableStoredUsedAndUnset()
+        public void VariableStoredUsedAndUnset() => TestForms.Run(async () =>
         {
             var stack = NewPhone(false);
             // The editor page makes a variable labelled a and lists it.
@@ -202,10 +153,10 @@ namespace CAS.Tests
             Assert.False(MathVariable.variables[a].variable.HasAssignedSymbolValue);
             // The registry is static: leave no variable of the user's to other tests' save and restore.
             MathVariable.variables.Remove(a);
-        }
+        });
 
         [Fact]
-        public async Task AlphaAndThirdLayers()
+        public void AlphaAndThirdLayers() => TestForms.Run(async () =>
         {
             var stack = NewPhone(false);
             // α then 0 types x; the layer is used up by the key.
@@ -225,6 +176,6 @@ namespace CAS.Tests
             Assert.Equal(3u, stack.ButtonModifiers);
             Press(Key("α"));
             Assert.Equal(0u, stack.ButtonModifiers);
-        }
+        });
     }
 }

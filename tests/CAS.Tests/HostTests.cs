@@ -1,4 +1,5 @@
-using System.Diagnostics;
+using System;
+using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using CASCalculator;
@@ -12,8 +13,8 @@ using Xunit;
 namespace CAS.Tests
 {
     /// <summary>
-    /// The Forms platform for tests: platform services, Properties in a temporary folder, and a
-    /// current App to build pages under.
+    /// The Forms platform for tests: platform services, Properties in a temporary folder, a
+    /// current App to build pages under, and a main thread to run them on.
     /// </summary>
     public static class TestForms
     {
@@ -23,15 +24,36 @@ namespace CAS.Tests
             if (Xamarin.Forms.Application.Current == null)
                 new App();
         }
+
+        /// <summary>
+        /// Runs the body on the calling thread made the main thread, as a device has it: the body's
+        /// awaits and all BeginInvokeOnMainThread work run here, one at a time, until the body ends.
+        /// </summary>
+        public static void Run(Func<Task> body)
+        {
+            var context = SynchronizationContext.Current;
+            try
+            {
+                Forms.UseMainThreadQueue();
+                Init();
+                var task = body();
+                while (!task.IsCompleted)
+                    Forms.PumpMainThread(1);
+                task.GetAwaiter().GetResult();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+        }
     }
 
     /// <summary>The start on the host stand-ins: the licence stays in force and Properties persist.</summary>
     public class HostTests
     {
         [Fact]
-        public async Task LicensingPageFilledWhileBillingUnpaid()
+        public void LicensingPageFilledWhileBillingUnpaid() => TestForms.Run(async () =>
         {
-            TestForms.Init();
             var activity = new MainActivity();
             var instrumentation = new Instrumentation();
             instrumentation.CallActivityOnCreate(activity, null);
@@ -39,9 +61,7 @@ namespace CAS.Tests
             instrumentation.CallActivityOnResume(activity);
 
             var navigation = (NavigationPage)Xamarin.Forms.Application.Current.MainPage;
-            var clock = Stopwatch.StartNew();
-            while (!(navigation.CurrentPage is LicensingStartupPage) && clock.Elapsed.TotalSeconds < 30)
-                await Task.Delay(50);
+            await Ui.Until(() => navigation.CurrentPage is LicensingStartupPage);
             var page = Assert.IsType<LicensingStartupPage>(navigation.CurrentPage);
 
             // The store lists no products, so both prices fall back to the app's default.
@@ -54,12 +74,11 @@ namespace CAS.Tests
             await Task.Delay(500);
             Assert.Same(page, navigation.CurrentPage);
             Assert.False(Xamarin.Forms.Application.Current.Properties.ContainsKey("PaymentPending"));
-        }
+        });
 
         [Fact]
-        public async Task PropertiesSurviveRestart()
+        public void PropertiesSurviveRestart() => TestForms.Run(async () =>
         {
-            TestForms.Init();
             Xamarin.Forms.Application.Current.Properties["HostTests.Count"] = 7u;
             Xamarin.Forms.Application.Current.Properties["HostTests.Scale"] = 1.5f;
             await Xamarin.Forms.Application.Current.SavePropertiesAsync();
@@ -67,6 +86,6 @@ namespace CAS.Tests
             var restarted = new App();
             Assert.Equal(7u, restarted.Properties["HostTests.Count"]);
             Assert.Equal(1.5f, restarted.Properties["HostTests.Scale"]);
-        }
+        });
     }
 }

@@ -8,6 +8,7 @@ using CASCalculator;
 using CASCalculator.Controls;
 using Xamarin.Forms;
 using Xunit;
+using static CAS.Tests.Ui;
 
 namespace CAS.Tests
 {
@@ -40,39 +41,11 @@ namespace CAS.Tests
             MathNumber.FixedMode = MathNumber.Exponential = 0;
         }
 
-        static MathStack NewPhone(bool rpn)
-        {
-            TestForms.Init();
-            Application.Current.Properties["IsRPN"] = rpn;
-            var page = new MainPagePhone();
-            Application.Current.MainPage = new NavigationPage(page);
-            return (MathStack)page.BindingContext;
-        }
-
-        /// <summary>
-        /// Presses a key that evaluates while holding the engine, so the answer comes after its item
-        /// is on the stack, as on the device, where the answer is drawn from the main-thread queue.
-        /// </summary>
-        static void Press(System.Windows.Input.ICommand key)
-        {
-            lock (MathStack.EvalEngine)
-                key.Execute(null);
-        }
-
-        static StackItemControl Top(MathStack stack) => ((StackLayout)stack.Content).Children.OfType<StackItemControl>().Last();
-
-        static async Task Until(Func<bool> done)
-        {
-            for (int i = 0; i < 500 && !done(); i++)
-                await Task.Delay(10);
-            Assert.True(done());
-        }
-
         /// <summary>Waits for a page of type T on top of the navigation stack and shows it, as the platform does.</summary>
         static async Task<T> Shown<T>() where T : Page
         {
             T page = null;
-            await Until(() => (page = Application.Current.MainPage.Navigation.NavigationStack.Last() as T) != null);
+            await Until(() => (page = Top() as T) != null);
             page.SendAppearing();
             return page;
         }
@@ -88,8 +61,6 @@ namespace CAS.Tests
 
         static T Named<T>(Element page, string name) where T : Element => page.FindByName<T>(name) ?? throw new Exception(name);
 
-        static void Back() => ((NavigationPage)Application.Current.MainPage).SendBackButtonPressed();
-
         /// <summary>Taps the row of a page that holds the named view.</summary>
         static void TapRow(Page page, string name)
         {
@@ -104,14 +75,14 @@ namespace CAS.Tests
         }
 
         [Fact]
-        public async Task AlternateAnswersPageSetsTheDecimalBesideOneThirdAndEGetsItsHint()
+        public void AlternateAnswersPageSetsTheDecimalBesideOneThirdAndEGetsItsHint() => TestForms.Run(async () =>
         {
             var stack = NewPhone(false);
             stack.Console.Digit1.Execute(null);
             stack["MathDivide/ALG_Divide"].Execute(null);
             stack.Console.Digit3.Execute(null);
-            Press(stack.Console.ALG_Enter);
-            Assert.Equal("1/3", (await Top(stack).AnswerExpr).ToString());
+            stack.Console.ALG_Enter.Execute(null);
+            Assert.Equal("1/3", await Answer(Top(stack)));
             Assert.Equal("333.3 thousandths", await AlternateOf(stack));
             Assert.StartsWith("0.3333", (await ((EquationControl)Top(stack).Children[2]).Expr).ToString());
 
@@ -127,19 +98,19 @@ namespace CAS.Tests
             stack.Console.Digit1.Execute(null);
             stack["MathDivide/ALG_Divide"].Execute(null);
             stack.Console.Digit3.Execute(null);
-            Press(stack.Console.ALG_Enter);
+            stack.Console.ALG_Enter.Execute(null);
             Assert.Equal("333.333 thousandths", await AlternateOf(stack));
 
             // e gets its alternate and, under it, its hint.
             stack["MathE/ALG_E"].Execute(null);
-            Press(stack.Console.ALG_Enter);
+            stack.Console.ALG_Enter.Execute(null);
             await Until(() => Top(stack).Children.Count > 3);
             Assert.Equal("2.71828", await AlternateOf(stack));
             Assert.Equal("e Euler's number", Text(((EquationControl)Top(stack).Children[3]).Drawable.Drawable));
-        }
+        });
 
         [Fact]
-        public async Task ModePageSwitchesToRPNDegreesApproximateAndRetainedCount()
+        public void ModePageSwitchesToRPNDegreesApproximateAndRetainedCount() => TestForms.Run(async () =>
         {
             var stack = NewPhone(false);
             var phone = (MainPagePhone)((NavigationPage)Application.Current.MainPage).RootPage;
@@ -155,8 +126,8 @@ namespace CAS.Tests
 
             stack.Console.Digit3.Execute(null);
             stack.Console.Digit0.Execute(null);
-            Press(stack["MathSin/RPN_SinX"]);
-            Assert.Equal("1/2", (await Top(stack).AnswerExpr).ToString());
+            stack["MathSin/RPN_SinX"].Execute(null);
+            Assert.Equal("1/2", await Answer(Top(stack)));
 
             stack.Mode.Execute(null);
             mode = await Shown<ModePage>();
@@ -164,11 +135,11 @@ namespace CAS.Tests
             Back();
             await Until(() => Application.Current.MainPage.Navigation.NavigationStack.Count == 1);
             stack.Console.Digit1.Execute(null);
-            Press(stack.Console.RPN_Enter);
+            stack.Console.RPN_Enter.Execute(null);
             stack.Console.Digit3.Execute(null);
-            Press(stack["MathDivide/RPN_Divide"]);
-            Assert.StartsWith("0.333", (await Top(stack).AnswerExpr).ToString());
-        }
+            stack["MathDivide/RPN_Divide"].Execute(null);
+            Assert.StartsWith("0.333", await Answer(Top(stack)));
+        });
 
         /// <summary>The shown answer of the newest item, once drawn.</summary>
         static async Task<string> AnswerText(MathStack stack)
@@ -190,12 +161,12 @@ namespace CAS.Tests
                 for (int i = 0; i < 3; i++)
                     stack.Console.Digit0.Execute(null);
             }
-            Press(stack.Console.ALG_Enter);
+            stack.Console.ALG_Enter.Execute(null);
             return AnswerText(stack);
         }
 
         [Fact]
-        public async Task NumberFormatPageFixesTwoDigitsAndScientific()
+        public void NumberFormatPageFixesTwoDigitsAndScientific() => TestForms.Run(async () =>
         {
             var stack = NewPhone(false);
             stack.Mode.Execute(null);
@@ -217,10 +188,10 @@ namespace CAS.Tests
             Back();
             Assert.Equal(" ▪ 3.14", await ApproxPi(stack));
             Assert.Equal(" ▪ 3.14⋅103", await ApproxPi(stack, true));
-        }
+        });
 
         [Fact]
-        public async Task AdvancedDisplayChoicesAreReadByMainActivityOnTheNextStart()
+        public void AdvancedDisplayChoicesAreReadByMainActivityOnTheNextStart() => TestForms.Run(async () =>
         {
             NewPhone(false);
             _ = AdvancedDisplayPage.DoModal();
@@ -241,7 +212,7 @@ namespace CAS.Tests
             new Android.App.Instrumentation().CallActivityOnCreate(new MainActivity(), null);
             Assert.Equal(2f, DrawableBase.Density);
             Assert.False(DrawableBase.IsPhone);
-        }
+        });
 
         /// <summary>An activity that keeps the action mode it starts, as the screen shows it.</summary>
         class MenuActivity : Android.App.Activity
@@ -252,7 +223,7 @@ namespace CAS.Tests
         }
 
         [Fact]
-        public async Task AnswerMenuOffersTheDecimalForm()
+        public void AnswerMenuOffersTheDecimalForm() => TestForms.Run(async () =>
         {
             var stack = NewPhone(false);
             var activity = new MenuActivity();
@@ -261,7 +232,7 @@ namespace CAS.Tests
             stack.Console.Digit1.Execute(null);
             stack["MathDivide/ALG_Divide"].Execute(null);
             stack.Console.Digit3.Execute(null);
-            Press(stack.Console.ALG_Enter);
+            stack.Console.ALG_Enter.Execute(null);
             Assert.Equal(" ▪ 13", await AnswerText(stack));
 
             var answer = (EquationControl)Top(stack).Children[1];
@@ -275,6 +246,6 @@ namespace CAS.Tests
             Assert.Equal(" ▪ 0.333\u200A333\u200A333\u200A333", Text(answer.Drawable.Drawable));
             // The new answer keeps the one it replaced behind it.
             Assert.Equal("1/3", ((MathBase)answer.Drawable.Drawable).Child[1].Value.ToString());
-        }
+        });
     }
 }

@@ -1,11 +1,7 @@
 using System.IO;
-using System.Linq;
-using System.Threading.Tasks;
 using System.Xml;
-using CASCalculator;
-using CASCalculator.Controls;
-using Xamarin.Forms;
 using Xunit;
+using static CAS.Tests.Ui;
 
 namespace CAS.Tests
 {
@@ -14,39 +10,28 @@ namespace CAS.Tests
     /// </summary>
     public class StackTests
     {
-        static MathStack NewStack(bool rpn)
-        {
-            TestForms.Init();
-            Application.Current.Properties["IsRPN"] = rpn;
-            return (MathStack)new MainPagePhone().BindingContext;
-        }
-
-        static StackItemControl Top(MathStack stack) => ((StackLayout)stack.Content).Children.OfType<StackItemControl>().Last();
-
-        static async Task<string> TopAnswer(MathStack stack) => (await Top(stack).AnswerExpr).ToString();
-
         [Fact]
-        public async Task AlgebraicEntry()
+        public void AlgebraicEntry() => TestForms.Run(async () =>
         {
-            var stack = NewStack(false);
+            var stack = NewPhone(false);
             stack.Console.Digit2.Execute(null);
             stack["MathPlus/ALG_Plus"].Execute(null);
             stack.Console.Digit3.Execute(null);
             stack.Console.ALG_Enter.Execute(null);
             Assert.Equal(1, stack.StackCount());
-            Assert.Equal("5", await TopAnswer(stack));
-        }
+            Assert.Equal("5", await Answer(Top(stack)));
+        });
 
         [Fact]
-        public async Task RPNEntryDropAndClear()
+        public void RPNEntryDropAndClear() => TestForms.Run(async () =>
         {
-            var stack = NewStack(true);
+            var stack = NewPhone(true);
             stack.Console.Digit2.Execute(null);
             stack.Console.RPN_Enter.Execute(null);
             stack.Console.Digit3.Execute(null);
             stack["MathPlus/RPN_Plus"].Execute(null);
             Assert.Equal(1, stack.StackCount());
-            Assert.Equal("5", await TopAnswer(stack));
+            Assert.Equal("5", await Answer(Top(stack)));
 
             stack.Console.Digit7.Execute(null);
             stack.Console.RPN_Enter.Execute(null);
@@ -56,17 +41,17 @@ namespace CAS.Tests
             Assert.Equal(2, stack.StackCount());
             stack.Console.ClearAll.Execute(null);
             Assert.Equal(0, stack.StackCount());
-        }
+        });
 
         [Fact]
-        public async Task SaveAndRestore()
+        public void SaveAndRestore() => TestForms.Run(async () =>
         {
-            var stack = NewStack(false);
+            var stack = NewPhone(false);
             stack.Console.Digit2.Execute(null);
             stack["MathPlus/ALG_Plus"].Execute(null);
             stack.Console.Digit3.Execute(null);
             stack.Console.ALG_Enter.Execute(null);
-            await TopAnswer(stack);
+            await Answer(Top(stack));
 
             var text = new StringWriter();
             using (var writer = XmlWriter.Create(text))
@@ -76,10 +61,10 @@ namespace CAS.Tests
             var xml = new XmlDocument();
             xml.LoadXml(text.ToString());
 
-            var restored = NewStack(false);
+            var restored = NewPhone(false);
             restored.Deserialize(xml.DocumentElement);
             Assert.Equal(1, restored.StackCount());
-            Assert.Equal("5", await TopAnswer(restored));
-        }
+            Assert.Equal("5", await Answer(Top(restored)));
+        });
     }
 }

@@ -16,7 +16,7 @@ namespace CAS
         /// <summary>
         /// Every add-on the program holds.
         /// </summary>
-        public static IEnumerable<AddOnBase> Enumerable { get; } = new AddOnBase[] { new EquationSolverAddOn(), new StoreAddOn(), new ConfigureSubscriptionAddOn() };
+        public static IEnumerable<AddOnBase> Enumerable { get; } = new AddOnBase[] { new EquationSolverAddOn(), new StoreAddOn(), new AdvancedDisplayAddOn(), new ConfigureSubscriptionAddOn() };
 
         public abstract string GUID { get; }
         public abstract string Title { get; }

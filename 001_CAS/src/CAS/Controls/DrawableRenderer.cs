@@ -80,9 +80,9 @@ namespace CAS.Controls
         {
             base.OnMeasure(widthMeasureSpec, heightMeasureSpec);
 
-            // At least 1 pixel either way (also before the element is set), so the view is never
-            // measured as zero size and never disappears from layout.
-            SetMeasuredDimension(System.Math.Max((int)(Element?.Width ?? 0), 1), System.Math.Max((int)(Element?.Height ?? 0), 1));
+            // At least 1 pixel either way, so the view is never measured as zero size and never
+            // disappears from layout.
+            SetMeasuredDimension(System.Math.Max((int)Element?.Width, 1), System.Math.Max((int)Element?.Height, 1));
         }
     }
 }

@@ -132,16 +132,19 @@ namespace CASCalculator.Controls
         }
 
         /// <summary>
-        /// Builds and evaluates the question on a worker while holding the engine.
+        /// Builds the question on a worker, then evaluates it while holding the engine. The
+        /// question is built before the engine is taken, because it may wait for other items'
+        /// answers, which need the engine.
         /// </summary>
         public ValueTask<IExpr> Evaluate(Func<IExpr> question)
         {
             return new ValueTask<IExpr>(Task.Run(() =>
             {
+                var expr = question();
                 var engine = EvalEngine;
                 lock (engine)
                 {
-                    return engine.Evaluate(question());
+                    return engine.Evaluate(expr);
                 }
             }));
         }
