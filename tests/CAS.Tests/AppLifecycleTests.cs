@@ -123,6 +123,12 @@ namespace CAS.Tests
                 await Until(() => Top() is EquationSolverPage);
                 Back();
                 await Until(() => Top() is MainPagePhone);
+                // Ans pushes a question standing for the equation's answer.
+                Press("2nd", "0", "ENTER");
+                // A variable of the user's, labelled h, with no value, as a restore registers it.
+                var vars = new XmlDocument();
+                vars.LoadXml("<Variables><_h0 ID=\"_h0\" lastUsed=\"0\" label=\"h\" /></Variables>");
+                MathVariable.DeserializeVariableValues(vars.DocumentElement, stack);
                 // As the mode page stores its answer-hints switch.
                 app.Properties["AnswerHints"] = !hints;
 
@@ -132,18 +138,28 @@ namespace CAS.Tests
                 // A new process starts with the defaults and no solver history.
                 MathNumber.ShowAnswerHints = hints;
                 solverAddOn.OnStartup(new XmlDocument().CreateElement("root"));
+                MathVariable.variables.Remove("_h0");
                 Assert.Null(SavedState(solverAddOn));
 
                 var restarted = new App();
                 await restarted.RestoreState(((SplashScreen)((NavigationPage)restarted.MainPage).RootPage).StatusLabel);
                 var restored = (MathStack)((NavigationPage)restarted.MainPage).RootPage.BindingContext;
-                Assert.Equal(1, restored.StackCount());
-                Assert.IsType<MathEqual>(Top(restored).QuestionDrawable);
+                Assert.Equal(2, restored.StackCount());
+                Assert.IsType<MathEqual>(Items(restored)[0].QuestionDrawable);
+                Assert.IsType<MathAns>(Top(restored).QuestionDrawable);
+                Assert.True(MathVariable.variables.ContainsKey("_h0"));
                 Assert.Equal(!hints, MathNumber.ShowAnswerHints);
                 Assert.Contains("Eq1", SavedState(solverAddOn));
+
+                // Started again in the same process (after Back on Android): the table still holds h.
+                await restarted.SendSleepAsync();
+                var again = new App();
+                await again.RestoreState(((SplashScreen)((NavigationPage)again.MainPage).RootPage).StatusLabel);
+                Assert.Equal(2, ((MathStack)((NavigationPage)again.MainPage).RootPage.BindingContext).StackCount());
             }
             finally
             {
+                MathVariable.variables.Remove("_h0");
                 MathNumber.ShowAnswerHints = hints;
                 Application.Current.Properties.Remove("AnswerHints");
             }

@@ -39,6 +39,11 @@ namespace CAS.Tests
             // 2nd 0 is Ans: the last answer.
             Press(Key("2nd"), Key("0"), Key(stack["MathPlus/ALG_Plus"]), Key("1"), Key("ENTER"));
             Assert.Equal("10", await Answer(Items(stack)[2]));
+
+            // A question holding Ans copies back too, and keeps the answer it stood for.
+            Select(Items(stack)[2]);
+            Press(Key("ENTER"), Key("ENTER"));
+            Assert.Equal("10", await Answer(Items(stack)[3]));
         });
 
         [Fact]

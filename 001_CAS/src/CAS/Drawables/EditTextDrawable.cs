@@ -449,7 +449,7 @@ namespace CAS.Drawables
                 CASCalculator.Controls.MathStack.Beep();
                 return;
             }
-            MathBase.ALG_Constant(MathStack, AcceptanceType.Constants, () => new MathAns(PaintSet, "1", value), p => new MathAns(p, "1", value), typeof(MathAns)).Execute(null);
+            MathBase.ALG_Constant(MathStack, AcceptanceType.Constants, () => new MathAns(PaintSet, MathBase.FromIExpr(value, PaintSet)), p => new MathAns(p, MathBase.FromIExpr(value, p)), typeof(MathAns)).Execute(null);
         });
 
         /// <summary>

@@ -826,9 +826,12 @@ namespace CAS.Math
 				{
 					// Only the first child element is read as the stored value; it is bound with
 					// SetDelayed, so it is re-evaluated on each use rather than fixed at load
-					// time. A built-in entry with no child element makes FirstChild null.
-					var bvalue = MathBase.Deserialize(item.FirstChild, paintSet);
-					p.Evaluate(() => F.SetDelayed(variables[variableName].variable, bvalue.Value));
+					// time. An entry with no child element (a variable with no value) gets none.
+					if (item.HasChildNodes)
+					{
+						var bvalue = MathBase.Deserialize(item.FirstChild, paintSet);
+						p.Evaluate(() => F.SetDelayed(variables[variableName].variable, bvalue.Value));
+					}
 				}
 				else
 				{
