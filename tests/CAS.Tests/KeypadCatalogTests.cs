@@ -47,6 +47,30 @@ namespace CAS.Tests
             Assert.Equal("1", await Answer(Top(stack)));
             Assert.Equal("ALG_Cos", Application.Current.Properties["CommandProperty1"]);
 
+            // Two recent rows set on the mode page: after Sin and Tan the catalog heads with just those.
+            stack.Mode.Execute(null);
+            await Until(() => Top() is ModePage);
+            Top().SendAppearing();
+            Top().FindByName<Stepper>("CatalogHistory").Value = 2;
+            Back();
+            foreach (var name in new[] { "Sin[▢]", "Tan[▢]" })
+            {
+                await Until(() => Application.Current.MainPage.Navigation.NavigationStack.Count == 1);
+                Press(Key("CAT"));
+                await Tap("Trigonometry");
+                await Tap(name);
+                await Until(() => !stack.Console.IsEmpty());
+                Press(Key("0"), Key("ENTER"));
+                Assert.Equal("0", await Answer(Top(stack)));
+            }
+            Press(Key("CAT"));
+            await Until(() => Top() is Catalog);
+            Assert.Equal(new[] { "ALG_Tan", "ALG_Sin" }, All<ListView>(Top()).Single().ItemsSource.Cast<Catalog.RowData>()
+                .Where(x => x.NavigationProperty == null).Select(x => x.CommandProperty));
+            Back();
+            Catalog.CatalogHistory = 5;
+            Application.Current.Properties.Remove("CatalogHistory");
+
             Press(Key("2"), Key("2nd"), Key("CAT"));
             await Tap("Length");
             await Tap("meters");

@@ -116,6 +116,10 @@ namespace CASCalculator
 			{
 				MathNumber.ShowAnswerHints = answerHints;
 			}
+			if (Properties.TryGetValue("CatalogHistory", out val) && val is int catalogHistory)
+			{
+				Catalog.CatalogHistory = catalogHistory;
+			}
 
 			// Get restored math stack
 			try
