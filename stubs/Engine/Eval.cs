@@ -752,9 +752,9 @@ namespace Engine
 				case "Rational": return n == 2 && Num.IsRat(x) && Num.IsRat(y) && !y.isZero() ? (Num.ToRat(x) / Num.ToRat(y)).ToExpr() : null;
 				case "Complex": return n == 2 && Num.IsNum(x) && Num.IsNum(y) ? Num.Add(x, Num.Mul(y, I)) : null;
 				case "Expand": case "ExpandAll": return n == 1 ? Expand(x) : null;
-				case "Simplify": case "FullSimplify": case "Together": return n == 1 ? x : null;
-				case "Factor": case "Apart": case "Cancel": case "PowerExpand": case "ComplexExpand":
-				case "TrigExpand": case "TrigReduce": case "ExpToTrig": case "TrigToExp": return n == 1 && Num.IsNum(x) ? x : null;
+				case "Simplify": case "FullSimplify": case "Together": case "Factor": case "Apart": case "Cancel": case "PowerExpand": case "ComplexExpand":
+				case "TrigExpand": case "TrigReduce": case "ExpToTrig": case "TrigToExp": return n == 1 ? x : null;
+				case "FactorInteger": return n == 1 && x is Int fn ? FactorInteger(fn.V) : null;
 				case "Set": case "SetDelayed":
 					if (n != 2) return null;
 					if (f == "Set" && x is AST sl && sl.Is("List") && y is AST sr && sr.Is("List") && sl.size() == sr.size())
@@ -809,6 +809,25 @@ namespace Engine
 			for (var v = lo; v.CompareTo(hi) <= 0 && items.Count < 100000; v = v + st)
 				items.Add(s == null ? Ev(e) : Block(new List<Expr> { AST.Of("List", AST.Of("Set", s, v.ToExpr())), e }));
 			return AST.Of(f == "Table" ? "List" : f == "Sum" ? "Plus" : "Times", items.ToArray());
+		}
+
+		/// <summary>{{p, e}, ...} over the primes of n in increasing order, led by {-1, 1} when n &lt; 0; {{n, 1}} for 0, 1 and -1;
+		/// null when a factor is left above the trial divisors.</summary>
+		static Expr FactorInteger(BigInteger n)
+		{
+			var m = BigInteger.Abs(n);
+			if (m <= 1) return AST.Of("List", AST.Of("List", new Int(n), Int.One));
+			var ps = new List<Expr>();
+			if (n.Sign < 0) ps.Add(AST.Of("List", Int.MinusOne, Int.One));
+			for (BigInteger d = 2; d * d <= m; d++)
+			{
+				if (d > 1000000) return null;
+				int k = 0;
+				while ((m % d).IsZero) { m /= d; k++; }
+				if (k > 0) ps.Add(AST.Of("List", new Int(d), new Int(k)));
+			}
+			if (m > 1) ps.Add(AST.Of("List", new Int(m), Int.One));
+			return AST.Of("List", ps.ToArray());
 		}
 
 		static int? IntLog(BigInteger b, BigInteger v)

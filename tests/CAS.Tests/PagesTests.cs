@@ -246,6 +246,24 @@ namespace CAS.Tests
             Assert.Equal(" ▪ 0.333\u200A333\u200A333\u200A333", Text(answer.Drawable.Drawable));
             // The new answer keeps the one it replaced behind it.
             Assert.Equal("1/3", ((MathBase)answer.Drawable.Drawable).Child[1].Value.ToString());
+
+            // 360 factors into its prime powers.
+            answer.Selected = false;
+            stack.Console.Digit3.Execute(null);
+            stack.Console.Digit6.Execute(null);
+            stack.Console.Digit0.Execute(null);
+            stack.Console.ALG_Enter.Execute(null);
+            Assert.Equal("360", await Answer(Top(stack)));
+            answer = (EquationControl)Top(stack).Children[1];
+            activity.Mode = null;
+            answer.Selected = true;
+            await Until(() => activity.Mode != null);
+            menu = activity.Mode.Menu;
+            items = Enumerable.Range(0, menu.Size()).Select(i => menu.GetItem(i)).ToList();
+            Assert.Equal(new[] { "factor" }, items.Select(x => x.ToString()));
+            menu.PerformIdentifierAction(items.Single().ItemId, 0);
+            await Until(() => answer.Drawable != null && Text(answer.Drawable.Drawable) != " ▪ 360");
+            Assert.Equal("2^3*3^2*5", ((MathBase)answer.Drawable.Drawable).Value.ToString());
         });
     }
 }
