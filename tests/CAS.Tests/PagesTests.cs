@@ -196,6 +196,7 @@ namespace CAS.Tests
             NewPhone(false);
             _ = AdvancedDisplayPage.DoModal();
             var page = await Shown<AdvancedDisplayPage>();
+            Assert.Contains($" {(uint)AdvancedDisplayPage.ReportedDPI} DPI", Named<Label>(page, "DetailsLabel").Text);
             var dpi = Named<Entry>(page, "DPIEdit");
             dpi.Text = "360";
             dpi.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
