@@ -28,13 +28,16 @@ namespace Android.App
         protected internal virtual void OnStop() { }
         protected internal virtual void OnDestroy() => IsDestroyed = true;
 
-        /// <summary>The content view becomes the only child of the window's decor view.</summary>
+        /// <summary>The content view becomes the only child of the window's content frame.</summary>
         public virtual void SetContentView(View view)
         {
-            var decor = (ViewGroup)Window.DecorView;
-            decor.RemoveAllViews();
-            decor.AddView(view);
+            var content = (ViewGroup)FindViewById(Android.Resource.Id.Content);
+            content.RemoveAllViews();
+            content.AddView(view);
         }
+
+        /// <summary>The view of that id in the window's views, or null.</summary>
+        public virtual View FindViewById(int id) => Window.DecorView.FindViewTraversal(id);
 
         public virtual void OnBackPressed() => Finish();
 
@@ -75,8 +78,8 @@ namespace Android.App
     }
 
     /// <summary>
-    /// Drives an activity's lifecycle callbacks as the system does. Resume also lays out the
-    /// decor view on the display and hands it the window insets, as the first traversal does.
+    /// Drives an activity's lifecycle callbacks as the system does. Resume also runs the window's
+    /// first layout pass and hands the decor view the window insets, as the first traversal does.
     /// </summary>
     public class Instrumentation
     {
@@ -90,12 +93,8 @@ namespace Android.App
         public void CallActivityOnResume(Activity activity)
         {
             activity.OnResume();
-            var decor = activity.Window.DecorView;
-            var metrics = Display.DeviceMetrics;
-            decor.Measure(View.MeasureSpec.MakeMeasureSpec(metrics.WidthPixels, MeasureSpecMode.Exactly),
-                View.MeasureSpec.MakeMeasureSpec(metrics.HeightPixels, MeasureSpecMode.Exactly));
-            decor.Layout(0, 0, metrics.WidthPixels, metrics.HeightPixels);
-            decor.DispatchApplyWindowInsets(new WindowInsets(Display.DeviceCutout));
+            activity.Window.PerformLayout();
+            activity.Window.DecorView.DispatchApplyWindowInsets(new WindowInsets(Display.DeviceCutout));
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android.Views.View and ViewGroup: measure, layout, draw into a Canvas, touch and insets dispatch.
+// Stand-in for Android.Views.View, ViewGroup and ViewTreeObserver: measure, layout, draw into a Canvas, touch and insets dispatch.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -11,6 +11,7 @@ namespace Android.Views
     {
         readonly List<IOnLayoutChangeListener> _layoutListeners = new List<IOnLayoutChangeListener>();
         IOnApplyWindowInsetsListener _insetsListener;
+        ViewTreeObserver _treeObserver;
 
         public View(Context context)
         {
@@ -32,6 +33,32 @@ namespace Android.Views
         public bool HapticFeedbackEnabled { get; set; } = true;
         public Drawable Foreground { get; set; }
         public StatusBarVisibility SystemUiVisibility { get; set; }
+        public int Id { get; set; } = -1;
+        public ViewGroup.LayoutParams LayoutParameters { get; set; }
+
+        /// <summary>The top of the tree the view is in: the window's decor view once attached.</summary>
+        internal View Root => Parent == null ? this : Parent.Root;
+
+        /// <summary>The observer of the tree the view is in, which its root keeps.</summary>
+        public ViewTreeObserver ViewTreeObserver => Root._treeObserver ??= new ViewTreeObserver();
+
+        /// <summary>The visible part of the view's window, or the whole screen outside a window.</summary>
+        public void GetWindowVisibleDisplayFrame(Rect outRect)
+        {
+            if (Root is DecorView decor)
+                decor.Window.GetVisibleDisplayFrame(outRect);
+            else
+                outRect.Set(0, 0, Display.DeviceMetrics.WidthPixels, Display.DeviceMetrics.HeightPixels);
+        }
+
+        /// <summary>The view's window runs a layout pass; outside a window there is nothing to lay out.</summary>
+        public void RequestLayout()
+        {
+            if (Root is DecorView decor)
+                decor.Window.RequestLayout();
+        }
+
+        internal virtual View FindViewTraversal(int id) => id == Id ? this : null;
 
         public event EventHandler<TouchEventArgs> Touch;
         public event EventHandler<GenericMotionEventArgs> GenericMotion;
@@ -173,6 +200,16 @@ namespace Android.Views
         }
     }
 
+    /// <summary>Tells its listeners of the tree's layout passes.</summary>
+    public sealed class ViewTreeObserver
+    {
+        internal ViewTreeObserver() { }
+
+        public event EventHandler GlobalLayout;
+
+        public void DispatchOnGlobalLayout() => GlobalLayout?.Invoke(this, EventArgs.Empty);
+    }
+
     public enum MeasureSpecMode
     {
         Unspecified = 0,
@@ -195,8 +232,10 @@ namespace Android.Views
 
         public View GetChildAt(int index) => index >= 0 && index < _children.Count ? _children[index] : null;
 
+        /// <summary>A child without layout parameters gets a frame's: it fills its parent.</summary>
         public virtual void AddView(View child)
         {
+            child.LayoutParameters ??= new LayoutParams(LayoutParams.MatchParent, LayoutParams.MatchParent);
             _children.Add(child);
             child.Parent = this;
         }
@@ -212,6 +251,14 @@ namespace Android.Views
             foreach (var child in _children)
                 child.Parent = null;
             _children.Clear();
+        }
+
+        internal override View FindViewTraversal(int id)
+        {
+            var found = base.FindViewTraversal(id);
+            foreach (var child in _children)
+                found ??= child.FindViewTraversal(id);
+            return found;
         }
 
         /// <summary>Each child draws in its own coordinates, moved to where it was laid out.</summary>
@@ -232,6 +279,20 @@ namespace Android.Views
             foreach (var child in _children.ToArray())
                 child.DispatchApplyWindowInsets(insets);
             return insets;
+        }
+
+        public class LayoutParams
+        {
+            public const int MatchParent = -1;
+
+            public LayoutParams(int width, int height)
+            {
+                Width = width;
+                Height = height;
+            }
+
+            public int Width { get; set; }
+            public int Height { get; set; }
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android.Views window pieces: Window, IWindowManager, Display, WindowManagerLayoutParams, insets and flags.
+// Stand-in for Android.Views window pieces: Window (its decor view, content frame and layout passes), IWindowManager, Display, WindowManagerLayoutParams, insets and flags.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -9,9 +9,15 @@ namespace Android.Views
 {
     public class Window
     {
+        bool _laidOut, _inLayout, _layoutAgain;
+        int _softKeyboardHeight;
+
+        /// <summary>The decor view holds the content frame, which will hold the activity's content view.</summary>
         public Window(Context context)
         {
-            DecorView = new Android.Widget.FrameLayout(context);
+            var decor = new DecorView(this, context);
+            decor.AddView(new Android.Widget.FrameLayout(context) { Id = Android.Resource.Id.Content });
+            DecorView = decor;
             WindowManager = new WindowManagerImpl();
         }
 
@@ -25,10 +31,70 @@ namespace Android.Views
 
         public void SetSoftInputMode(SoftInput mode) => Attributes.SoftInputMode = mode;
 
+        /// <summary>
+        /// The height the soft keyboard covers at the bottom of the screen, none while it is hidden.
+        /// The stand-in has no keyboard of its own: a host or a test shows one by setting this. The
+        /// window keeps the whole screen, as a full-screen window does, and runs a layout pass.
+        /// </summary>
+        public int SoftKeyboardHeight
+        {
+            get => _softKeyboardHeight;
+            set
+            {
+                _softKeyboardHeight = value;
+                RequestLayout();
+            }
+        }
+
+        /// <summary>The screen above the soft keyboard.</summary>
+        internal void GetVisibleDisplayFrame(Rect outRect)
+            => outRect.Set(0, 0, Display.DeviceMetrics.WidthPixels, Display.DeviceMetrics.HeightPixels - _softKeyboardHeight);
+
+        /// <summary>
+        /// A layout pass: the decor view is measured and laid out over the screen, then the tree hears
+        /// GlobalLayout. A pass asked for during a pass follows it. The first pass comes on resume.
+        /// </summary>
+        internal void PerformLayout()
+        {
+            if (_inLayout)
+            {
+                _layoutAgain = true;
+                return;
+            }
+            _inLayout = true;
+            do
+            {
+                _layoutAgain = false;
+                var metrics = Display.DeviceMetrics;
+                DecorView.Measure(View.MeasureSpec.MakeMeasureSpec(metrics.WidthPixels, MeasureSpecMode.Exactly),
+                    View.MeasureSpec.MakeMeasureSpec(metrics.HeightPixels, MeasureSpecMode.Exactly));
+                DecorView.Layout(0, 0, metrics.WidthPixels, metrics.HeightPixels);
+                DecorView.ViewTreeObserver.DispatchOnGlobalLayout();
+            }
+            while (_layoutAgain);
+            _inLayout = false;
+            _laidOut = true;
+        }
+
+        /// <summary>Before the first pass there is nothing to do: that pass lays everything out.</summary>
+        internal void RequestLayout()
+        {
+            if (_laidOut || _inLayout)
+                PerformLayout();
+        }
+
         class WindowManagerImpl : IWindowManager
         {
             public Display DefaultDisplay { get; } = new Display();
         }
+    }
+
+    /// <summary>The top view of a window, which knows its window.</summary>
+    class DecorView : Android.Widget.FrameLayout
+    {
+        public DecorView(Window window, Context context) : base(context) => Window = window;
+
+        public Window Window { get; }
     }
 
     public interface IWindowManager

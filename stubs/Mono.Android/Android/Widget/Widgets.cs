@@ -32,7 +32,10 @@ namespace Android.Widget
         public void SmoothScrollToPositionFromTop(int position, int offset) => FirstVisiblePosition = position;
     }
 
-    /// <summary>Lays every child over the whole frame.</summary>
+    /// <summary>
+    /// Lays every child at the frame's top left, the size its layout parameters give, or over the
+    /// whole frame where they say MatchParent.
+    /// </summary>
     public class FrameLayout : ViewGroup
     {
         public FrameLayout(Context context) : base(context) { }
@@ -41,13 +44,24 @@ namespace Android.Widget
         {
             base.OnMeasure(widthMeasureSpec, heightMeasureSpec);
             for (int i = 0; i < ChildCount; i++)
-                GetChildAt(i).Measure(widthMeasureSpec, heightMeasureSpec);
+            {
+                var child = GetChildAt(i);
+                child.Measure(ChildSpec(child.LayoutParameters.Width, widthMeasureSpec),
+                    ChildSpec(child.LayoutParameters.Height, heightMeasureSpec));
+            }
         }
+
+        static int ChildSpec(int size, int parentSpec)
+            => size >= 0 ? MeasureSpec.MakeMeasureSpec(size, MeasureSpecMode.Exactly) : parentSpec;
 
         protected override void OnLayout(bool changed, int left, int top, int right, int bottom)
         {
             for (int i = 0; i < ChildCount; i++)
-                GetChildAt(i).Layout(0, 0, right - left, bottom - top);
+            {
+                var child = GetChildAt(i);
+                int width = child.LayoutParameters.Width, height = child.LayoutParameters.Height;
+                child.Layout(0, 0, width >= 0 ? width : right - left, height >= 0 ? height : bottom - top);
+            }
         }
     }
 
