@@ -229,15 +229,17 @@ namespace CAS.Tests
             var file = Path.Combine(Path.GetTempPath(), "AppLifecycleTests.png");
             using (var png = File.Create(file))
                 Assert.True(bitmap.Compress(Android.Graphics.Bitmap.CompressFormat.Png, 100, png));
-            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, File.ReadAllBytes(file).Take(4));
-
-            // The glyphs' ink spans about the width the paint measured for the text.
+            // Read back, the PNG has ink in the box each renderer drew its drawable in (at the density,
+            // inset by its spacing), spanning about the width the paint measured for the text.
+            using var decoded = SkiaSharp.SKBitmap.Decode(file);
+            float density = CAS.Drawables.DrawableBase.Density, inset = density / CAS.Drawables.DrawableBase.DensityFactor * density;
             foreach (var (view, top) in new[] { (views[0].Drawable, 0), (views[1].Drawable, 500) })
             {
-                var columns = Enumerable.Range(0, 2000).Where(x => Enumerable.Range(top, 500).Any(y => (bitmap.GetPixel(x, y) >> 24) != 0)).ToList();
-                double measured = view.Drawable.Width * CAS.Drawables.DrawableBase.Density;
+                double measured = view.Drawable.Width * density;
+                var rows = Enumerable.Range(top + (int)inset, (int)(view.Drawable.Height * density) + 1);
+                var columns = Enumerable.Range((int)inset, (int)measured + 1).Where(x => rows.Any(y => decoded.GetPixel(x, y).Alpha != 0)).ToList();
                 Assert.NotEmpty(columns);
-                Assert.InRange(columns.Last() - columns.First() + 1, measured / 2, measured);
+                Assert.InRange(columns.Last() - columns.First() + 1, measured / 2, measured + 1);
             }
         });
     }

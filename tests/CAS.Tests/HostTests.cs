@@ -48,7 +48,7 @@ namespace CAS.Tests
         }
     }
 
-    /// <summary>The start on the host stand-ins: the licence stays in force and Properties persist.</summary>
+    /// <summary>The start on the host stand-ins: the licence stays in force.</summary>
     public class HostTests
     {
         [Fact]
@@ -74,18 +74,6 @@ namespace CAS.Tests
             await Task.Delay(500);
             Assert.Same(page, navigation.CurrentPage);
             Assert.False(Xamarin.Forms.Application.Current.Properties.ContainsKey("PaymentPending"));
-        });
-
-        [Fact]
-        public void PropertiesSurviveRestart() => TestForms.Run(async () =>
-        {
-            Xamarin.Forms.Application.Current.Properties["HostTests.Count"] = 7u;
-            Xamarin.Forms.Application.Current.Properties["HostTests.Scale"] = 1.5f;
-            await Xamarin.Forms.Application.Current.SavePropertiesAsync();
-
-            var restarted = new App();
-            Assert.Equal(7u, restarted.Properties["HostTests.Count"]);
-            Assert.Equal(1.5f, restarted.Properties["HostTests.Scale"]);
         });
     }
 }

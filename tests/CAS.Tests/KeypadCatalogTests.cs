@@ -52,7 +52,7 @@ namespace CAS.Tests
             await Tap("meters");
             await Until(() => Application.Current.MainPage.Navigation.NavigationStack.Count == 1);
             Press(Key("ENTER"));
-            Assert.Contains("m", await Answer(Top(stack)));
+            Assert.Equal("Quantity[2,\"m\"]", await Answer(Top(stack)));
             Assert.Equal("ALG_m", Application.Current.Properties["unitsCommandProperty1"]);
         });
 

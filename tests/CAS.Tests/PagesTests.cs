@@ -178,6 +178,10 @@ namespace CAS.Tests
             await Shown<ModePage>();
             Back();
             Assert.Equal(" ▪ 3.14", await ApproxPi(stack));
+            // The fixed digits round half to even: N(1/8) shows 0.12.
+            foreach (var key in new[] { stack["MathN/ALG_N"], stack.Console.Digit1, stack["MathDivide/ALG_Divide"], stack.Console.Digit8, stack.Console.ALG_Enter })
+                key.Execute(null);
+            Assert.Equal(" ▪ 0.12", await AnswerText(stack));
 
             stack.Mode.Execute(null);
             TapRow(await Shown<ModePage>(), "NumberFormatLabel");

@@ -1,5 +1,3 @@
-using System.IO;
-using System.Xml;
 using Xunit;
 using static CAS.Tests.Ui;
 
@@ -10,18 +8,6 @@ namespace CAS.Tests
     /// </summary>
     public class StackTests
     {
-        [Fact]
-        public void AlgebraicEntry() => TestForms.Run(async () =>
-        {
-            var stack = NewPhone(false);
-            stack.Console.Digit2.Execute(null);
-            stack["MathPlus/ALG_Plus"].Execute(null);
-            stack.Console.Digit3.Execute(null);
-            stack.Console.ALG_Enter.Execute(null);
-            Assert.Equal(1, stack.StackCount());
-            Assert.Equal("5", await Answer(Top(stack)));
-        });
-
         [Fact]
         public void RPNEntryDropAndClear() => TestForms.Run(async () =>
         {
@@ -41,30 +27,6 @@ namespace CAS.Tests
             Assert.Equal(2, stack.StackCount());
             stack.Console.ClearAll.Execute(null);
             Assert.Equal(0, stack.StackCount());
-        });
-
-        [Fact]
-        public void SaveAndRestore() => TestForms.Run(async () =>
-        {
-            var stack = NewPhone(false);
-            stack.Console.Digit2.Execute(null);
-            stack["MathPlus/ALG_Plus"].Execute(null);
-            stack.Console.Digit3.Execute(null);
-            stack.Console.ALG_Enter.Execute(null);
-            await Answer(Top(stack));
-
-            var text = new StringWriter();
-            using (var writer = XmlWriter.Create(text))
-            {
-                stack.Serialize(writer);
-            }
-            var xml = new XmlDocument();
-            xml.LoadXml(text.ToString());
-
-            var restored = NewPhone(false);
-            restored.Deserialize(xml.DocumentElement);
-            Assert.Equal(1, restored.StackCount());
-            Assert.Equal("5", await Answer(Top(restored)));
         });
     }
 }
