@@ -71,12 +71,17 @@ namespace CAS.Tests
             Catalog.CatalogHistory = 5;
             Application.Current.Properties.Remove("CatalogHistory");
 
+            // 2 km converted to meters.
             Press(Key("2"), Key("2nd"), Key("CAT"));
+            await Tap("Length");
+            await Tap("kilometers");
+            await Until(() => Application.Current.MainPage.Navigation.NavigationStack.Count == 1);
+            Press(Key("3rd"), Key(stack["MathUnitConvert/ALG_UnitConvert"]), Key("2nd"), Key("CAT"));
             await Tap("Length");
             await Tap("meters");
             await Until(() => Application.Current.MainPage.Navigation.NavigationStack.Count == 1);
             Press(Key("ENTER"));
-            Assert.Equal("Quantity[2,\"m\"]", await Answer(Top(stack)));
+            Assert.Equal("Quantity[2000,\"m\"]", await Answer(Top(stack)));
             Assert.Equal("ALG_m", Application.Current.Properties["unitsCommandProperty1"]);
         });
 
