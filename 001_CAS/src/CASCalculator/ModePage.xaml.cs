@@ -223,7 +223,8 @@ namespace CASCalculator
             _setProps();
             MathNumber.ShowAnswerHints = AnswerHintsSwitch.IsToggled;
             Application.Current.Properties["AnswerHints"] = MathNumber.ShowAnswerHints;
-            Application.Current.Properties["CatalogHistory"] = (Catalog.CatalogHistory = (int)CatalogHistory.Value);
+            Catalog.CatalogHistory = (int)CatalogHistory.Value;
+            Application.Current.Properties["CatalogHistory"] = Catalog.CatalogHistory;
             // prop is the first history index beyond the retained catalog count.
             var prop = (int)CatalogHistory.Value + 1;
             // This trims catalog history above the stepper value. With 5 it removes
