@@ -86,6 +86,37 @@ namespace CAS.Tests
         });
 
         [Fact]
+        public void CatalogSearchFiltersAndEntersTheTappedRow() => TestForms.Run(async () =>
+        {
+            var stack = NewPhone(false);
+            Press(Key("CAT"));
+            await Until(() => Top() is Catalog);
+            All<ImageButton>(Top()).Single().SendClicked();
+            await Until(() => Top() is CatalogSearch);
+            var search = Top();
+            var list = All<ListView>(search).Single();
+            var bar = All<SearchBar>(search).Single();
+            Catalog.RowData[] Rows() => list.ItemsSource.Cast<Catalog.RowData>().ToArray();
+            var all = Rows().Length;
+
+            bar.Text = "xyzzy";
+            Assert.Empty(Rows());
+            Assert.Same(search, Top());
+
+            bar.Text = "gcd";
+            var rows = Rows();
+            Assert.InRange(rows.Length, 1, all - 1);
+            Assert.All(rows, x => Assert.Contains("gcd", x.Text.ToLower()));
+            // Rows that start with the text come first.
+            Assert.Equal("ALG_GCD", rows[0].CommandProperty);
+            list.NotifyRowTapped(0, null);
+            await Until(() => !stack.Console.IsEmpty());
+            Press(Key("1"), Key("2"), Key("▶"), Key("1"), Key("8"), Key("ENTER"));
+            Assert.Equal("6", await Answer(Top(stack)));
+            Assert.Equal("ALG_GCD", Application.Current.Properties["CommandProperty1"]);
+        });
+
+        [Fact]
         public void EveryKeypadLoadsWithItsCommandsBound() => TestForms.Run(async () =>
         {
             foreach (var rpn in new[] { false, true })
