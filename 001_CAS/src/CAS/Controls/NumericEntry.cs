@@ -31,6 +31,11 @@ namespace CAS.Controls
         {
             base.OnElementChanged(e);            
 
+            if (e.OldElement is NumericEntry oldElement)
+            {
+                oldElement.PropertyChanged -= Entry_PropertyChanged;
+            }
+
             if (e.NewElement is NumericEntry element)
             {
                 // Subscribes so later changes to Numeric switch the keyboard at runtime.
@@ -50,6 +55,16 @@ namespace CAS.Controls
                     }
                 }
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Element is NumericEntry element)
+            {
+                element.PropertyChanged -= Entry_PropertyChanged;
+            }
+
+            base.Dispose(disposing);
         }
 
         private void Entry_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -79,7 +94,7 @@ namespace CAS.Controls
         {
             // Visible-password variation gives a plain text keyboard, typically without
             // suggestions or autocorrect.
-            Control.InputType = Android.Text.InputTypes.TextVariationVisiblePassword;
+            Control.InputType = Android.Text.InputTypes.ClassText | Android.Text.InputTypes.TextVariationVisiblePassword;
         }
     }
 }

@@ -112,6 +112,8 @@ namespace Android.Views
 
         protected virtual void DispatchDraw(Canvas canvas) { }
 
+        protected virtual void Dispose(bool disposing) { }
+
         public void SetWillNotDraw(bool willNotDraw) => WillNotDraw = willNotDraw;
 
         public void Invalidate() => IsDirty = true;
