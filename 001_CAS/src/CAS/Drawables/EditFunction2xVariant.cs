@@ -254,8 +254,10 @@ namespace CAS.Drawables
                 OnSuccess = (() => {
                     // The higher index is removed first, so firstChild still points at the right
                     // slot.
+                    _unregisterListeners();
                     RemoveChild(secondChild);
                     RemoveChild(firstChild);
+                    _registerListeners();
                     _deletePath = null;
                     foreach (var listener in _listeners)
                         Drawable.MeasureInvalidated -= listener;
@@ -263,7 +265,7 @@ namespace CAS.Drawables
                     foreach (var listener in _listeners)
                         Drawable.MeasureInvalidated += listener;
                     // The cursor moves to the end of the slot just before the deleted pair.
-                    Child[firstChild - 1].Activate(false, null);
+                    Child[System.Math.Max(firstChild - 1, 0)].Activate(false, null);
                     RequestDraw();
                     
                 });
