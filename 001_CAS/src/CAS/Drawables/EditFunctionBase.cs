@@ -453,7 +453,8 @@ namespace CAS.Drawables
                     if (q > 0)
                     {
                         rectProcessing.Left -= operatorCollection.Child[q - 1].Drawable.Width;
-                        rectProcessing.Right += operatorCollection.Child[q + 1].Drawable.Width;
+                        if (q + 1 < operatorCollection.Child.Count)
+                            rectProcessing.Right += operatorCollection.Child[q + 1].Drawable.Width;
                     }
                 }
                 _deletePath.AddRoundRect(rectProcessing, 5, 5, Path.Direction.Cw);
