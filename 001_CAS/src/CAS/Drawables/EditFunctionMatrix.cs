@@ -45,13 +45,11 @@ namespace CAS.Drawables
             _matrixMaker = (p, r, c, children) => maker(p, r, c, Child.Select(x => x.ToMath(p)).ToArray());
 
             ((EditTextDrawable)((EditHorizontalOperatorCollection)Child.Last())
-                .Child
-                .Last()
+                .Child[0]
                 .Drawable)
                 .TextChanged += NeedsExpandRow;
             ((EditTextDrawable)((EditHorizontalOperatorCollection)Child.Last())
-                .Child
-                .Last()
+                .Child[0]
                 .Drawable)
                 .TextChanged += NeedsExpandColumn;
 
