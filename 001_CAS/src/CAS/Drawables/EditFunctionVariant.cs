@@ -106,6 +106,7 @@ namespace CAS.Drawables
 
                 // Focus moves to the slot before the removed one, entering from its right side.
                 Child[index - 1].Activate(false, this);
+                ((Child.Last() as EditHorizontalOperatorCollection).Child.Last().Drawable as EditTextDrawable).TextChanged -= NeedsExpand;
                 ((Child.Last() as EditHorizontalOperatorCollection).Child.Last().Drawable as EditTextDrawable).TextChanged += NeedsExpand;
             } else if (index + 1 == Child.Count)
             {
