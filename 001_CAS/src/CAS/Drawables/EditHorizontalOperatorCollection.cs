@@ -133,8 +133,24 @@ namespace CAS.Drawables
                         // nextIndex is passed by ref, so on return it points past everything that
                         // the recursion consumed.
                         var evaluatedRight = EvaluateToPriority(right, ref nextIndex, currentPriority);
-                        left = RetrieveCurrentAction(index)(paintSet, left, evaluatedRight!);
+
+                        if (evaluatedRight == null)
+                        {
+                            return null;
+                        }
+
+                        left = RetrieveCurrentAction(index)(paintSet, left, evaluatedRight);
                         index = nextIndex;
+
+                        if (index < Child.Count)
+                        {
+                            currentPriority = RetrieveCurrentPriority(index);
+
+                            if (currentPriority <= previousPriority)
+                            {
+                                return left;
+                            }
+                        }
                     }
 
                     if (index >= Child.Count)
