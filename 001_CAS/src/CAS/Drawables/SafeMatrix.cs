@@ -87,6 +87,14 @@ namespace CAS.Drawables
             m.SetTranslate(dx, dy);
             m.GetValues(_values);
         }
+        public bool PreScale(float sx, float sy)
+        {
+            var m = new Matrix();
+            m.SetValues(_values);
+            var result = m.PreScale(sx, sy);
+            m.GetValues(_values);
+            return result;
+        }
         public void SetScale(float sx, float sy)
         {
             var m = new Matrix();

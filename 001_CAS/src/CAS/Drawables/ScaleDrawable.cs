@@ -35,9 +35,9 @@ namespace CAS.Drawables
                 child.Drawable.PreDraw(canvas);
 
                 child.Matrix.SetTranslate(Padding.Left, Padding.Top);
-                // SetScale replaces the translate set just before, so padding offsets are not
-                // applied to the child.
-                child.Matrix.SetScale(_scale, _scale);
+                // PreScale keeps the translate set just before, so padding offsets are
+                // applied to the child after scaling.
+                child.Matrix.PreScale(_scale, _scale);
 
                 Right = Padding.Left + child.Drawable.Right * _scale + Padding.Right;
                 Bottom = Padding.Top + child.Drawable.Bottom * _scale + Padding.Bottom;
