@@ -41,7 +41,7 @@ namespace CAS.Drawables
             Bottom = Padding.Top + System.Math.Max(Child[0].Drawable.Top + Child[0].Drawable.Height / 3f + Child[1].Drawable.Height, Child[1].Drawable.Top + Child[1].Drawable.Height / 3f + Child[0].Drawable.Height) + Padding.Bottom;
 
             // The centroid follows the base so the whole term aligns on the base's baseline.
-            CentroidX = Child[1].Drawable.CentroidX + Padding.Left;
+            CentroidX = Child[0].Drawable.Width + Child[1].Drawable.CentroidX + Padding.Left;
             CentroidY = Padding.Top + Child[1].Drawable.CentroidY;
 
             // Pre-translate adds to the horizontal shift set in the loop, which is why the matrix
