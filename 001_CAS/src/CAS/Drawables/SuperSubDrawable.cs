@@ -67,7 +67,7 @@ namespace CAS.Drawables
                 Child[2].Matrix.PreTranslate(Padding.Left + Child[0].Drawable.Width, Height - Padding.Bottom - Child[2].Drawable.Height);
 
                 CentroidX = Child[0].Drawable.CentroidX + Padding.Left;
-                CentroidY = Padding.Top + Child[0].Drawable.CentroidY;
+                CentroidY = Padding.Top + System.Math.Max(topHeight - Child[0].Drawable.CenterY, 0) + Child[0].Drawable.CentroidY;
             }
 
             Dirty = false;
