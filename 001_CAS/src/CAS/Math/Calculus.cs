@@ -266,10 +266,12 @@ namespace CAS.Math
         }
         public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)
         {
-            // Editing rebuilds the node from two parts only, so a Part with three or more children
-            // comes back from editing with just the expression and its first index.
-            if (Child.Count >= 2)
+            // A Part with two children is edited in bracket form; with three or more children it is
+            // edited in function form so that every index is kept.
+            if (Child.Count == 2)
                 return ToConsoleFunc2(mathStack, paintSet, requestDraw, (p, y, x) => new HorizontalArrayDrawable(DrawableBase.Alignment.CentroidToCenter, new ParenWrapDrawable(p.Optional, y), new WhiteBracketWrapDrawable(p.Serif, x)), (p, y, x) => new MathPart(p, y, x));
+            else if (Child.Count > 2)
+                return ToConsoleFuncVariant(mathStack, paintSet, requestDraw, (p, x) => MathFunctionBase.EditDrawableMaker(p, () => p.Monospace, "Part", x), (p, x) => new MathPart(p, x));
             else
                 throw new System.ArgumentException(string.Format(CAS.resx.AllResources.MathBase_InvalidArgumentException, System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodInfo.GetCurrentMethod().Name));
         }
