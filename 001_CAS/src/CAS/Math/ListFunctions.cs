@@ -173,8 +173,12 @@ namespace CAS.Math
         }
         public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)
         {
-            // Only one- and two-argument instances can be turned back into an editable console
-            // form here. A three-argument Flatten throws instead.
+            // One- and two-argument instances use the optional-argument console form, and a
+            // three-argument Flatten uses the three-argument console form.
+            if (Child.Count == 3)
+                return ToConsoleFunc3(mathStack, paintSet, requestDraw,
+                    (p, z, y, x) => EditDrawableMaker(p, () => p.Monospace, "Flatten", z, y, x),
+                    (p, z, y, x) => new MathFlatten(p, z, y, x));
             if ((Child.Count == 1) || (Child.Count == 2))
                 return ToConsoleFunc12(mathStack, paintSet, requestDraw,
                     (p, y, x) => EditDrawableMaker(p, () => p.Monospace, "Flatten", y, x),
