@@ -42,7 +42,7 @@ namespace CAS.Math
 
             // Every engine argument, from index 1 to Size()-1, is converted. Index 0 is the head.
             // The count is then checked by the constructor.
-            var parameters = Enumerable.Range(1, expr.Size() - 1).Select(i => FromIExpr(expr.GetAt(i), paintSet)).ToArray();
+            var parameters = Enumerable.Range(1, expr.Size() - 1).Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToArray();
 
             return new MathBernoulliDistribution(paintSet, parameters);
         }
