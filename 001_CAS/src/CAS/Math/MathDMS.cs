@@ -72,27 +72,27 @@ namespace CAS.Math
 					MethodBase.GetCurrentMethod()?.Name));
 			}
 
-			// Each negative component flips the sign once, so two negative parts cancel; the
-			// magnitudes are summed unsigned below.
+			// Any negative component makes the whole angle negative; the magnitudes are summed
+			// unsigned below.
 			bool fNegated = false;
 
 			if (degrees.IsNegative)
 			{
-				fNegated = !fNegated;
+				fNegated = true;
 				degrees = degrees.Negate();
 			}
 
 
 			if (minutes.IsNegative)
 			{
-				fNegated = !fNegated;
+				fNegated = true;
 				minutes = minutes.Negate();
 			}
 
 
 			if (seconds.IsNegative)
 			{
-				fNegated = !fNegated;
+				fNegated = true;
 				seconds = seconds.Negate();
 			}
 
