@@ -36,8 +36,11 @@ namespace CAS.Math {
         public static MathBase FromIExpr(IExpr expr, PaintSet paintSet) {
             if (!expr.IsAST || expr.Head().ToString() != "D") return null;
             // For D[f, {x, 2}] this gives two children, f and the list {x, 2}, not three. The
-            // order therefore stays inside a list child.
+            // list is then split into the variable and order children.
             var parameters = Enumerable.Range(1, expr.Size() - 1).Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToArray();
+            if (parameters.Length == 2 && parameters[1] is MathList ml && ml.Child.Count == 2) {
+                return new MathDerivative(paintSet, parameters[0], ml.Child[0], ml.Child[1]);
+            }
             return new MathDerivative(paintSet, parameters);
         }
         public override CAS.Drawables.IConsoleDrawable ToConsole(CASCalculator.Controls.MathStack mathStack, CAS.Drawables.PaintSet paintSet, Action requestDraw) {
