@@ -38,14 +38,14 @@ namespace CAS.Math
 
 		public new static MathBase FromIExpr(IExpr expr, PaintSet paintSet)
 		{
-			// A parsed Divisible[x, y] keeps the engine order, so children come back as (x, y),
-			// reversed from the stored (y, x).
+			// A parsed Divisible[x, y] uses the engine order, so children are reversed back to
+			// the stored (y, x).
 			if (!expr.IsAST || expr.Head().ToString() != nameof(MathDivisible).Remove(0, 4))
 			{
 				return null;
 			}
 			var parameters = Enumerable.Range(1, expr.Size() - 1)
-					.Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToArray();
+					.Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).Reverse().ToArray();
 			return new MathDivisible(paintSet, parameters);
 		}
 
