@@ -45,7 +45,7 @@ namespace CAS.Math
 
             // Only the first argument is read, so any extra arguments on a Factorial AST are
             // dropped.
-            var parameter0 = FromIExpr(expr.GetAt(1), paintSet);
+            var parameter0 = MathBase.FromIExpr(expr.GetAt(1), paintSet);
 
             return new MathFactorial(paintSet, parameter0);
         }
