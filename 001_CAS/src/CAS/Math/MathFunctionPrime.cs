@@ -129,10 +129,10 @@ namespace CAS.Math
 
 				// A single list argument supplies the orders from its elements; index 0 is skipped
 				// because GetAt(0) is the list head. Otherwise every argument after the pattern is
-				// an order, e.g. (f[x,y], 1, 2) gives Derivative[1,2].
+				// an order, e.g. (f[x,y], 1, 2) gives Derivative[1,2]; with no orders it is Derivative[1].
 				var output = (parameters.Count() == 2 && parameters[1].IsList)
 					? F.Derivative(Enumerable.Range(1, parameters[1].Size() - 1).Select(i => parameters[1].GetAt(i)).ToArray())
-					: F.Derivative(parameters.Skip(1).ToArray());
+					: F.Derivative(parameters.Length == 1 ? new IExpr[] { F.C1 } : parameters.Skip(1).ToArray());
 				// The result is built inside out: Derivative[n...] applied to the function head
 				// gives Derivative[n...][f], which is then applied to the pattern's arguments,
 				// giving Derivative[n...][f][x, ...].
