@@ -59,7 +59,7 @@ public class MathImplies : MathComparison
     public override PriorityEnum Priority => PriorityEnum.PriorityComparison;
     public override Func<IDrawable> DrawableMaker => HorizontalOperatorMaker(this, "⇒", PaintSet.Serif);
     /// <summary>
-    /// Marked associative, so chained operands are drawn without extra parentheses.
+    /// Not associative, so chained operands are drawn with parentheses where needed.
     /// </summary>
-    public override bool Associative => true;
+    public override bool Associative => false;
 }
