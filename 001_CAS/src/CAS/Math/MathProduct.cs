@@ -103,12 +103,12 @@ namespace CAS.Math
                     y => true,
                     x => x.QuestionDrawable is MathList l && l.Child.Count == 3 && l.Child[0] is MathVariable)) {
                     return;
-                } else if (TryBasicAction4(p, (t, z, y, x) => new MathProduct(p.QuestionPaintSet, t, z, y, x),
+                } else if (!TryBasicAction4(p, (t, z, y, x) => new MathProduct(p.QuestionPaintSet, t, z, y, x),
                     t => true,
                     z => z.QuestionDrawable is MathVariable,
                     y => true,
                     x => true)) {
-                    // The beep sits on the success branch of the four-level form.
+                    // The beep sits on the failure branch, when neither form matches.
                     Beep();
                 }
             });
