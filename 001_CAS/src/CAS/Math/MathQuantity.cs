@@ -542,23 +542,23 @@ namespace CAS.Math
                     // The "_2" and "_1" checks must come before the "2" and "3" checks. Otherwise
                     // "s_2", which ends in 2, would become "s_^2". Replace rewrites every
                     // occurrence in the name, not only the suffix.
-                    names = from name in names
+                    var rewritten = from name in names
                             select (name.EndsWith("_2") ? name.Replace("_2", "^-2") :
                                    (name.EndsWith("_1") ? name.Replace("_1", "^-1") :
                                    (name.EndsWith("2") ? name.Replace("2", "^2") :
                                    (name.EndsWith("3") ? name.Replace("3", "^3") :
                                    name))));
-                    string s = string.Join('*', names);
+                    string s = string.Join('*', rewritten);
                     var cursorPosition = entry.CursorPosition;
                     s = "Quantity[\"" + s + "\"]";
-                    // Unlike the single-unit command, this adds '*' next to any character except
-                    // an existing '*', including operators and brackets.
-                    if (cursorPosition > 0 && !entry.Text.Substring(0, cursorPosition).EndsWith('*'))
+                    // Unlike the single-unit command, this adds '*' next to most characters, but
+                    // not next to an existing '*', another operator or an inner bracket.
+                    if (cursorPosition > 0 && "*+-/^([{,=".IndexOf(entry.Text[cursorPosition - 1]) < 0)
                     {
                         s = "*" + s;
                     }
 
-                    if (cursorPosition < entry.Text.Length && !entry.Text.Substring(cursorPosition).StartsWith('*'))
+                    if (cursorPosition < entry.Text.Length && "*+-/^)]},=".IndexOf(entry.Text[cursorPosition]) < 0)
                     {
                         s = s + "*";
                     }
