@@ -43,10 +43,11 @@ namespace CAS.Math
 			{
 				return null;
 			}
-			// A parsed Series AST carries two arguments, t and the list, so rebuilding from it
-			// yields two children and the four-child check rejects it.
+			// A parsed Series AST carries two arguments, t and the list, so the list's elements
+			// are spread out to give the four flat children.
 			var parameters = Enumerable.Range(1, expr.Size() - 1)
-					.Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToArray();
+					.SelectMany(i => i == 2 && expr.GetAt(i).IsAST ? Enumerable.Range(1, expr.GetAt(i).Size() - 1).Select(j => expr.GetAt(i).GetAt(j)) : new IExpr[] { expr.GetAt(i) })
+					.Select(e => MathBase.FromIExpr(e, paintSet)).ToArray();
 			return new MathSeries(paintSet, parameters);
 		}
 
