@@ -56,15 +56,15 @@ namespace CAS.Math
 
             // FromIExpr here resolves through the base class, so the body and the bounds can be
             // any supported expression type.
-            var parameter0 = FromIExpr(expr.GetAt(1), paintSet);
+            var parameter0 = MathBase.FromIExpr(expr.GetAt(1), paintSet);
 
             // The iterator list {index, lower, upper} is read by position below. A list with fewer
             // than three entries is not checked here.
             var parameters2 = expr.GetAt(2);
 
-            var parameter2_0 = FromIExpr(expr.GetAt(2).GetAt(1), paintSet);
-            var parameter2_1 = FromIExpr(expr.GetAt(2).GetAt(2), paintSet);
-            var parameter2_2 = FromIExpr(expr.GetAt(2).GetAt(3), paintSet);
+            var parameter2_0 = MathBase.FromIExpr(expr.GetAt(2).GetAt(1), paintSet);
+            var parameter2_1 = MathBase.FromIExpr(expr.GetAt(2).GetAt(2), paintSet);
+            var parameter2_2 = MathBase.FromIExpr(expr.GetAt(2).GetAt(3), paintSet);
 
             return new MathSum(paintSet, parameter0, parameter2_0, parameter2_1, parameter2_2);
         }
