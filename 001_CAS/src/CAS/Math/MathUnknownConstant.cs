@@ -60,7 +60,7 @@ namespace CAS.Math
         public static MathBase FromIExpr(IExpr expr, PaintSet paintSet)
         {
             if (!expr.IsAST) { return null; }
-            if (expr.Head() is ISymbol) { return null; }
+            if (!(expr.Head() is ISymbol)) { return null; }
             if (!expr.Head().IsSymbol) { return null; }
             if (expr.Head().ToString() != "C") { return null; }
             if (expr.Size() != 2) { return null; }
