@@ -314,7 +314,7 @@ namespace CASCalculator
                     // list.
                     if (rd.CommandProperty != "")
                         ret.Add(rd);
-                    else if (rd.Navigation != null)
+                    else if (rd.NavigationProperty != null)
                         ret.AddRange(dcx(rd.Navigation(this)));
                 }
             }
