@@ -89,9 +89,15 @@ namespace CASCalculator.Controls
                 VerticalOptions = LayoutOptions.Start
             };
             Content = indicator;
-            // A faulted task throws here, and since the method is async void the exception is not
-            // returned to the caller.
-            await drawable;
+            // A faulted task throws here; the exception is caught so the removal branch below
+            // handles it.
+            try
+            {
+                await drawable;
+            }
+            catch (Exception)
+            {
+            }
             if(drawable.IsCompletedSuccessfully && drawable.Result is not null)
             {
                 Drawable = new DrawableView
@@ -110,9 +116,9 @@ namespace CASCalculator.Controls
                 if (_needsSelection == true)
                     Drawable.Selected = true;
             }
-            else
+            else if (Parent is StackItemControl item && item.Children.IndexOf(this) > 1)
             {
-                (Parent as StackItemControl)?.Children.Remove(this);
+                item.Children.Remove(this);
             }
         }
 
