@@ -141,10 +141,13 @@ namespace CASCalculator.Controls
 		{
 			var p = new Paint();
 			p.TextSize = (float)button.FontSize;
-			p.SetARGB((int)(button.TextColor.A * 255),
-					  (int)(button.TextColor.R * 255),
-					  (int)(button.TextColor.G * 255),
-					  (int)(button.TextColor.B * 255));
+			if (button.TextColor.IsDefault && Control != null)
+				p.Color = new global::Android.Graphics.Color(Control.CurrentTextColor);
+			else
+				p.SetARGB((int)(button.TextColor.A * 255),
+						  (int)(button.TextColor.R * 255),
+						  (int)(button.TextColor.G * 255),
+						  (int)(button.TextColor.B * 255));
 			p.Flags = PaintFlags.AntiAlias;
 
 			PaintSet = new PaintSet(p);

@@ -9,6 +9,9 @@ namespace Android.Widget
     public class TextView : View
     {
         public TextView(Context context) : base(context) { }
+
+        /// <summary>The theme's text colour, black here, as the renderers never set another.</summary>
+        public int CurrentTextColor { get; } = Android.Graphics.Color.Black.ToArgb();
     }
 
     public class Button : TextView
