@@ -335,7 +335,7 @@ namespace CASCalculator.Controls
                     var eq = new EquationControl(bmb.Clone(MathStack.QuestionPaintSet));
                     var evaler = MathStack.Evaluate(() => bmb.Value);
                     var ne = new EquationControl(new ValueTask<IDrawable>(TaskHelper.Default<IDrawable>(
-                        TaskHelper.Then<Org.Renvavo.Core.Interfaces.IExpr, IDrawable>(evaler.AsTask(), e => new MathAnswer(MathStack.AnswerPaintSet, e.Result, eq.GetType())),
+                        TaskHelper.Then<Org.Renvavo.Core.Interfaces.IExpr, IDrawable>(evaler.AsTask(), e => new MathAnswer(MathStack.AnswerPaintSet, e.Result, bmb.GetType())),
                         x => new MathAnswer(MathStack.AnswerPaintSet, new MathError(MathStack.AnswerPaintSet, x.Exception)))), evaler);
                     MathStack.Push(eq, ne);
                 }
