@@ -62,6 +62,11 @@ namespace CASCalculator.Controls
                 RemakePaintSet(sender as MathLabel);
                 RemakeDrawable();
             }
+            if (e.PropertyName == nameof(MathLabel.MathIcon) && sender is MathLabel iconLabel)
+            {
+                IconMaker = (Func<PaintSet, IDrawable>)iconLabel.GetValue(MathLabel.MathIconProperty);
+                RemakeDrawable();
+            }
         }
 
         /// <summary>
@@ -72,9 +77,12 @@ namespace CASCalculator.Controls
         {
             var paint = new Paint();
             paint.TextSize = (float)label.FontSize;
-            paint.SetARGB(
-                (int)(255 * label.TextColor.A), (int)(255 * label.TextColor.R),
-                (int)(255 * label.TextColor.G), (int)(255 * label.TextColor.B));
+            if (label.TextColor.IsDefault && Control != null)
+                paint.Color = new Android.Graphics.Color(Control.CurrentTextColor);
+            else
+                paint.SetARGB(
+                    (int)(255 * label.TextColor.A), (int)(255 * label.TextColor.R),
+                    (int)(255 * label.TextColor.G), (int)(255 * label.TextColor.B));
             paint.Flags = PaintFlags.AntiAlias;
             PaintSet = new PaintSet(paint);
         }
