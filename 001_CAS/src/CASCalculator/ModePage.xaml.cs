@@ -16,6 +16,12 @@ namespace CASCalculator
         /// </summary>
         bool _wasRPN = false;
 
+        /// <summary>
+        /// Set once the answer hints, catalog history and history retention controls have been
+        /// loaded, so later appearances keep their unsaved values.
+        /// </summary>
+        bool _historyControlsLoaded = false;
+
         const int exactModeExact = 1;
         const int exactModeApprox = 2;
 
@@ -145,6 +151,9 @@ namespace CASCalculator
             {
                 AlternateAnswerLabel.Text = AllResources.AlternateAnswerPage_Disabled;
             }
+            if (_historyControlsLoaded)
+                return;
+            _historyControlsLoaded = true;
             if (Application.Current.Properties.TryGetValue("AnswerHints", out Object answerHints))
             {
                 // The switch defaults to on in the markup, so only a stored false turns it off.
@@ -281,8 +290,8 @@ namespace CASCalculator
         protected async void NumberFormat_Tapped(object sender, System.EventArgs e)
         {
             // The picker choices are written before the sub-page opens. OnAppearing runs again on
-            // return and reloads every picker from Properties, which would otherwise discard
-            // unsaved choices.
+            // return and reloads the input, angle and exact pickers from Properties, which would
+            // otherwise discard unsaved choices.
             _setProps();
             await NumberFormatPage.DoModal();
         }
