@@ -18,8 +18,8 @@ namespace CASCalculator
     public partial class VariablePopup : Rg.Plugins.Popup.Pages.PopupPage
     {
         /// <summary>
-        /// Completes with the chosen variable's name; SetResult runs at most once because the popup
-        /// is popped after the first tap.
+        /// Completes with the chosen variable's name; only the first variable tap sets the result,
+        /// later taps while the popup is closing are ignored.
         /// </summary>
         public Task<string> PageClosedTask => tcs.Task;
         TaskCompletionSource<string> tcs { get; set; }
@@ -57,7 +57,7 @@ namespace CASCalculator
                     // Only a MathButton carrying a variable entry completes the task with that
                     // variable's name; any other sender closes the popup without a result, so
                     // callers awaiting PageClosedTask should not assume it completes.
-                    tcs.SetResult(value.Key);
+                    tcs.TrySetResult(value.Key);
                 }
             }
             // The popup closes on every button tap, whether or not a result was set.
