@@ -58,14 +58,16 @@ public class MathKolmogorovSmirnovTest : MathFunctionBase
 
    public override IConsoleDrawable ToConsole(CASCalculator.Controls.MathStack mathStack, PaintSet paintSet, Action requestDraw)
    {
-      // Only one- and two-child values get an editable form, so a three-argument test built from
-      // the stack throws when it is sent back to the console.
+      // One- and two-child values use the optional-argument form, and a three-argument test built
+      // from the stack uses the three-argument form.
       if (Child.Count == 1 || Child.Count == 2)
       {
          // Two builders are passed in: one for the two-child case and one for the one-child case.
          // The helper picks between them from Child.Count.
          return ToConsoleFunc12(mathStack, paintSet, requestDraw, (p, y, x) => EditDrawableMaker(p, () => p.Monospace, "KolmogorovSmirnovTest", y, x), (p, y, x) => new MathKolmogorovSmirnovTest(p, y, x), (p, x) => new MathKolmogorovSmirnovTest(p, x));
       }
+      if (Child.Count == 3)
+         return ToConsoleFunc3(mathStack, paintSet, requestDraw, (p, z, y, x) => EditDrawableMaker(p, () => p.Monospace, "KolmogorovSmirnovTest", z, y, x), (p, z, y, x) => new MathKolmogorovSmirnovTest(p, z, y, x));
       throw new ArgumentException(string.Format(CAS.resx.AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod()?.DeclaringType?.Name, MethodBase.GetCurrentMethod()?.Name));
    }
 

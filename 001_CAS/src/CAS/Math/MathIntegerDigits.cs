@@ -65,8 +65,8 @@ namespace CAS.Math
 
         public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)
         {
-            // Only instances with one or two children are turned into console drawables here. A
-            // three-child instance reaches the throw below.
+            // Instances with one or two children use the optional-argument form, and a three-child
+            // instance uses the three-argument form.
             if (Child.Count == 1 || Child.Count == 2)
             {
                 return ToConsoleFunc12(mathStack, paintSet, requestDraw, (PaintSet p, IDrawable x, IDrawable y) =>
@@ -75,6 +75,8 @@ namespace CAS.Math
                     (PaintSet p, MathBase x) => new MathIntegerDigits(p, new MathBase[] { x })
                 );
             }
+            if (Child.Count == 3)
+                return ToConsoleFunc3(mathStack, paintSet, requestDraw, (p, z, y, x) => EditDrawableMaker(p, () => p.Monospace, "IntegerDigits", z, y, x), (p, z, y, x) => new MathIntegerDigits(p, new MathBase[] { z, y, x }));
 
             throw new ArgumentException(string.Format(resx.AllResources.MathBase_InvalidArgumentException, MethodBase.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }

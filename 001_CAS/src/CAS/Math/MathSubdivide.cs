@@ -17,8 +17,8 @@ namespace CAS.Math
         /// <inheritdoc />
         public MathSubdivide(PaintSet paintSet, params MathBase[] parameters) : base(paintSet, $"Subdivide", parameters)
         {
-            // One, two or three arguments are accepted here. ToConsole below draws only the one-
-            // and two-argument forms, and any other count reaches its throw.
+            // One, two or three arguments are accepted here, and ToConsole below draws each of
+            // these forms.
             if (parameters.Length != 1 && parameters.Length != 2 && parameters.Length != 3)
                 throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
         }
@@ -56,6 +56,8 @@ namespace CAS.Math
                     (p, y, x) => EditDrawableMaker(p, () => p.Monospace, $"Subdivide", y, x),
                     (p, y, x) => new MathSubdivide(p, y, x),
                     (p, x) => new MathSubdivide(p, x));
+            if (Child.Count == 3)
+                return ToConsoleFunc3(mathStack, paintSet, requestDraw, (p, z, y, x) => EditDrawableMaker(p, () => p.Monospace, $"Subdivide", z, y, x), (p, z, y, x) => new MathSubdivide(p, z, y, x));
 
             throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
         }
