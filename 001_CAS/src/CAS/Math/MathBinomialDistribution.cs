@@ -46,7 +46,7 @@ namespace CAS.Math
 
             // Converts all arguments after the head. A one- or three-argument engine form makes
             // the constructor throw instead of returning null.
-            var parameters = Enumerable.Range(1, expr.Size() - 1).Select(i => FromIExpr(expr.GetAt(i), paintSet)).ToArray();
+            var parameters = Enumerable.Range(1, expr.Size() - 1).Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToArray();
 
             return new MathBinomialDistribution(paintSet, parameters);
         }

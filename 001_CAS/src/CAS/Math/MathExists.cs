@@ -46,7 +46,7 @@ namespace CAS.Math
 
             // Argument indices start at 1 because index 0 of an AST is its head, so an expression
             // of Size() 3 yields two children.
-            var children = Enumerable.Range(1, expr.Size() - 1).Select(i => FromIExpr(expr.GetAt(i), paintSet)).ToArray();
+            var children = Enumerable.Range(1, expr.Size() - 1).Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToArray();
             return new MathExists(paintSet, children);
         }
 

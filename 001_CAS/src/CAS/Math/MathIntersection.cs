@@ -35,9 +35,9 @@ namespace CAS.Math
 
             // Rebuilds the left-nested chain: Intersection[a, b, c] becomes ((a ⋂ b) ⋂ c), which
             // matches what ValueMaker produces and keeps a round trip stable.
-            var ret = FromIExpr(expr.GetAt(1), paintSet);
+            var ret = MathBase.FromIExpr(expr.GetAt(1), paintSet);
             for (int i = 2; i < expr.Size(); i++)
-                ret = new MathIntersection(paintSet, ret, FromIExpr(expr.GetAt(i), paintSet));
+                ret = new MathIntersection(paintSet, ret, MathBase.FromIExpr(expr.GetAt(i), paintSet));
             return ret;
         }
 

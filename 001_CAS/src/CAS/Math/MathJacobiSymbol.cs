@@ -41,7 +41,7 @@ namespace CAS.Math
 
             // Skips index 0, the head. A wrong argument count from the engine ends in the
             // constructor's exception rather than a null.
-            var children = Enumerable.Range(1, expr.Size() - 1).Select(i => FromIExpr(expr.GetAt(i), paintSet)).ToArray();
+            var children = Enumerable.Range(1, expr.Size() - 1).Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToArray();
             return new MathJacobiSymbol(paintSet, children);
         }
 

@@ -44,7 +44,7 @@ namespace CAS.Math
 
             // An engine expression with the wrong number of arguments reaches the constructor and
             // throws there.
-            var children = Enumerable.Range(1, expr.Size() - 1).Select(i => FromIExpr(expr.GetAt(i), paintSet)).ToArray();
+            var children = Enumerable.Range(1, expr.Size() - 1).Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToArray();
             return new MathMoebiusMu(paintSet, children);
         }
 

@@ -38,7 +38,7 @@ namespace CAS.Math
                 return null;
 
             // Children are converted recursively; index 0, the head, is skipped.
-            var children = Enumerable.Range(1, expr.Size() - 1).Select(i => FromIExpr(expr.GetAt(i), paintSet)).ToArray();
+            var children = Enumerable.Range(1, expr.Size() - 1).Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToArray();
             return new MathPrime(paintSet, children);
         }
 
