@@ -96,11 +96,11 @@ namespace CAS.Math
                     x => x.QuestionDrawable is MathRule r && r.Child.Count == 2 && r.Child[0] is MathVariable)) {
                     return;
                 }
-                else if (TryBasicAction3(p, (z, y, x) => new MathLimit(p.QuestionPaintSet, z, y, x),
+                else if (!TryBasicAction3(p, (z, y, x) => new MathLimit(p.QuestionPaintSet, z, y, x),
                     z => true,
                     y => y.QuestionDrawable is MathVariable,
                     x => true)) {
-                    // The beep sits on the success branch of the three-level form.
+                    // The beep sits on the failure branch, when neither form matches.
                     Beep();
                 }
             });
