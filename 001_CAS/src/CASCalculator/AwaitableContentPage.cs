@@ -33,9 +33,10 @@ namespace CASCalculator
 
         protected void Return(T value, bool popToRoot = true, bool animate = true)
         {
-            // SetResult throws if the task is already completed, so each page completes at most
-            // once.
-            _tcs.SetResult(value);
+            // Each page completes at most once; a second call (a second tap while the page closes)
+            // is ignored.
+            if (!_tcs.TrySetResult(value))
+                return;
             if(popToRoot)
                 Application.Current.MainPage.Navigation.PopToRootAsync();
             else

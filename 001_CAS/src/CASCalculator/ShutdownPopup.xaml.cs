@@ -26,9 +26,9 @@ namespace CASCalculator
 
         protected override bool OnBackgroundClicked()
         {
-            // SetCanceled throws if the task already finished, so a second completion on this
-            // instance fails.
-            tcs.SetCanceled();
+            // Only the first completion counts; a tap after a choice, while the popup closes, is
+            // ignored.
+            tcs.TrySetCanceled();
             return base.OnBackgroundClicked();
         }
 
@@ -42,7 +42,7 @@ namespace CASCalculator
                 
             }
 
-            tcs.SetResult(0);
+            tcs.TrySetResult(0);
         }
 
         private void OnKeep10(object sender, EventArgs e)
@@ -53,7 +53,7 @@ namespace CASCalculator
                 Application.Current.Properties["RetainedStackCount"] = 10;
             }
 
-            tcs.SetResult(10);
+            tcs.TrySetResult(10);
         }
 
         private void OnKeep25(object sender, EventArgs e)
@@ -64,7 +64,7 @@ namespace CASCalculator
                 Application.Current.Properties["RetainedStackCount"] = 25;
 
             }
-            tcs.SetResult(25);
+            tcs.TrySetResult(25);
         }
 
         private void OnKeepAll(object sender, EventArgs e)
@@ -76,7 +76,7 @@ namespace CASCalculator
                 // without a special case.
                 Application.Current.Properties["RetainedStackCount"] = int.MaxValue;
             }
-            tcs.SetResult(int.MaxValue);
+            tcs.TrySetResult(int.MaxValue);
         }
     }
 }
