@@ -16,10 +16,10 @@ namespace CAS.Tests
     /// </summary>
     public class EntryTests
     {
-        /// <summary>Taps the item's question, as the user selects it.</summary>
-        static void Select(StackItemControl item)
+        /// <summary>Taps the item's question (or its answer: part 1), as the user selects it.</summary>
+        static void Select(StackItemControl item, int part = 0)
         {
-            var question = (EquationControl)item.Children[0];
+            var question = (EquationControl)item.Children[part];
             ((TapGestureRecognizer)question.Drawable.GestureRecognizers[0]).SendTapped(question.Drawable);
         }
 
@@ -44,6 +44,44 @@ namespace CAS.Tests
             Select(Items(stack)[2]);
             Press(Key("ENTER"), Key("ENTER"));
             Assert.Equal("10", await Answer(Items(stack)[3]));
+        });
+
+        [Fact]
+        public void ReusedItemsKeepEveryArgument() => TestForms.Run(async () =>
+        {
+            var stack = NewPhone(false);
+            // Part of x, 1, 2 selected from x; Flatten of three; Curl of field x and 2; D of Abs[x], x, 2.
+            Press(Key("α"), Key("0"), Key("ENTER"), Key("1"), Key("ENTER"), Key("2"), Key("ENTER"));
+            Select(Items(stack)[0]);
+            stack["MathPart/RPN_Part"].Execute(null);
+            Press(Key("α"), Key("0"), Key("ENTER"), Key("1"), Key("ENTER"), Key("2"), Key("ENTER"));
+            stack["MathFlatten/RPN_Flatten3"].Execute(null);
+            Press(Key("α"), Key("0"), Key("ENTER"), Key("2"), Key("ENTER"));
+            stack["MathCurl/RPN_Curl"].Execute(null);
+            Press(Key("2nd"), Key("9"), Key("α"), Key("0"), Key("ENTER"), Key("α"), Key("0"), Key("ENTER"), Key("2"), Key("ENTER"));
+            stack["MathDerivative/RPN_Derivative3"].Execute(null);
+            // The engine leaves this derivative as it is, so the answer is read back from D[f, {x, n}].
+            Assert.Equal("D[Abs[x],{x,2}]", await Answer(Items(stack)[3]));
+
+            // ENTER copies the selected question (or answer) into the console, ENTER again enters it.
+            foreach (var (i, expected) in new[] { (0, "x[[1,2]]"), (1, "Flatten[x,1,2]"), (2, "Curl[x,2]") })
+            {
+                Select(Items(stack)[i]);
+                Press(Key("ENTER"), Key("ENTER"));
+                Assert.Equal(expected, ((MathBase)Top(stack).QuestionDrawable).Value.ToString());
+            }
+            Select(Items(stack)[3], 1);
+            Press(Key("ENTER"), Key("ENTER"));
+            Assert.Equal("D[Abs[x],{x,2}]", ((MathBase)Top(stack).QuestionDrawable).Value.ToString());
+
+            // 3 | 12 stays unevaluated; its answer, reused, still asks whether 3 divides 12.
+            Press(Key("3"));
+            stack["MathDivisible/ALG_Divisible"].Execute(null);
+            Press(Key("1"), Key("2"), Key("ENTER"));
+            Assert.Equal("Divisible[12,3]", await Answer(Top(stack)));
+            Select(Top(stack), 1);
+            Press(Key("ENTER"), Key("ENTER"));
+            Assert.Equal("Divisible[12,3]", await Answer(Top(stack)));
         });
 
         [Fact]
@@ -89,6 +127,23 @@ namespace CAS.Tests
             Assert.Equal("{{1,2,3},{4,5,6}}", await Answer(Items(stack)[0]));
         });
 
+        [Fact]
+        public void MatrixReeditedGrowsOnce() => TestForms.Run(async () =>
+        {
+            var stack = NewPhone(false);
+            stack["MathMatrix/ALG_Matrix"].Execute(null);
+            Press(Key("1"), Key("▶"), Key("2"), Key("▶"), Key("▶"), Key("3"), Key("▶"), Key("α"), Key("0"), Key(stack["MathPlus/ALG_Plus"]), Key("1"), Key("ENTER"));
+            Assert.Equal("{{1,2},{3,1+x}}", await Answer(Items(stack)[0]));
+            // Copied back, the matrix gets one blank row and column; typing in the old corner adds none.
+            Select(Items(stack)[0]);
+            Press(Key("ENTER"));
+            var matrix = ((CAS.Drawables.EditHorizontalOperatorCollection)stack.Console.ConsoleDrawable).Child.Select(x => x.Drawable).OfType<CAS.Drawables.EditFunctionMatrix>().Single();
+            Assert.Equal((3, 3), (matrix.Rows, matrix.Columns));
+            ((CAS.Drawables.EditTextDrawable)((CAS.Drawables.EditHorizontalOperatorCollection)matrix.Element(1, 1)).Child.Last().Drawable).Activate(false, null);
+            Press(Key("2"));
+            Assert.Equal((3, 3), (matrix.Rows, matrix.Columns));
+        });
+
         static async Task FromCatalog(params string[] rows)
         {
             Press(Key("CAT"));
@@ -116,12 +171,16 @@ namespace CAS.Tests
         });
 
         /// <summary>Taps the variable with the key in the picker popup and waits for it to close.</summary>
-        static async Task Pick(string key)
+        static async Task Pick(string key, bool twice = false)
         {
             VariablePopup popup = null;
             await Until(() => (popup = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.LastOrDefault() as VariablePopup) != null);
             var buttons = popup.FindByName<FlexLayout>("VariableList").Children.OfType<MathButton>().ToList();
-            Press(buttons.Single(x => ((KeyValuePair<string, MathVariable.VariableInfo>)x.CommandParameter).Key == key));
+            var button = buttons.Single(x => ((KeyValuePair<string, MathVariable.VariableInfo>)x.CommandParameter).Key == key);
+            // A second tap while the popup is still closing picks nothing more.
+            if (twice)
+                button.SendClicked();
+            Press(button);
             await Until(() => Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count == 0);
         }
 
@@ -147,7 +206,7 @@ namespace CAS.Tests
             await Pick(a);
             Assert.Equal("5", await Answer(Items(stack)[0]));
             Press(Key("2nd"), Key("◀"));
-            await Pick(a);
+            await Pick(a, twice: true);
             Press(Key(stack["MathTimes/ALG_Times"]), Key("2"), Key("ENTER"));
             Assert.Equal("10", await Answer(Items(stack)[1]));
 

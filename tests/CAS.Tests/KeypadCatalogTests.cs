@@ -22,6 +22,9 @@ namespace CAS.Tests
             var stack = NewPhone(false);
             Press(Key("2"), Key(stack["MathPlus/ALG_Plus"]), Key("3"), Key("ENTER"));
             Assert.Equal("5", await Answer(Top(stack)));
+            // 1+2×3 = 3+4 (2nd 2 is =): the sum after = is grouped as one side.
+            Press(Key("1"), Key(stack["MathPlus/ALG_Plus"]), Key("2"), Key(stack["MathTimes/ALG_Times"]), Key("3"), Key("2nd"), Key("2"), Key("3"), Key(stack["MathPlus/ALG_Plus"]), Key("4"), Key("ENTER"));
+            Assert.Equal("True", await Answer(Top(stack)));
 
             Press(Key(stack["MathSin/ALG_SinX"]), Key("0"), Key("ENTER"));
             Assert.Contains("Sin", ((MathBase)Top(stack).QuestionDrawable).Value.ToString());
@@ -83,6 +86,23 @@ namespace CAS.Tests
             Press(Key("ENTER"));
             Assert.Equal("Quantity[2000,\"m\"]", await Answer(Top(stack)));
             Assert.Equal("ALG_m", Application.Current.Properties["unitsCommandProperty1"]);
+        });
+
+        [Fact]
+        public void SolverUnitsJoinTheEntryText() => TestForms.Run(async () =>
+        {
+            // The solver's units catalog puts m/s at the cursor: '*' after a number, none after an operator.
+            var stack = NewPhone(false);
+            foreach (var (text, expected) in new[] { ("2", "2*Quantity[\"m*s^-1\"]"), ("2+", "2+Quantity[\"m*s^-1\"]") })
+            {
+                var pick = Catalog.DoModal("UnitsSOL", null, "sol");
+                await Tap("Velocity");
+                await Tap("meters per second");
+                var entry = new CAS.Controls.NumericEntry { Text = text };
+                entry.CursorPosition = text.Length;
+                (await pick)(stack).Execute(entry);
+                Assert.Equal(expected, entry.Text);
+            }
         });
 
         [Fact]

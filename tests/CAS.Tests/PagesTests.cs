@@ -119,6 +119,12 @@ namespace CAS.Tests
             Named<Picker>(mode, "InputMode").SelectedIndex = 1;
             Named<Picker>(mode, "AngleMode").SelectedIndex = 1;
             Named<Picker>(mode, "PersistedHistoryMode").SelectedIndex = 2;
+            // A visit to the number format page keeps the choice not yet saved.
+            TapRow(mode, "NumberFormatLabel");
+            mode.SendDisappearing();
+            await Shown<NumberFormatPage>();
+            Back();
+            await Shown<ModePage>();
             Back();
             await Until(() => Named<View>(phone, "RPNButtons").IsVisible);
             Assert.False(Named<View>(phone, "AlgButtons").IsVisible);
@@ -269,6 +275,27 @@ namespace CAS.Tests
             menu.PerformIdentifierAction(items.Single().ItemId, 0);
             await Until(() => answer.Drawable != null && Text(answer.Drawable.Drawable) != " ▪ 360");
             Assert.Equal("2^3*3^2*5", ((MathBase)answer.Drawable.Drawable).Value.ToString());
+        });
+
+        [Fact]
+        public void NegativeAnswerInDmsKeepsItsSignWhenReused() => TestForms.Run(async () =>
+        {
+            var stack = NewPhone(false);
+            var activity = new MenuActivity();
+            Xamarin.Essentials.Platform.Init(activity, null);
+            Xamarin.Forms.Platform.Android.Platform.Attach(Application.Current.MainPage, activity);
+            Press(Key("(-)"), Key("3"), Key(stack["MathDivide/ALG_Divide"]), Key("2"), Key("ENTER"));
+            Assert.Equal("-3/2", await Answer(Top(stack)));
+            var answer = (EquationControl)Top(stack).Children[1];
+            answer.Selected = true;
+            await Until(() => activity.Mode != null);
+            var menu = activity.Mode.Menu;
+            menu.PerformIdentifierAction(Enumerable.Range(0, menu.Size()).Select(i => menu.GetItem(i)).Single(x => x.ToString() == "deg ⇒ dms").ItemId, 0);
+            await Until(() => answer.Drawable?.Drawable is MathAnswer shown && shown.Child[0] is MathDMS);
+            Assert.Equal(" ▪ -1°-30'", Text(answer.Drawable.Drawable));
+            // The selected answer copied by ENTER and entered again is the same angle, -1.5°.
+            Press(Key("ENTER"), Key("ENTER"));
+            Assert.Equal("-3*Degree/2", ((MathBase)Top(stack).QuestionDrawable).Value.ToString());
         });
     }
 }
