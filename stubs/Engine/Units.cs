@@ -36,7 +36,7 @@ namespace Engine
 
 		static int[] Dim(string s)
 		{
-			var d = new int[7];
+			var d = new int[Dims.Length];
 			foreach (Match m in Regex.Matches(s, "([LMTIKNJ])(-?\\d+)?")) d[Dims.IndexOf(m.Groups[1].Value[0])] = m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 1;
 			return d;
 		}
@@ -72,8 +72,8 @@ namespace Engine
 
 		static string DimOf(SortedDictionary<string, int> u)
 		{
-			var d = new int[7];
-			foreach (var x in u) for (int i = 0; i < 7; i++) d[i] += units[x.Key].d[i] * x.Value;
+			var d = new int[Dims.Length];
+			foreach (var x in u) for (int i = 0; i < Dims.Length; i++) d[i] += units[x.Key].d[i] * x.Value;
 			return string.Join(",", d);
 		}
 
@@ -90,7 +90,7 @@ namespace Engine
 		{
 			var u = new SortedDictionary<string, int>(StringComparer.Ordinal);
 			var d = DimOf(q.U).Split(',').Select(int.Parse).ToArray();
-			for (int i = 0; i < 7; i++) if (d[i] != 0) u[siBase[i]] = d[i];
+			for (int i = 0; i < Dims.Length; i++) if (d[i] != 0) u[siBase[i]] = d[i];
 			return Convert(q, u);
 		}
 
