@@ -648,7 +648,7 @@ namespace Engine
 					if (Num.IsExact(x))
 					{
 						var (re, im) = Num.ToExactC(x);
-						if (f == "Arg") return im.IsZero ? (re.N.Sign < 0 ? Sym.Of("Pi") : (Expr)Int.Zero) : null;
+						if (f == "Arg") return im.IsZero ? (re.N.Sign < 0 ? Sym.Of("Pi") : Int.Zero) : null;
 						return f == "Re" ? re.ToExpr() : f == "Im" ? im.ToExpr() : Num.Make(re, -im);
 					}
 					var z = Num.ToComplex(x);
@@ -656,14 +656,14 @@ namespace Engine
 				case "Floor": case "Ceiling": case "Round": case "IntegerPart": case "FractionalPart": return n == 1 ? Round(f, x) : null;
 				case "Mod": case "Quotient":
 					if (n != 2 || !Num.IsReal(x) || !Num.IsReal(y) || y.isZero()) return null;
-					if (Inexact(x) || Inexact(y)) { double u = Num.ToDouble(x), v = Num.ToDouble(y), fl = Math.Floor(u / v); return f == "Mod" ? new Real(u - v * fl) : (Expr)new Int(new BigInteger(fl)); }
+					if (Inexact(x) || Inexact(y)) { double u = Num.ToDouble(x), v = Num.ToDouble(y), fl = Math.Floor(u / v); return f == "Mod" ? new Real(u - v * fl) : new Int(new BigInteger(fl)); }
 					{ var q = Num.ToRat(x) / Num.ToRat(y); var fl = q.Floor; return f == "Mod" ? (Num.ToRat(x) - Num.ToRat(y) * new Rat(fl)).ToExpr() : new Int(fl); }
 				case "GCD": case "LCM":
 					if (!a.All(v => v is Int)) return null;
 					return new Int(a.Select(v => BigInteger.Abs(((Int)v).V)).Aggregate(f == "GCD" ? BigInteger.Zero : BigInteger.One, (p, q) => f == "GCD" ? BigInteger.GreatestCommonDivisor(p, q) : p.IsZero || q.IsZero ? 0 : p / BigInteger.GreatestCommonDivisor(p, q) * q));
 				case "Factorial":
 					if (n != 1) return null;
-					if (x is Int fi) return fi.V.Sign < 0 ? Sym.Of("ComplexInfinity") : (Expr)new Int(Factorial(fi.V));
+					if (x is Int fi) return fi.V.Sign < 0 ? Sym.Of("ComplexInfinity") : new Int(Factorial(fi.V));
 					return x is Real fr ? new Real(Gamma(fr.V + 1)) : null;
 				case "Binomial":
 					if (n != 2) return null;
@@ -689,7 +689,7 @@ namespace Engine
 				case "Xor": return a.All(v => v.isTrue() || v.isFalse()) ? Bool(a.Count(v => v.isTrue()) % 2 == 1) : null;
 				case "If": return n >= 2 && x.isTrue() ? Ev(y) : n >= 2 && x.isFalse() ? (n > 2 ? Ev(a[2]) : Null) : null;
 				case "TrueQ": return Bool(x.isTrue());
-				case "Boole": return x.isTrue() ? Int.One : x.isFalse() ? (Expr)Int.Zero : null;
+				case "Boole": return x.isTrue() ? Int.One : x.isFalse() ? Int.Zero : null;
 				case "IntegerQ": return Bool(x is Int);
 				case "NumberQ": return Bool(Num.IsNum(x));
 				case "NumericQ": return Bool(Num.IsNumericFunction(x));
@@ -834,7 +834,7 @@ namespace Engine
 		{
 			int k = 0;
 			while (v > 1) { if (!(v % b).IsZero) return null; v /= b; k++; }
-			return v.IsOne ? k : (int?)null;
+			return v.IsOne ? k : null;
 		}
 	}
 }

@@ -99,7 +99,7 @@ namespace Engine
 				int u = member.IndexOf('_');
 				if (u > 0) return new Pattern(Sym.Of(member.Substring(0, u)));
 				if (member.EndsWith("Symbol") && member.Length > 6) return Sym.Of(member.Substring(0, member.Length - 6));
-				return Sym.Of(member, jniSignature.Contains("IBuiltInSymbol") ? true : jniSignature.Contains("/ISymbol;") ? false : (bool?)null);
+				return Sym.Of(member, jniSignature.Contains("IBuiltInSymbol") ? true : jniSignature.Contains("/ISymbol;") ? false : null);
 			}
 			switch (member)
 			{

@@ -30,7 +30,7 @@ namespace Engine
 		public int CompareTo(Rat b) => (N * b.D).CompareTo(b.N * D);
 		public BigInteger Floor => BigInteger.Divide(N - (N.Sign < 0 ? D - 1 : 0), D);
 		public double ToDouble() => (double)N / (double)D;
-		public Expr ToExpr() => D.IsOne ? new Int(N) : (Expr)new Frac(N, D);
+		public Expr ToExpr() => D.IsOne ? new Int(N) : new Frac(N, D);
 		/// <summary>An exact decimal such as "0.3048" or "1.602176634e-19".</summary>
 		public static Rat Parse(string s)
 		{
@@ -62,7 +62,7 @@ namespace Engine
 		public static (Rat, Rat) ToExactC(Expr e) => e is Cplx c ? (c.Re, c.Im) : (ToRat(e), new Rat(0));
 		public static int Sign(Expr e) => e is Real r ? Math.Sign(r.V) : e is Int || e is Frac ? ToRat(e).N.Sign : 0;
 		public static Expr Make(Rat re, Rat im) => im.IsZero ? re.ToExpr() : new Cplx(re, im);
-		public static Expr Make(Complex c) => c.Imaginary == 0 ? new Real(c.Real) : (Expr)new CplxNum(c);
+		public static Expr Make(Complex c) => c.Imaginary == 0 ? new Real(c.Real) : new CplxNum(c);
 		public static Expr Make(double d) => new Real(d);
 
 		public static int Compare(Expr a, Expr b) => a is Real || b is Real ? ToDouble(a).CompareTo(ToDouble(b)) : ToRat(a).CompareTo(ToRat(b));
