@@ -43,7 +43,7 @@ namespace AndroidHost
                 yield return label.Text ?? label.FormattedText?.ToString();
             else if (element is Button button)
                 yield return "[" + button.Text + "]";
-            foreach (var child in ((IElementController)element).LogicalChildren)
+            foreach (var child in element.LogicalChildren)
                 foreach (var text in Texts(child))
                     yield return text;
         }

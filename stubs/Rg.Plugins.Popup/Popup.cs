@@ -156,7 +156,7 @@ namespace Rg.Plugins.Popup.Services
         {
             if (element is VisualElement visual)
                 visual.IsPlatformEnabled = true;
-            foreach (var child in ((IElementController)element).LogicalChildren)
+            foreach (var child in element.LogicalChildren)
                 Enable(child);
         }
 

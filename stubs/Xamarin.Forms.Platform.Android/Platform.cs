@@ -45,7 +45,7 @@ namespace Xamarin.Forms.Platform.Android
                 visual.IsPlatformEnabled = true;
                 CreateRendererWithContext(visual, context);
             }
-            foreach (var child in ((IElementController)element).LogicalChildren)
+            foreach (var child in element.LogicalChildren)
                 AttachTree(child, context);
         }
 
