@@ -14,12 +14,12 @@ namespace AndroidHost
         {
             Forms.UseMainThreadQueue();
             var activity = new CAS.MainActivity();
-            var android = new Instrumentation();
-            android.CallActivityOnCreate(activity, null);
+            var instrumentation = new Instrumentation();
+            instrumentation.CallActivityOnCreate(activity, null);
             Xamarin.Forms.Application.Current.PageAppearing += (s, page) => Show("page", page);
             PopupNavigation.Instance.Pushed += (s, e) => Show("popup", e.Page);
-            android.CallActivityOnStart(activity);
-            android.CallActivityOnResume(activity);
+            instrumentation.CallActivityOnStart(activity);
+            instrumentation.CallActivityOnResume(activity);
 
             // The app waits for the user once nothing has come to the main thread for a while.
             while (!activity.IsFinishing && Forms.PumpMainThread(5000) > 0)
