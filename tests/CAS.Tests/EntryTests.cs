@@ -192,9 +192,9 @@ namespace CAS.Tests
             var before = MathVariable.variables.Keys.ToList();
             _ = VariableEditorPage.DoModal();
             var editor = (VariableEditorPage)Application.Current.MainPage.Navigation.NavigationStack.Last();
-            ((IButtonController)((AbsoluteLayout)editor.Content).Children.OfType<ImageButton>().Single(x => ((FileImageSource)x.Source).File == "add.png")).SendClicked();
+            ((AbsoluteLayout)editor.Content).Children.OfType<ImageButton>().Single(x => ((FileImageSource)x.Source).File == "add.png").SendClicked();
             editor.FindByName<Entry>("MainLabel").Text = "a";
-            ((IButtonController)editor.FindByName<Button>("OKButton")).SendClicked();
+            editor.FindByName<Button>("OKButton").SendClicked();
             var a = MathVariable.variables.Keys.Except(before).Single();
             Assert.Contains(editor.FindByName<FlexLayout>("VariableList").Children.OfType<MathButton>(),
                 x => ((KeyValuePair<string, MathVariable.VariableInfo>)x.CommandParameter).Key == a);

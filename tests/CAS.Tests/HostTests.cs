@@ -70,7 +70,7 @@ namespace CAS.Tests
             Assert.False(activity.FullScreen);
 
             // A purchase is never completed: the page stays and nothing is pending.
-            ((IButtonController)page.FindByName<Button>("MonthlyButton")).SendClicked();
+            page.FindByName<Button>("MonthlyButton").SendClicked();
             await Task.Delay(500);
             Assert.Same(page, navigation.CurrentPage);
             Assert.False(Xamarin.Forms.Application.Current.Properties.ContainsKey("PaymentPending"));
