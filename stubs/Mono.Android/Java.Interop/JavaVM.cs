@@ -16,7 +16,7 @@ namespace Java.Interop
         static readonly Dictionary<(string, string), IntPtr> idIndex = new Dictionary<(string, string), IntPtr>();
         static readonly Dictionary<(Type, string, string, bool), MemberInfo> members = new Dictionary<(Type, string, string, bool), MemberInfo>();
         static Dictionary<string, Type> classes;
-        static int scanned;
+        static int assembliesScanned;
 
         // Handles: index into one table, never recycled; the same object keeps its handle.
         public static IntPtr ToHandle(object o)
@@ -76,9 +76,9 @@ namespace Java.Interop
                 if (classes.TryGetValue(jni, out var t))
                     return t;
                 var all = AppDomain.CurrentDomain.GetAssemblies();
-                if (all.Length == scanned)
+                if (all.Length == assembliesScanned)
                     return null;
-                scanned = all.Length;
+                assembliesScanned = all.Length;
                 var self = typeof(JavaVM).Assembly;
                 foreach (var a in all.Where(a => a == self || a.GetReferencedAssemblies().Any(n => n.Name == self.GetName().Name)))
                 {
