@@ -53,24 +53,24 @@ namespace Java.Lang
         }
 
         // toString/equals/hashCode of the Java-side object (a JDK peer that is its own Java-side object overrides these).
-        object Java => JavaVM.FromHandle(Handle);
+        object JavaSideObject => JavaVM.FromHandle(Handle);
 
         public override string ToString()
         {
-            var o = Java;
+            var o = JavaSideObject;
             return o == null || o == this ? base.ToString() : (string)JavaVM.Invoke(o.GetType(), o, "toString", "()Ljava/lang/String;", new object[0]);
         }
 
         public override bool Equals(object obj)
         {
-            var o = Java;
+            var o = JavaSideObject;
             return o == null || o == this ? ReferenceEquals(this, obj)
                 : (bool)JavaVM.Invoke(o.GetType(), o, "equals", "(Ljava/lang/Object;)Z", new[] { JavaVM.ToJava(obj) });
         }
 
         public override int GetHashCode()
         {
-            var o = Java;
+            var o = JavaSideObject;
             return o == null || o == this ? RuntimeHelpers.GetHashCode(this) : (int)JavaVM.Invoke(o.GetType(), o, "hashCode", "()I", new object[0]);
         }
 
