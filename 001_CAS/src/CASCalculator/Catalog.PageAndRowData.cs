@@ -302,7 +302,7 @@ namespace CASCalculator
         /// <summary>
         /// Recursively flatten out our tree to a list of command entries.
         /// </summary>
-        List<RowData> dcx(IEnumerable children)
+        List<RowData> FlattenCommands(IEnumerable children)
         {
             var ret = new List<RowData>();
             foreach (var e in children)
@@ -315,7 +315,7 @@ namespace CASCalculator
                     if (rd.CommandProperty != "")
                         ret.Add(rd);
                     else if (rd.NavigationProperty != null)
-                        ret.AddRange(dcx(rd.Navigation(this)));
+                        ret.AddRange(FlattenCommands(rd.Navigation(this)));
                 }
             }
             return ret;
@@ -435,7 +435,7 @@ namespace CASCalculator
         private async void SearchButton_Clicked(object sender, EventArgs e)
         {
             var payload = await CatalogSearch.DoModal(
-                dcx(((ListView)MyListView).ItemsSource)
+                FlattenCommands(((ListView)MyListView).ItemsSource)
                 .Distinct(new RowDataTextComparer())
                 .OrderBy((x) => x.CommandAssembly.EndsWith(_prefix + "MathBuiltInSymbol"))
                 .ThenBy((x) => x.Text)
