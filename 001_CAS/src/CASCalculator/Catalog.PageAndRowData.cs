@@ -435,7 +435,7 @@ namespace CASCalculator
         private async void SearchButton_Clicked(object sender, EventArgs e)
         {
             var payload = await CatalogSearch.DoModal(
-                FlattenCommands(((ListView)MyListView).ItemsSource)
+                FlattenCommands(MyListView.ItemsSource)
                 .Distinct(new RowDataTextComparer())
                 .OrderBy((x) => x.CommandAssembly.EndsWith(_prefix + "MathBuiltInSymbol"))
                 .ThenBy((x) => x.Text)
