@@ -78,8 +78,7 @@ namespace CAS.Drawables
             // Places the bar's left end along the slope of the long stroke at the height of the
             // radicand top.
             float v3 = (radicandTop - v1) / v2 * textSize;
-            float v4 = left;
-            float radicantLeft = v3 + v4;
+            float radicantLeft = v3 + left;
             // Small inset that keeps the stroke and bar joint from overlapping; it shrinks
             // slightly as the radicand gets taller.
             float offset = (textSize - 0.5f * textSize / height) * 0.03f;
