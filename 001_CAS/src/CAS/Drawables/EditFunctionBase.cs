@@ -351,7 +351,7 @@ namespace CAS.Drawables
         /// </summary>
         public float ProcessTap(float x, float y, out Action onSuccees)
         {
-            float tapdate = float.MaxValue;
+            float minDistance = float.MaxValue;
             onSuccees = null;
 
             float[] point = new float[2] { x, y };
@@ -374,15 +374,15 @@ namespace CAS.Drawables
 
                     tempTap = tempDrawable.Drawable.ProcessTap(point[0], point[1], out tempOnSuccess);
 
-                    if (tempTap < tapdate)
+                    if (tempTap < minDistance)
                     {
-                        tapdate = tempTap;
+                        minDistance = tempTap;
                         onSuccees = tempOnSuccess;
                     }
                 }
             }
 
-            return tapdate;
+            return minDistance;
         }
 
         public virtual void BackspaceAction(IConsoleDrawable sender, out Action OnSuccess, out Action OnCancelled)
