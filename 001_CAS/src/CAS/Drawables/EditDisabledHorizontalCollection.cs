@@ -56,11 +56,11 @@ namespace CAS.Drawables
             // Walks left from the postfix, removing postfix, function and prefix in that order
             // when present; index ends just before the removed group.
             if (Child[index].Drawable is EditPostfixDrawable)
-                drawablesToRemove.Add((Child[index--] as TransformedDrawable).Drawable);
+                drawablesToRemove.Add(Child[index--].Drawable);
             if (Child[index].Drawable is EditFunctionBase)
-                drawablesToRemove.Add((Child[index--] as TransformedDrawable).Drawable);
+                drawablesToRemove.Add(Child[index--].Drawable);
             if (Child[index].Drawable is EditPrefixDrawable)
-                drawablesToRemove.Add((Child[index--] as TransformedDrawable).Drawable);
+                drawablesToRemove.Add(Child[index--].Drawable);
             foreach (var x in drawablesToRemove)
                 RemoveChild(x);
             var blank = BlankMaker(MathStack, PaintSet, RequestDraw);

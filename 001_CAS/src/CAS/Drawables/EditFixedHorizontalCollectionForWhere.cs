@@ -28,11 +28,11 @@ namespace CAS.Drawables
             if (postfix != null && !(sender is EditPrefixDrawable))
             {
                 if (Child[index].Drawable is EditPostfixDrawable)
-                    drawablesToRemove.Add((Child[index--] as TransformedDrawable).Drawable);
+                    drawablesToRemove.Add(Child[index--].Drawable);
                 if (Child[index].Drawable is EditFunctionBase)
-                    drawablesToRemove.Add((Child[index--] as TransformedDrawable).Drawable);
+                    drawablesToRemove.Add(Child[index--].Drawable);
                 if (Child[index].Drawable is EditPrefixDrawable)
-                    drawablesToRemove.Add((Child[index--] as TransformedDrawable).Drawable);
+                    drawablesToRemove.Add(Child[index--].Drawable);
                 foreach (var x in drawablesToRemove)
                     RemoveChild(x);
                 var blank = BlankMaker(MathStack, PaintSet, RequestDraw);
