@@ -321,7 +321,7 @@ namespace CASCalculator.Controls
             {
                 foreach (var child in Children)
                 {
-                    if (child as EquationControl is EquationControl eq && eq != sender)
+                    if (child is EquationControl eq && eq != sender)
                     {
                         eq.Selected = false;
                     }
@@ -353,7 +353,7 @@ namespace CASCalculator.Controls
             // alone.
             if (Children.Count > 0)
             {
-                if (Children[0] as EquationControl is EquationControl question)
+                if (Children[0] is EquationControl question)
                 {
                     if (question.Drawable != null)
                     {
@@ -361,7 +361,7 @@ namespace CASCalculator.Controls
                         question.Serialize(xml);
                         if (Children.Count > 1)
                         {
-                            if (Children[1] as EquationControl is EquationControl answer)
+                            if (Children[1] is EquationControl answer)
                             {
                                 if (answer.Drawable != null)
                                 {
