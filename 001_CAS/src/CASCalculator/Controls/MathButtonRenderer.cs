@@ -164,8 +164,8 @@ namespace CASCalculator.Controls
 				{
 					drawable.HorizontalOptions = button.HorizontalIconOptions;
 					drawable.VerticalOptions = button.VerticalIconOptions;
-					drawable.DesiredHeight = (Element as MathButton).MathIconBaseHeight;
-					drawable.DesiredWidth = (Element as MathButton).MathIconBaseWidth;
+					drawable.DesiredHeight = button.MathIconBaseHeight;
+					drawable.DesiredWidth = button.MathIconBaseWidth;
 
 					float xScale = 1, yScale = 1, density = DrawableBase.Density;
 					if (drawable.DesiredWidth > Width - Element.Padding.HorizontalThickness * density ||

@@ -33,7 +33,7 @@ namespace CASCalculator.Controls
         protected override void OnElementChanged(ElementChangedEventArgs<Label> e)
         {
             base.OnElementChanged(e);
-            if (e.NewElement as MathLabel is MathLabel label)
+            if (e.NewElement is MathLabel label)
             {
                 label.PropertyChanged += OnPropertyChanged;
                 IconMaker = label.MathIcon;
