@@ -246,8 +246,8 @@ namespace CASCalculator
             // _setProps always writes IsRPN as a bool, because OnAppearing leaves InputMode at 0
             // or 1. A switch between RPN and the other input style sets prop to 1, which clears
             // all CommandProperty and unitsCommandProperty entries.
-            var wasRpn = _wasRPN != (Application.Current.Properties["IsRPN"] as bool?);
-            if (wasRpn)
+            var inputModeChanged = _wasRPN != (Application.Current.Properties["IsRPN"] as bool?);
+            if (inputModeChanged)
                 prop = 1;
             // This starts at CatalogHistory + 1, or at 1 after an input-mode change.
             for (var i = prop; Application.Current.Properties.Keys.Contains($"CommandProperty{i}");i++)
