@@ -234,27 +234,27 @@ namespace CASCalculator
             Application.Current.Properties["AnswerHints"] = MathNumber.ShowAnswerHints;
             Catalog.CatalogHistory = (int)CatalogHistory.Value;
             Application.Current.Properties["CatalogHistory"] = Catalog.CatalogHistory;
-            // prop is the first history index beyond the retained catalog count.
-            var prop = (int)CatalogHistory.Value + 1;
+            // firstToRemove is the first history index beyond the retained catalog count.
+            var firstToRemove = (int)CatalogHistory.Value + 1;
             // This trims catalog history above the stepper value. With 5 it removes
             // solCommandProperty6, 7 and so on, and stops at the first missing key, so entries
             // past a gap are kept.
-            for (var i = prop; Application.Current.Properties.Keys.Contains($"solCommandProperty{i}"); i++)
+            for (var i = firstToRemove; Application.Current.Properties.Keys.Contains($"solCommandProperty{i}"); i++)
             {
                 Application.Current.Properties.Remove($"solCommandProperty{i}");
             }
             // _setProps always writes IsRPN as a bool, because OnAppearing leaves InputMode at 0
-            // or 1. A switch between RPN and the other input style sets prop to 1, which clears
-            // all CommandProperty and unitsCommandProperty entries.
+            // or 1. A switch between RPN and the other input style sets firstToRemove to 1, which
+            // clears all CommandProperty and unitsCommandProperty entries.
             var inputModeChanged = _wasRPN != (Application.Current.Properties["IsRPN"] as bool?);
             if (inputModeChanged)
-                prop = 1;
+                firstToRemove = 1;
             // This starts at CatalogHistory + 1, or at 1 after an input-mode change.
-            for (var i = prop; Application.Current.Properties.Keys.Contains($"CommandProperty{i}");i++)
+            for (var i = firstToRemove; Application.Current.Properties.Keys.Contains($"CommandProperty{i}");i++)
             {
                 Application.Current.Properties.Remove($"CommandProperty{i}");
             }
-            for (var i = prop; Application.Current.Properties.Keys.Contains($"unitsCommandProperty{i}"); i++)
+            for (var i = firstToRemove; Application.Current.Properties.Keys.Contains($"unitsCommandProperty{i}"); i++)
             {
                 Application.Current.Properties.Remove($"unitsCommandProperty{i}");
             }
