@@ -109,8 +109,8 @@ namespace CASCalculator
 			// clears both.
 			if (Properties.TryGetValue("ExactMode", out val) && val is int exactMode)
 			{
-				MathStack.EvalEngine.NumericMode = (exactMode == 2);
-				MathNumber.ForceExact = (exactMode == 1);
+				MathStack.EvalEngine.NumericMode = (exactMode == ModePage.exactModeApprox);
+				MathNumber.ForceExact = (exactMode == ModePage.exactModeExact);
 			}
 			if (Properties.TryGetValue("AnswerHints", out val) && val is bool answerHints)
 			{

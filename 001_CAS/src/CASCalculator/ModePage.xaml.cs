@@ -22,8 +22,8 @@ namespace CASCalculator
         /// </summary>
         bool _historyControlsLoaded = false;
 
-        const int exactModeExact = 1;
-        const int exactModeApprox = 2;
+        internal const int exactModeExact = 1;
+        internal const int exactModeApprox = 2;
 
         const int exponentialNormal = 0;
         const int exponentialScientific = 1;
