@@ -32,7 +32,7 @@ namespace CASCalculator
 
         const int modeFixedFloat = 0;
         const int modeFixedFix = 1;
-        const int modeFixedSignificantDigits = 2;
+        internal const int modeFixedSignificantDigits = 2;
 
         protected ModePage(TaskCompletionSource<bool> tcs) : base(tcs)
         {

@@ -134,7 +134,7 @@ namespace CASCalculator
 		void FixedModeChanged(object sender, EventArgs e)
 		{
 			// Mode index 2 (significant figures) needs at least one digit.
-			Digits.Minimum = (Fix.SelectedIndex == 2) ? 1 : 0;
+			Digits.Minimum = (Fix.SelectedIndex == ModePage.modeFixedSignificantDigits) ? 1 : 0;
 		}
 	}
 }
