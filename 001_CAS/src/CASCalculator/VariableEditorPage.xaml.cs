@@ -115,7 +115,7 @@ namespace CASCalculator
 			{
 				// Fewer than five bits remain in the buffer, so either pull in the next byte or,
 				// at the end of the data, pad with zero bits up to a full group.
-				if (bitsLeft < 5)
+				if (bitsLeft < _shift)
 				{
 					if (offset < lastIndex)
 					{
@@ -125,7 +125,7 @@ namespace CASCalculator
 					}
 					else
 					{
-						int pad = 5 - bitsLeft;
+						int pad = _shift - bitsLeft;
 
 						buffer <<= pad;
 						bitsLeft += pad;
@@ -134,9 +134,9 @@ namespace CASCalculator
 
 				// Takes the top five unread bits; bits above them are discarded by _mask, so the
 				// growing buffer never needs clearing.
-				var index = _mask & (buffer >> (bitsLeft - 5));
+				var index = _mask & (buffer >> (bitsLeft - _shift));
 
-				bitsLeft -= 5;
+				bitsLeft -= _shift;
 				outputBuilder.Append(_digits[index]);
 			}
 
