@@ -102,8 +102,8 @@ namespace CASCalculator
 			if (length >= 0x10000000)
 				throw new ArgumentOutOfRangeException("data");
 
-			// Rounds the bit count up to whole characters, e.g. 16 bits gives (128 + 4) / 5 = 26 /
-			// 1... that is, 132 / 5 = 26 bytes' worth for 16 bytes, or 4 characters for 2 bytes.
+			// Rounds the bit count up to whole characters, e.g. 2 bytes (16 bits) give (16 + 4) / 5
+			// = 4 characters.
 			var outputBuilder = new StringBuilder((length * 8 + _shift - 1) / _shift);
 
 			int lastIndex = offset + length;
