@@ -12,8 +12,8 @@ namespace CAS.Drawables
         event EventHandler MeasureInvalidated;
 
         /// <summary>
-        /// Returns a float, likely a hit distance, so callers can pick the child nearest the tap;
-        /// onSuccees then applies the tap.
+        /// Returns the distance from the tap, smaller meaning closer, so callers can pick the child
+        /// nearest the tap; onSuccees then applies the tap.
         /// </summary>
         float ProcessTap(float x, float y, out Action onSuccees);
 
