@@ -102,8 +102,8 @@ namespace CASCalculator
 			if (length >= 0x10000000)
 				throw new ArgumentOutOfRangeException("data");
 
-			// Rounds the bit count up to whole characters, e.g. 16 bits gives (128 + 4) / 5 = 26 /
-			// 1... that is, 132 / 5 = 26 bytes' worth for 16 bytes, or 4 characters for 2 bytes.
+			// Rounds the bit count up to whole characters, e.g. 2 bytes (16 bits) give (16 + 4) / 5
+			// = 4 characters.
 			var outputBuilder = new StringBuilder((length * 8 + _shift - 1) / _shift);
 
 			int lastIndex = offset + length;
@@ -115,7 +115,7 @@ namespace CASCalculator
 			{
 				// Fewer than five bits remain in the buffer, so either pull in the next byte or,
 				// at the end of the data, pad with zero bits up to a full group.
-				if (bitsLeft < 5)
+				if (bitsLeft < _shift)
 				{
 					if (offset < lastIndex)
 					{
@@ -125,7 +125,7 @@ namespace CASCalculator
 					}
 					else
 					{
-						int pad = 5 - bitsLeft;
+						int pad = _shift - bitsLeft;
 
 						buffer <<= pad;
 						bitsLeft += pad;
@@ -134,9 +134,9 @@ namespace CASCalculator
 
 				// Takes the top five unread bits; bits above them are discarded by _mask, so the
 				// growing buffer never needs clearing.
-				var index = _mask & (buffer >> (bitsLeft - 5));
+				var index = _mask & (buffer >> (bitsLeft - _shift));
 
-				bitsLeft -= 5;
+				bitsLeft -= _shift;
 				outputBuilder.Append(_digits[index]);
 			}
 
