@@ -3,7 +3,7 @@ using System.Reflection;
 using System.Windows.Input;
 using CAS.Drawables;
 using CASCalculator.Controls;
-using Go = Org.Renvavo.Core.Expression.F;
+using F = Org.Renvavo.Core.Expression.F;
 using Org.Renvavo.Core.Interfaces;
 
 namespace CAS.Math
@@ -30,7 +30,7 @@ namespace CAS.Math
 			}
 
 			// The result is in radians; the degree form is produced through MathArcCosD instead.
-			return Go.ArcCos(parameters[0]);
+			return F.ArcCos(parameters[0]);
 		}
 
 		public static MathBase FromIExpr(IExpr expr, PaintSet paintSet)

@@ -3,7 +3,7 @@ using System.Reflection;
 using System.Windows.Input;
 using CAS.Drawables;
 using CASCalculator.Controls;
-using Go = Org.Renvavo.Core.Expression.F;
+using F = Org.Renvavo.Core.Expression.F;
 using Org.Renvavo.Core.Interfaces;
 
 namespace CAS.Math
@@ -30,7 +30,7 @@ namespace CAS.Math
 
 			// Multiplying by Degree converts to radians before Csc, so exact angles can simplify
 			// symbolically; a multiple of 180 lands on a pole.
-			return Go.Csc(Go.Times(parameters[0], Go.IBuiltInSymbol.Degree));
+			return F.Csc(F.Times(parameters[0], F.IBuiltInSymbol.Degree));
 		}
 
 		public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)

@@ -5,7 +5,7 @@ using System.Reflection;
 using System.Windows.Input;
 using CAS.Drawables;
 using CASCalculator.Controls;
-using Go = Org.Renvavo.Core.Expression.F;
+using F = Org.Renvavo.Core.Expression.F;
 using Org.Renvavo.Core.Interfaces;
 
 namespace CAS.Math
@@ -53,14 +53,14 @@ namespace CAS.Math
 		{
 			// IntegerPart truncates toward zero, so a negative angle gives negative degrees and
 			// minutes rather than a floor.
-			IExpr degrees = Go.IntegerPart(value);
-			IExpr minutes = Go.IntegerPart(value.Subtract(degrees).Multiply(60));
+			IExpr degrees = F.IntegerPart(value);
+			IExpr minutes = F.IntegerPart(value.Subtract(degrees).Multiply(60));
 
 			// Seconds come from the original value rather than from the minutes step, so any
 			// fraction below a minute stays in seconds and is not truncated.
-			IExpr seconds = value.Subtract(degrees).Subtract(minutes.Divide(Go.Cast(60))).Multiply(3600);
+			IExpr seconds = value.Subtract(degrees).Subtract(minutes.Divide(F.Cast(60))).Multiply(3600);
 
-			return Go.List(degrees, minutes, seconds);
+			return F.List(degrees, minutes, seconds);
 		}
 
 		public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)

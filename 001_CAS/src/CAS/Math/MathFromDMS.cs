@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Windows.Input;
 using CAS.Drawables;
 using CASCalculator.Controls;
-using Go = Org.Renvavo.Core.Expression.F;
+using F = Org.Renvavo.Core.Expression.F;
 using Org.Renvavo.Core.Interfaces;
 
 namespace CAS.Math
@@ -43,19 +43,19 @@ namespace CAS.Math
 		{
 			if (parameters.Length != 1)
 			{
-				return Go.Ast(parameters, Go.CreateSymbol("FromDMS"));
+				return F.Ast(parameters, F.CreateSymbol("FromDMS"));
 			}
 
 			if (!parameters[0].IsList)
 			{
-				return Go.Ast(parameters, Go.CreateSymbol("FromDMS"));
+				return F.Ast(parameters, F.CreateSymbol("FromDMS"));
 			}
 
 			// Size counts the List head, so 4 means at most three elements: degrees, minutes and
 			// seconds.
 			if (parameters[0].Size() > 4)
 			{
-				return Go.Ast(parameters, Go.CreateSymbol("FromDMS"));
+				return F.Ast(parameters, F.CreateSymbol("FromDMS"));
 			}
 
 			// GetAt(1) is the first list element because index 0 is the head; a missing trailing
@@ -71,7 +71,7 @@ namespace CAS.Math
 		/// </summary>
 		public static IExpr FromDMS(IExpr degrees = null, IExpr minutes = null, IExpr seconds = null)
 		{
-			IExpr result = Go.C0;
+			IExpr result = F.C0;
 
 			if (degrees != null)
 			{
@@ -80,12 +80,12 @@ namespace CAS.Math
 
 			if (minutes != null)
 			{
-				result = result.Plus(minutes.Divide(Go.ZZ(60)));
+				result = result.Plus(minutes.Divide(F.ZZ(60)));
 			}
 
 			if (seconds != null)
 			{
-				result = result.Plus(seconds.Divide(Go.ZZ(3600)));
+				result = result.Plus(seconds.Divide(F.ZZ(3600)));
 			}
 
 			return result;

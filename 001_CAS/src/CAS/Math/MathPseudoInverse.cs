@@ -5,7 +5,6 @@ using Org.Renvavo.Core.Interfaces;
 using System;
 using System.Linq;
 using System.Windows.Input;
-using IMatClp = Org.Renvavo.Core.Expression.F.IBuiltInSymbol;
 
 namespace CAS.Math
 {

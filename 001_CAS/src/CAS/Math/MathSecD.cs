@@ -3,7 +3,7 @@ using System.Reflection;
 using System.Windows.Input;
 using CAS.Drawables;
 using CASCalculator.Controls;
-using Go = Org.Renvavo.Core.Expression.F;
+using F = Org.Renvavo.Core.Expression.F;
 using Org.Renvavo.Core.Interfaces;
 
 namespace CAS.Math
@@ -30,7 +30,7 @@ namespace CAS.Math
 
 			// Multiplying by Degree (pi/180) converts to radians before Sec, so exact angles such
 			// as 60 can simplify symbolically.
-			return Go.Sec(Go.Times(parameters[0], Go.IBuiltInSymbol.Degree));
+			return F.Sec(F.Times(parameters[0], F.IBuiltInSymbol.Degree));
 		}
 
 		public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)

@@ -5,7 +5,6 @@ using Org.Renvavo.Core.Interfaces;
 using System;
 using System.Linq;
 using System.Windows.Input;
-using IMatClp = Org.Renvavo.Core.Expression.F.IBuiltInSymbol;
 
 namespace CAS.Math
 {
@@ -29,7 +28,7 @@ namespace CAS.Math
 			// Builds a one-argument AST headed by the built-in symbol, so its head string must
 			// stay equal to the name that FromIExpr tests.
 			if (parameters.Length == 1)
-				return F.UnaryAST1(IMatClp.SingularValueDecomposition, parameters[0]);
+				return F.UnaryAST1(F.IBuiltInSymbol.SingularValueDecomposition, parameters[0]);
 			throw new ArgumentException(string.Format(resx.AllResources.MathBase_InvalidArgumentException,
 				System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name,
 				System.Reflection.MethodBase.GetCurrentMethod().Name));

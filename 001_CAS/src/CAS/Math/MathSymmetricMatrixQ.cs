@@ -5,7 +5,6 @@ using Org.Renvavo.Core.Interfaces;
 using System;
 using System.Linq;
 using System.Windows.Input;
-using IMatClp = Org.Renvavo.Core.Expression.F.IBuiltInSymbol;
 
 namespace CAS.Math
 {
@@ -28,7 +27,7 @@ namespace CAS.Math
 			// The node is built directly from the built-in symbol; FromIExpr recognises it only by
 			// its head text.
 			if (parameters.Length == 1)
-				return F.UnaryAST1(IMatClp.SymmetricMatrixQ, parameters[0]);
+				return F.UnaryAST1(F.IBuiltInSymbol.SymmetricMatrixQ, parameters[0]);
 			throw new ArgumentException(string.Format(resx.AllResources.MathBase_InvalidArgumentException,
 				System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name,
 				System.Reflection.MethodBase.GetCurrentMethod().Name));
