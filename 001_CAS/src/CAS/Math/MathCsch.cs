@@ -7,7 +7,6 @@ using CAS.resx;
 using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
-using CschType = CAS.Math.MathCsch;
 
 namespace CAS.Math
 {
@@ -49,7 +48,7 @@ namespace CAS.Math
 
 			MathBase param1 = MathBase.FromIExpr(expr.GetAt(1), paintSet);
 
-			return new CschType(paintSet, param1);
+			return new MathCsch(paintSet, param1);
 		}
 
 		public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)
@@ -70,7 +69,7 @@ namespace CAS.Math
 				},
 				(p, x) =>
 				{
-					return new CschType(p, x);
+					return new MathCsch(p, x);
 				});
 		}
 
@@ -80,7 +79,7 @@ namespace CAS.Math
 				p,
 				(x) =>
 				{
-					return new CschType(p.QuestionPaintSet, x);
+					return new MathCsch(p.QuestionPaintSet, x);
 				});
 		}
 		public static ICommand ALG_Csch(IConsole console)
@@ -98,7 +97,7 @@ namespace CAS.Math
 				},
 				(p, x) =>
 				{
-					return new CschType(p, x);
+					return new MathCsch(p, x);
 				});
 		}
 	    public static Func<PaintSet, IDrawable> Icon => new Func<PaintSet, IDrawable>((PaintSet p) => { return new TextDrawable("csch", p.Serif, false); });

@@ -7,7 +7,6 @@ using CAS.resx;
 using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
-using PowerType = CAS.Math.MathPower;
 
 namespace CAS.Math
 {
@@ -93,7 +92,7 @@ namespace CAS.Math
 				},
 				(p, y, x) =>
 				{
-					return new PowerType(p, y, x);
+					return new MathPower(p, y, x);
 				});
 		}
 
@@ -117,7 +116,7 @@ namespace CAS.Math
 				},
 				(p, y, x) =>
 				{
-					return new PowerType(p, y, x);
+					return new MathPower(p, y, x);
 				});
 		}
 		public static Func<PaintSet, IDrawable> Icon => new Func<PaintSet, IDrawable>((PaintSet p) => { return new TextDrawable("^", p.SansBold, false); });

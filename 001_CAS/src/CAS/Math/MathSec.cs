@@ -7,7 +7,6 @@ using CAS.resx;
 using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
-using SecType = CAS.Math.MathSec;
 
 namespace CAS.Math
 {
@@ -49,7 +48,7 @@ namespace CAS.Math
 
 			MathBase param1 = MathBase.FromIExpr(expr.GetAt(1), paintSet);
 
-			return new SecType(paintSet, param1);
+			return new MathSec(paintSet, param1);
 		}
 
 		public override IConsoleDrawable ToConsole(MathStack mathStack, PaintSet paintSet, Action requestDraw)
@@ -68,7 +67,7 @@ namespace CAS.Math
 				},
 				(p, x) =>
 				{
-					return new SecType(p, x);
+					return new MathSec(p, x);
 				});
 		}
 
@@ -83,7 +82,7 @@ namespace CAS.Math
 				p,
 				(x) =>
 				{
-					return new SecType(p.QuestionPaintSet, x);
+					return new MathSec(p.QuestionPaintSet, x);
 				},
 				(x) =>
 				{
@@ -104,7 +103,7 @@ namespace CAS.Math
 				p,
 				(x) =>
 				{
-					return new SecType(p.QuestionPaintSet, x);
+					return new MathSec(p.QuestionPaintSet, x);
 				});
 		}
 		/// <summary>
@@ -125,7 +124,7 @@ namespace CAS.Math
 				},
 				(p, x) =>
 				{
-					return new SecType(p, x);
+					return new MathSec(p, x);
 				},
 				(x) =>
 				{
@@ -158,7 +157,7 @@ namespace CAS.Math
 				},
 				(p, x) =>
 				{
-					return new SecType(p, x);
+					return new MathSec(p, x);
 				});
 		}
 	    public static Func<PaintSet, IDrawable> Icon => new Func<PaintSet, IDrawable>((PaintSet p) => { return new TextDrawable("sec", p.Serif, false); });

@@ -7,7 +7,6 @@ using CAS.resx;
 using CASCalculator.Controls;
 using Org.Renvavo.Core.Expression;
 using Org.Renvavo.Core.Interfaces;
-using TanDType = CAS.Math.MathTanD;
 
 namespace CAS.Math
 {
@@ -55,7 +54,7 @@ namespace CAS.Math
 				},
 				(p, x) =>
 				{
-					return new TanDType(p, x);
+					return new MathTanD(p, x);
 				});
 		}
 
@@ -65,7 +64,7 @@ namespace CAS.Math
 				p,
 				(x) =>
 				{
-					return new TanDType(p.QuestionPaintSet, x);
+					return new MathTanD(p.QuestionPaintSet, x);
 				});
 		}
 		public static ICommand ALG_TanD(IConsole console)
@@ -83,7 +82,7 @@ namespace CAS.Math
 				},
 				(p, x) =>
 				{
-					return new TanDType(p, x);
+					return new MathTanD(p, x);
 				});
 		}
 	    /// <summary>
