@@ -218,15 +218,15 @@ namespace CAS.Math
 
         /// <summary>
         /// Deep copy. This requires a public (PaintSet, MathBase[]) constructor on the concrete
-        /// type; a subclass without one must override Clone, or cont is null and Invoke throws.
+        /// type; a subclass without one must override Clone, or the lookup gives null and Invoke throws.
         /// Cloned children pass back through that constructor, so unused parameters present in
         /// Child are never reintroduced.
         /// </summary>
         public virtual MathBase Clone(PaintSet paintSet)
         {
-            var cont = GetType().GetConstructor(new Type[] { typeof(PaintSet), typeof(MathBase[]) });
-            var clchld = Child.Select(x => x.Clone(paintSet)).ToArray();
-            return cont.Invoke(new object[] { paintSet, clchld }) as MathBase;
+            var constructor = GetType().GetConstructor(new Type[] { typeof(PaintSet), typeof(MathBase[]) });
+            var clonedChildren = Child.Select(x => x.Clone(paintSet)).ToArray();
+            return constructor.Invoke(new object[] { paintSet, clonedChildren }) as MathBase;
         }
 
         /// <summary>
@@ -643,20 +643,20 @@ namespace CAS.Math
                         {
                             return null;
                         }
-                        MathBase crnx = created.ToMath(p);
-                        if (crnx == null)
+                        MathBase createdMath = created.ToMath(p);
+                        if (createdMath == null)
                         {
                             return null;
                         }
-                        return mathMaker(p, curr, crnx);
+                        return mathMaker(p, curr, createdMath);
                     }, toAccept.RequestDraw, existing, created);
                 }
                 else if (toAccept.BeginCheck)
                 {
                     replacement = new EditFunctionBase(drawableMaker(created, existing), p =>
                     {
-                        MathBase crnx = created.ToMath(p);
-                        if (crnx == null)
+                        MathBase createdMath = created.ToMath(p);
+                        if (createdMath == null)
                         {
                             return null;
                         }
@@ -665,7 +665,7 @@ namespace CAS.Math
                         {
                             return null;
                         }
-                        return mathMaker(p, crnx, curr);
+                        return mathMaker(p, createdMath, curr);
                     }, toAccept.RequestDraw, created, existing);
                 }
 

@@ -416,7 +416,7 @@ namespace CAS.Math
         /// </summary>
         public override bool Associative => true;
 
-        public override Func<IDrawable> DrawableMaker => ppf;
+        public override Func<IDrawable> DrawableMaker => DrawableMakerMethod;
         /// <summary>
         /// Returns the transformed child of the drawn integral. Drawable must be an
         /// IIntegralWrapDrawable.
@@ -430,7 +430,7 @@ namespace CAS.Math
         /// The "d" before the variable gets no left padding so it sits directly against the
         /// integrand, as in f dx.
         /// </summary>
-        private IDrawable ppf()
+        private IDrawable DrawableMakerMethod()
         {
             if (Child.Count == 2)
             {

@@ -133,18 +133,18 @@ namespace CAS.Math
 			var children = new List<MathBase>();
 			// The result is a MathMatrix only if every row converts to a MathList and no entry is
 			// itself a list. Otherwise the same rows are returned as a plain nested MathList.
-			var vecr = true;
+			var isMatrix = true;
 			for (int i = 1; i < expr.Size(); i++)
 			{
 				var subExpr = expr.GetAt(i);
 				children.Add(MathBase.FromIExpr(subExpr, paintSet));
 				if (!(children.Last() is MathList))
-					vecr = false;
-				for (int j = 1; vecr && j < subExpr.Size(); j++)
+					isMatrix = false;
+				for (int j = 1; isMatrix && j < subExpr.Size(); j++)
 					if (subExpr.GetAt(j).IsList)
-						vecr = false;
+						isMatrix = false;
 			}
-			if (vecr)
+			if (isMatrix)
 				return new MathMatrix(paintSet, children.ToArray());
 			else
 				return new MathList(paintSet, children.ToArray());

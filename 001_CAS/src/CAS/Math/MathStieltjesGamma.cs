@@ -108,7 +108,7 @@ namespace CAS.Math
         public static new string CatalogRPN2 => "StieltjesGamma[y, x]";
         public static new string CatalogAlg => "StieltjesGamma[▢, ▪]";
 
-        public override Func<IDrawable> DrawableMaker => mak;
+        public override Func<IDrawable> DrawableMaker => DrawableMakerMethod;
 
         /// <summary>
         /// With only an index the value is a plain constant such as γ₀ and needs no parentheses
@@ -116,7 +116,7 @@ namespace CAS.Math
         /// </summary>
         public override PriorityEnum Priority => Child.Count == 2 ? PriorityEnum.PriorityFunction : PriorityEnum.PriorityConstant;
 
-        IDrawable mak()
+        IDrawable DrawableMakerMethod()
         {
             // The top padding of γ is cleared only in the two-child layout, where parentheses
             // follow the subscripted symbol.

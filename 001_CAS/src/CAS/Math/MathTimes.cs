@@ -27,7 +27,7 @@ namespace CAS.Math
                 return null;
             // The factors are flattened into numerator, denominator and a sign, then rebuilt as a
             // fraction with the negation outside.
-            ptz(Enumerable.Range(1, expr.Size() - 1).Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToList(), out var numer, out var denom, out var negative);
+            CollectFactors(Enumerable.Range(1, expr.Size() - 1).Select(i => MathBase.FromIExpr(expr.GetAt(i), paintSet)).ToList(), out var numer, out var denom, out var negative);
             if (numer.Count == 0)
                 numer.Add(new MathNumber(paintSet, 1));
             MathBase numerator = numer.Count > 1 ? new MathTimes(paintSet, numer.ToArray()) : numer[0];
@@ -115,15 +115,15 @@ namespace CAS.Math
         /// <param name="numerator">List of common numerator children</param>
         /// <param name="denominator">List of common denominator children</param>
         /// <param name="negative">True if this Times ast is negative</param>
-        internal static void pty(MathBase input, out List<MathBase> numerator, out List<MathBase> denominator, out bool negative)
+        internal static void CollectFactors(MathBase input, out List<MathBase> numerator, out List<MathBase> denominator, out bool negative)
         {
-            ptz(new List<MathBase>() { input }, out numerator, out denominator, out negative);
+            CollectFactors(new List<MathBase>() { input }, out numerator, out denominator, out negative);
         }
         /// <summary>
         /// The sign is tracked as a parity flag, so two negative factors cancel: (-a)⋅(-b) gives a
         /// and b with negative false.
         /// </summary>
-        internal static void ptz(IEnumerable<MathBase> input, out List<MathBase> numerator, out List<MathBase> denominator, out bool negative)
+        internal static void CollectFactors(IEnumerable<MathBase> input, out List<MathBase> numerator, out List<MathBase> denominator, out bool negative)
         {
             numerator = new List<MathBase>();
             denominator = new List<MathBase>();
@@ -133,7 +133,7 @@ namespace CAS.Math
             {
                 if (x is MathTimes)
                 {
-                    ptz(x.Child, out var listNumer, out var listDenom, out var neg);
+                    CollectFactors(x.Child, out var listNumer, out var listDenom, out var neg);
                     numerator.AddRange(listNumer);
                     denominator.AddRange(listDenom);
                     if (neg)
@@ -141,14 +141,14 @@ namespace CAS.Math
                 }
                 else if (x is MathDivide)
                 {
-                    pty(x.Child[0], out var listNumer, out var listDenom, out var neg);
+                    CollectFactors(x.Child[0], out var listNumer, out var listDenom, out var neg);
                     numerator.AddRange(listNumer);
                     denominator.AddRange(listDenom);
                     if (neg)
                         negative = !negative;
                     // Passing the out lists in swapped order moves a denominator's numerator into
                     // the denominator and its denominator into the numerator.
-                    pty(x.Child[1], out listDenom, out listNumer, out neg);
+                    CollectFactors(x.Child[1], out listDenom, out listNumer, out neg);
                     numerator.AddRange(listNumer);
                     denominator.AddRange(listDenom);
                     if (neg)
@@ -159,7 +159,7 @@ namespace CAS.Math
                     // The negation's own sign flips first, and any sign found inside it flips it
                     // again.
                     negative = !negative;
-                    ptz(x.Child, out var listNumer, out var listDenom, out var neg);
+                    CollectFactors(x.Child, out var listNumer, out var listDenom, out var neg);
                     numerator.AddRange(listNumer);
                     denominator.AddRange(listDenom);
                     if (neg)
