@@ -380,7 +380,7 @@ namespace CAS.Math
                 {
                     try
                     {
-                        var valQ = (IQuantity)Value.JavaCast<IQuantity>();
+                        var valQ = Value.JavaCast<IQuantity>();
                         var valQName = valQ.Unit().ToString();
 
                         Org.Renvavo.Core.Interfaces.IExpr ConvertTo(string unitName) =>

@@ -123,7 +123,7 @@ namespace CAS.Math
             new HorizontalArrayDrawable(
                 new SubscriptDrawable(
                     new TextDrawable("∇", PaintSet.Serif),
-                    new ScaleDrawable(0.5f, (IDrawable)Child[1])),
+                    new ScaleDrawable(0.5f, Child[1])),
                 new TextDrawable("⨯", PaintSet.Serif),
                 Child[0]);
 

@@ -98,7 +98,7 @@ namespace CAS.Math {
                 // A blank order field turns back into the two-argument form, not into an order of
                 // MathUnusedParameter.
                 return order is MathUnusedParameter ?
-                    (MathBase)new MathDerivative(p, funcid, varid)
+                    new MathDerivative(p, funcid, varid)
                     : new MathDerivative(p, funcid, varid, order);
             }, requestDraw, ord, od3, from);
             ordres = new EditHorizontalOperatorCollection(mathStack, paintSet, requestDraw, new IDrawable[] { new EditPrefixDrawable(mathStack, paintSet, requestDraw), ord3, new EditPostfixDrawable(mathStack, paintSet, requestDraw) });
@@ -188,7 +188,7 @@ namespace CAS.Math {
             // The editor slots are order, then variable, then function. z is the order and x the
             // function, so arguments are reordered into function, variable, order.
             return MathBase.ALG_FrontFunction3(console, EditTextDrawable.AcceptanceType.Functions, QuotientDrawableMaker, (p, z, y, x) => z is MathUnusedParameter ?
-                (MathBase)new MathDerivative(p, x, y)
+                new MathDerivative(p, x, y)
                 : new MathDerivative(p, x, y, z),
                 unused => new EditFixedHorizontalCollection(console as CASCalculator.Controls.MathStack, EditTextDrawable.AcceptanceType.Digits | EditTextDrawable.AcceptanceType.Blanks, console.PaintSet, console.RequestDraw, new IDrawable[] { new EditTextDrawable(console as CASCalculator.Controls.MathStack, EditTextDrawable.AcceptanceType.Digits | EditTextDrawable.AcceptanceType.Blanks, console.PaintSet, console.RequestDraw) }),
                 unused => new EditFixedHorizontalCollection(console as CASCalculator.Controls.MathStack, EditTextDrawable.AcceptanceType.Variables, console.PaintSet, console.RequestDraw, new IDrawable[] { new EditTextDrawable(console as CASCalculator.Controls.MathStack, EditTextDrawable.AcceptanceType.Variables, console.PaintSet, console.RequestDraw) }),
@@ -212,7 +212,7 @@ namespace CAS.Math {
                 return tex;
             }
             return MathBase.ALG_FrontFunction3(console, EditTextDrawable.AcceptanceType.Functions, QuotientDrawableMaker, (p, z, y, x) => z is MathUnusedParameter ?
-                (MathBase)new MathDerivative(p, x, y)
+                new MathDerivative(p, x, y)
                 : new MathDerivative(p, x, y, z),
                 unused => new EditFixedHorizontalCollection(console as CASCalculator.Controls.MathStack, EditTextDrawable.AcceptanceType.Digits | EditTextDrawable.AcceptanceType.Blanks, console.PaintSet, console.RequestDraw, new IDrawable[] { new EditTextDrawable(console as CASCalculator.Controls.MathStack, EditTextDrawable.AcceptanceType.Digits | EditTextDrawable.AcceptanceType.Blanks, console.PaintSet, console.RequestDraw) }),
                 unused => new EditVariableHorizontalCollection(console as CASCalculator.Controls.MathStack, console.PaintSet, console.RequestDraw, new IDrawable[] { new EditFunctionBase(xInfo.drawableMaker.Invoke(console.PaintSet), p => new MathVariable(p, xVar), console.RequestDraw)}),

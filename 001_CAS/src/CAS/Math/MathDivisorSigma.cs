@@ -103,7 +103,7 @@ namespace CAS.Math
           mathStack,
           paintSet,
           requestDraw,
-          (p, y, x) => (IDrawable)new HorizontalArrayDrawable(
+          (p, y, x) => new HorizontalArrayDrawable(
             DrawableBase.Alignment.CentroidToCenter,
             new SubscriptDrawable(new TextDrawable("σ", p.SerifItalic, false), new ScaleDrawable(0.5f, y)),
             new ParenWrapDrawable(p.Serif, x)),
@@ -179,7 +179,7 @@ namespace CAS.Math
     #endregion Properties
 
     /// <inheritdoc/>
-    public override Func<IDrawable> DrawableMaker => () => (IDrawable)new HorizontalArrayDrawable(
+    public override Func<IDrawable> DrawableMaker => () => new HorizontalArrayDrawable(
             DrawableBase.Alignment.CentroidToCenter,
             new SubscriptDrawable(new TextDrawable("σ", PaintSet.SerifItalic, false), new ScaleDrawable(0.5f, Child[0])),
             new ParenWrapDrawable(PaintSet.Serif, Child[1]));

@@ -35,7 +35,7 @@ namespace CAS.Math
             // constant unit with prefix and postfix slots around it.
             return new EditHorizontalOperatorCollection(mathStack, paintSet, requestDraw,
                 new EditPrefixDrawable(mathStack, paintSet, requestDraw, ""),
-                new EditFunctionBase((IDrawable)Clone(paintSet), p => Clone(p), requestDraw),
+                new EditFunctionBase(Clone(paintSet), p => Clone(p), requestDraw),
                 new EditPostfixDrawable(mathStack, paintSet, requestDraw));
         }
 

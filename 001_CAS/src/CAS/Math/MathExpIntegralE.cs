@@ -99,6 +99,6 @@ namespace CAS.Math
         public static string CatalogAlg { get { return "ExpIntegralE[▢, ▢]"; } }
 
         public override Func<IDrawable> DrawableMaker => 
-            (() => new HorizontalArrayDrawable(DrawableBase.Alignment.CentroidToCenter, new SubscriptDrawable(new TextDrawable("E", PaintSet.SerifItalic), new ScaleDrawable(0.5f, (IDrawable)Child[0])), new ParenWrapDrawable(PaintSet.Serif, Child[1])));
+            (() => new HorizontalArrayDrawable(DrawableBase.Alignment.CentroidToCenter, new SubscriptDrawable(new TextDrawable("E", PaintSet.SerifItalic), new ScaleDrawable(0.5f, Child[0])), new ParenWrapDrawable(PaintSet.Serif, Child[1])));
     }
 }

@@ -89,7 +89,7 @@ namespace CAS.Math
 					// Only integer MathNumbers are accepted. ToIntDefault(1) turns a value that
 					// does not fit in an int into 1.
 					if (parameters[1].Child[i] is MathNumber { Value.IsInteger: true } value)
-						_primeCount.Add((int)value.Value.ToIntDefault(1));
+						_primeCount.Add(value.Value.ToIntDefault(1));
 					else
 					{
 						throw new ArgumentException(string.Format(resx.AllResources.MathBase_InvalidArgumentException,
@@ -103,7 +103,7 @@ namespace CAS.Math
 				for (int i = 1; i < parameters.Length; i++)
 				{
 					if (parameters[i] is MathNumber { Value.IsInteger: true } value)
-						_primeCount.Add((int)value.Value.ToIntDefault(1));
+						_primeCount.Add(value.Value.ToIntDefault(1));
 					else
 					{
 						throw new ArgumentException(string.Format(resx.AllResources.MathBase_InvalidArgumentException,
@@ -258,7 +258,7 @@ namespace CAS.Math
 			fVar ??= F.f;
 			// First throws if fVar is not among the registered variables, so only symbols present
 			// in MathVariable.variables can be passed.
-			var fInfo = MathVariable.variables.First(x => ((ISymbol)x.Value.variable).IsSame(fVar)).Value;
+			var fInfo = MathVariable.variables.First(x => x.Value.variable.IsSame(fVar)).Value;
 
 			return ALG_FrontFunctionVariant2(console, AcceptanceType.Functions,
 				x => new HorizontalArrayDrawable(new IDrawable[]
@@ -310,7 +310,7 @@ namespace CAS.Math
 		public static ICommand ALG_FunctionPrime2(IConsole console, ISymbol? fVar = null)
 		{
 			fVar ??= F.f;
-			var fInfo = MathVariable.variables.First(x => ((ISymbol)x.Value.variable).IsSame(fVar)).Value;
+			var fInfo = MathVariable.variables.First(x => x.Value.variable.IsSame(fVar)).Value;
 
 			return ALG_FrontFunctionVariant2(console, AcceptanceType.Functions,
 				x => new HorizontalArrayDrawable(new IDrawable[]
@@ -362,7 +362,7 @@ namespace CAS.Math
 		public static ICommand ALG_FunctionPrimeN(IConsole console, ISymbol? fVar = null)
 		{
 			fVar ??= F.f;
-			var fInfo = MathVariable.variables.First(x => ((ISymbol)x.Value.variable).IsSame(fVar)).Value;
+			var fInfo = MathVariable.variables.First(x => x.Value.variable.IsSame(fVar)).Value;
 
 			return ALG_FrontFunctionVariant3(console, AcceptanceType.Functions,
 				x => new HorizontalArrayDrawable(new IDrawable[]

@@ -101,7 +101,7 @@ namespace CAS.Math
 			{
 				return () => new SubscriptDrawable(
 					new TextDrawable("I", PaintSet.SerifItalic, false),
-					new ScaleDrawable(0.5f, (IDrawable)Child[0])
+					new ScaleDrawable(0.5f, Child[0])
 				);
 			}
 		}

@@ -37,8 +37,8 @@ namespace CAS.Math
 
             throw new ArgumentException(string.Format(
                 AllResources.MathBase_InvalidArgumentException,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).DeclaringType.Name,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).Name));
+                MethodBase.GetCurrentMethod().DeclaringType.Name,
+                MethodBase.GetCurrentMethod().Name));
         }
 
         public static MathBase FromIExpr(IExpr expr, PaintSet paintSet)
@@ -59,8 +59,8 @@ namespace CAS.Math
 
             throw new ArgumentException(string.Format(
                 AllResources.MathBase_InvalidArgumentException,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).DeclaringType.Name,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).Name));
+                MethodBase.GetCurrentMethod().DeclaringType.Name,
+                MethodBase.GetCurrentMethod().Name));
         }
 
         public static ICommand RPN_Length(IStackSource p)

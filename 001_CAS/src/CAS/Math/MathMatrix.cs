@@ -350,6 +350,6 @@ namespace CAS.Math
 		/// </summary>
 		public override bool LeftToRight => false;
 		public override Func<IDrawable> DrawableMaker
-			=> () => new SuperscriptDrawable(Child[0].ParenWrap(this.Priority, Associative), new ScaleDrawable(0.67f, (IDrawable)Child[1]));
+			=> () => new SuperscriptDrawable(Child[0].ParenWrap(this.Priority, Associative), new ScaleDrawable(0.67f, Child[1]));
 	}
 }

@@ -90,7 +90,7 @@ namespace CAS.Math
         public override PriorityEnum Priority => PriorityEnum.PriorityFunction;
 
         public override Func<IDrawable> DrawableMaker => () => new PrePostSubscriptDrawable(new TextDrawable("C", PaintSet.SerifItalic),
-            new ScaleDrawable(.5f, (IDrawable)Child[0]),
-            new ScaleDrawable(.5f, (IDrawable)Child[1]));
+            new ScaleDrawable(.5f, Child[0]),
+            new ScaleDrawable(.5f, Child[1]));
     }
 }

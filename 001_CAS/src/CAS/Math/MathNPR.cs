@@ -92,7 +92,7 @@ namespace CAS.Math
         public override bool Associative => true;
 
         public override Func<IDrawable> DrawableMaker => () => new PrePostSubscriptDrawable(new TextDrawable("P", PaintSet.SerifItalic),
-            new ScaleDrawable(.5f, (IDrawable)Child[0]),
-            new ScaleDrawable(.5f, (IDrawable)Child[1]));
+            new ScaleDrawable(.5f, Child[0]),
+            new ScaleDrawable(.5f, Child[1]));
     }
 }

@@ -132,7 +132,7 @@ namespace CAS.Math
                 return () => {
                     // The base is wrapped against power priority, so the superscript sits on the
                     // whole base. The exponent is drawn at 0.67 scale and is not wrapped.
-                    IDrawable exponent = new SuperscriptDrawable(Child[0].ParenWrap(PriorityEnum.PriorityPowerRoot, false, true, false), new ScaleDrawable(0.67f, (IDrawable)Child[1]));
+                    IDrawable exponent = new SuperscriptDrawable(Child[0].ParenWrap(PriorityEnum.PriorityPowerRoot, false, true, false), new ScaleDrawable(0.67f, Child[1]));
                     // The modulus is wrapped against this node's own priority rather than power
                     // priority.
                     IDrawable modulus = Child[2].ParenWrap(Priority, false, false, true);

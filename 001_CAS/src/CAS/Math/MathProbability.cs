@@ -36,8 +36,8 @@ namespace CAS.Math
 
             throw new ArgumentException(string.Format(
                 AllResources.MathBase_InvalidArgumentException,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).DeclaringType.Name,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).Name));
+                MethodBase.GetCurrentMethod().DeclaringType.Name,
+                MethodBase.GetCurrentMethod().Name));
         }
 
         public static MathBase FromIExpr(IExpr expr, PaintSet paintSet)
@@ -58,8 +58,8 @@ namespace CAS.Math
 
             throw new ArgumentException(string.Format(
                 AllResources.MathBase_InvalidArgumentException,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).DeclaringType.Name,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).Name));
+                MethodBase.GetCurrentMethod().DeclaringType.Name,
+                MethodBase.GetCurrentMethod().Name));
         }
 
         public static ICommand RPN_Probability(IStackSource p)

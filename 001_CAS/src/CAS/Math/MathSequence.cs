@@ -93,7 +93,7 @@ namespace CAS.Math
 
         public override Func<IDrawable> DrawableMaker
             => () => Child.Count != 5
-                ? (IDrawable)new SuperSubDrawable(
+                ? new SuperSubDrawable(
                     new BraceWrapDrawable(PaintSet.Serif, Child[0]),
                     new ScaleDrawable(0.5f, Child[3]),
                     new ScaleDrawable(0.5f, new HorizontalOperatorDrawable("=", PaintSet.Serif, Child[1], Child[2])))

@@ -20,7 +20,7 @@ namespace CAS.Math
             // Only one or two arguments are accepted. The same range governs ValueMaker and
             // ToConsole, so a count outside it fails here, before any engine call.
             if (parameters.Length != 1 && parameters.Length != 2)
-                throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+                throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />
@@ -30,7 +30,7 @@ namespace CAS.Math
             // the engine receives Split with its arguments in the order given.
             if (parameters.Length == 1) return F.UnaryAST1(F.IBuiltInSymbol.Split, parameters[0]);
             if (parameters.Length == 2) return F.BinaryAST2(F.IBuiltInSymbol.Split, parameters[0], parameters[1]);
-            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />
@@ -57,7 +57,7 @@ namespace CAS.Math
                     (p, y, x) => new MathSplit(p, y, x),
                     (p, x) => new MathSplit(p, x));
 
-            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />

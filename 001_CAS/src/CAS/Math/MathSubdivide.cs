@@ -20,7 +20,7 @@ namespace CAS.Math
             // One, two or three arguments are accepted here, and ToConsole below draws each of
             // these forms.
             if (parameters.Length != 1 && parameters.Length != 2 && parameters.Length != 3)
-                throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+                throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />
@@ -31,7 +31,7 @@ namespace CAS.Math
             if (parameters.Length == 1) return F.Subdivide(parameters[0]);
             if (parameters.Length == 2) return F.Subdivide(parameters[0], parameters[1]);
             if (parameters.Length == 3) return F.Subdivide(parameters[0], parameters[1], parameters[2]);
-            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />
@@ -59,7 +59,7 @@ namespace CAS.Math
             if (Child.Count == 3)
                 return ToConsoleFunc3(mathStack, paintSet, requestDraw, (p, z, y, x) => EditDrawableMaker(p, () => p.Monospace, $"Subdivide", z, y, x), (p, z, y, x) => new MathSubdivide(p, z, y, x));
 
-            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />

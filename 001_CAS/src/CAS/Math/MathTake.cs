@@ -20,7 +20,7 @@ namespace CAS.Math
             // Take always needs exactly two arguments. There is no one-argument form in the
             // constructor, ValueMaker, ToConsole or the entry commands.
             if (parameters.Length != 2)
-                throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+                throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />
@@ -29,7 +29,7 @@ namespace CAS.Math
             // The first parameter is the first engine argument. The RPN command passes (y, x) in
             // that order, so y becomes the first engine argument.
             if (parameters.Length == 2) return F.Take(parameters[0], parameters[1]);
-            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />
@@ -54,7 +54,7 @@ namespace CAS.Math
                     (p, y, x) => EditDrawableMaker(p, () => p.Monospace, $"Take", y, x),
                     (p, y, x) => new MathTake(p, y, x));
 
-            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />

@@ -20,7 +20,7 @@ namespace CAS.Math
             // One or two arguments are accepted. The ALG entry produces the one-argument form when
             // its optional second slot is left unused.
             if (parameters.Length != 1 && parameters.Length != 2)
-                throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+                throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />
@@ -30,7 +30,7 @@ namespace CAS.Math
             // built on the built-in Thread symbol.
             if (parameters.Length == 1) return F.Thread(parameters[0]);
             if (parameters.Length == 2) return F.BinaryAST2(F.IBuiltInSymbol.Thread, parameters[0], parameters[1]);
-            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />
@@ -56,7 +56,7 @@ namespace CAS.Math
                     (p, y, x) => new MathThread(p, y, x),
                     (p, x) => new MathThread(p, x));
 
-            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, ((MemberInfo)MethodInfo.GetCurrentMethod().DeclaringType).Name, MethodBase.GetCurrentMethod().Name));
+            throw new ArgumentException(string.Format(AllResources.MathBase_InvalidArgumentException, MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodBase.GetCurrentMethod().Name));
         }
 
         /// <inheritdoc />

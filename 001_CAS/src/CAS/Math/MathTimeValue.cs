@@ -35,8 +35,8 @@ namespace CAS.Math
 
             throw new ArgumentException(string.Format(
                 AllResources.MathBase_InvalidArgumentException,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).DeclaringType.Name,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).Name));
+                MethodBase.GetCurrentMethod().DeclaringType.Name,
+                MethodBase.GetCurrentMethod().Name));
         }
 
         public static MathBase FromIExpr(IExpr expr, PaintSet paintSet)
@@ -57,8 +57,8 @@ namespace CAS.Math
 
             throw new ArgumentException(string.Format(
                 AllResources.MathBase_InvalidArgumentException,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).DeclaringType.Name,
-                ((MethodInfo)MethodBase.GetCurrentMethod()).Name));
+                MethodBase.GetCurrentMethod().DeclaringType.Name,
+                MethodBase.GetCurrentMethod().Name));
         }
 
         public static ICommand RPN_TimeValue(IStackSource p)

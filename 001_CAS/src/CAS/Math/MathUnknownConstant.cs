@@ -49,7 +49,7 @@ namespace CAS.Math
             {
                 return () => new HorizontalArrayDrawable(DrawableBase.Alignment.Maximum,
                     new TextDrawable("c", PaintSet.SerifItalic),
-                    new ScaleDrawable(0.5f, (IDrawable)Child[0]));
+                    new ScaleDrawable(0.5f, Child[0]));
             }
         }
 
