@@ -223,7 +223,7 @@ namespace CAS.Math
 
         public static System.Windows.Input.ICommand RPN_Join(CASCalculator.Controls.IStackSource p)
         {
-            var cb1Command = new Xamarin.Forms.Command(() =>
+            return new Xamarin.Forms.Command(() =>
             {
                 // SelectionCount falls back to -1 when the stack source is not a MathStack, and
                 // Max then raises the count to 2, so Join always takes at least two items. With
@@ -240,8 +240,6 @@ namespace CAS.Math
                     Beep();
                 }
             });
-
-            return cb1Command;
         }
 
         public static System.Windows.Input.ICommand ALG_Join(CASCalculator.Controls.IConsole console)

@@ -2599,13 +2599,11 @@ namespace CAS.Math
             {
                 txDraw.Text = txDraw.Text;
             }
-            var result = new EditHorizontalOperatorCollection(mathStack, paintSet, requestDraw,
+            return new EditHorizontalOperatorCollection(mathStack, paintSet, requestDraw,
                 new EditPrefixDrawable(mathStack, paintSet, requestDraw),
                 func,
                 new EditPostfixDrawable(mathStack, paintSet, requestDraw)
             );
-
-            return result;
         }
 
         /// <summary>

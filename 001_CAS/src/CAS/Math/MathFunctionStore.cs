@@ -232,9 +232,7 @@ namespace CAS.Math
             // patterns of x and y.
             var arry = Enumerable.Range(1, f.Size() - 1).Select(x => SymbolToPattern(f.GetAt(x) as ISymbol)).ToArray();
 
-            var rv = F.Function(head, arry);
-
-            return rv;
+            return F.Function(head, arry);
         }
     }
 }

@@ -54,8 +54,7 @@ namespace CAS.Math
 			var parms = Enumerable.Range (1, expr.Size () - 1)
 				.Select (i => expr.GetAt (i)).Select (x => MathBase.FromIExpr (x, paintSet)).ToArray ();
 
-			var retval = new MathGegenbauerC (paintSet, parms);
-			return retval;
+			return new MathGegenbauerC (paintSet, parms);
 			}
 
 		public override IConsoleDrawable ToConsole (CASCalculator.Controls.MathStack mathStack, CAS.Drawables.PaintSet paintSet, Action requestDraw)

@@ -51,8 +51,7 @@ namespace CAS.Math
 			var parms = Enumerable.Range (1, expr.Size () - 1)
 				.Select (i => expr.GetAt (i)).Select (x => MathBase.FromIExpr (x, paintSet)).ToArray ();
 
-			var retval = new MathLaguerreL (paintSet, parms);
-			return retval;
+			return new MathLaguerreL (paintSet, parms);
 			}
 
 		public override IConsoleDrawable ToConsole (CASCalculator.Controls.MathStack mathStack, CAS.Drawables.PaintSet paintSet, Action requestDraw)
