@@ -14,12 +14,12 @@ namespace CAS.Math
     /// <summary>
     /// MinimalPolynomial(y, x)
     /// 
-    /// Generic function for the class MathMinimialPolynomial
+    /// Generic function for the class MathMinimalPolynomial
     /// </summary>
     public class MathMinimalPolynomial : MathFunctionBase
     {
         ///<summary>
-        /// Basic constructor creates  MathMinimialPolynomial(y, x)
+        /// Basic constructor creates  MathMinimalPolynomial(y, x)
         ///</summary>
         public MathMinimalPolynomial(PaintSet paintSet, params MathBase[] parameters)
             : base(paintSet, "MinimalPolynomial", parameters)
