@@ -427,7 +427,6 @@ namespace Org.Renvavo.Core.Expression {
 			return global::Java.Lang.Object.GetObject<IPattern> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		// Java's ZZ(int): the app names it Integer.
 		[Register ("BooleanVariables", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IAST;", "")]
 		public static IAST BooleanVariables (IExpr p0) => Build ("BooleanVariables.(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IAST;", p0);
 
@@ -455,6 +454,7 @@ namespace Org.Renvavo.Core.Expression {
 		[Register ("Rule", "(Lorg/renvavo/core/interfaces/IExpr;Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IAST;", "")]
 		public static IAST Rule (IExpr p0, IExpr p1) => Build ("Rule.(Lorg/renvavo/core/interfaces/IExpr;Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IAST;", p0, p1);
 
+		// Java's ZZ(int): the app names it Integer.
 		[Register ("ZZ", "(I)Lorg/renvavo/core/interfaces/IInteger;", "")]
 		public static unsafe IInteger Integer (int p0)
 		{

@@ -511,7 +511,7 @@ namespace Org.Renvavo.Core.Expression {
 			[global::Android.Runtime.RegisterAttribute ("Det")]
 			public static global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol Det {
 				get {
-					// Last property in this partial class. New symbols added to the binding follow
+					// Last property in this file. New symbols added to the binding follow
 					// the same three-part shape: the attribute name, the matching property, and
 					// the getter with the exact field descriptor and TransferLocalRef.
 					return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IBuiltInSymbol> (_members.StaticFields.GetObjectValue ("Det.Lorg/renvavo/core/interfaces/IBuiltInSymbol;").Handle, JniHandleOwnership.TransferLocalRef);
