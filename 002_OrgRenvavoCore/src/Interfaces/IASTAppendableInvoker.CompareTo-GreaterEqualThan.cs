@@ -9,7 +9,7 @@ namespace Org.Renvavo.Core.Interfaces
         // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IASTAppendable']/method[@name='compareTo' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
         public unsafe int CompareTo (global::Org.Renvavo.Core.Interfaces.IExpr? p0)
         {
-            // The method ID is looked up once and cached in a static field, where zero means "not
+            // The method ID is looked up once and cached in a field, where zero means "not
             // resolved yet". If two threads race here, both resolve the same ID, so the duplicate
             // write does no harm.
             if (id_compareTo_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)

@@ -25,8 +25,8 @@ namespace Org.Renvavo.Core.Interfaces
     	/// </summary>
     	public unsafe global::Org.Renvavo.Core.Interfaces.IASTAppendable CopyUntil (int p0)
     	{
-    		// The method ID is looked up once and cached in a static field. Later calls reuse it,
-    		// and the lookup needs class_ref to be set.
+    		// The method ID is looked up once and cached in a field. Later calls reuse it, and
+    		// the lookup needs class_ref to be set.
     		if (id_copyUntil_I == IntPtr.Zero)
     			id_copyUntil_I = JNIEnv.GetMethodID (class_ref, "copyUntil", "(I)Lorg/renvavo/core/interfaces/IASTAppendable;");
     		// One JValue slot per Java parameter. The count and order must follow the descriptor.

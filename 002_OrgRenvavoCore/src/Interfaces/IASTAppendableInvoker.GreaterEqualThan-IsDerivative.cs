@@ -10,8 +10,8 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// This invoker wraps a Java object that implements the interface. Each Java method has a
 		/// managed method here that calls into Java, and a static handler and native callback that
 		/// let Java call a managed implementation. The method ID is looked up once and cached in a
-		/// static field. If two threads race on the first call, both get the same ID, so the
-		/// repeated write is harmless.
+		/// field. If two threads race on the first call, both get the same ID, so the repeated
+		/// write is harmless.
 		/// </summary>
 		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr GreaterEqualThan (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{

@@ -49,7 +49,7 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public unsafe bool InvokeIsDirectedInfinity (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// The method ID is looked up once per process and cached. If two threads both reach
+			// The method ID is looked up once per invoker and cached. If two threads both reach
 			// the lookup, each stores the same ID, because class and signature are fixed.
 			if (id_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
 				id_isDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "isDirectedInfinity", "(Lorg/renvavo/core/interfaces/IExpr;)Z");

@@ -7,7 +7,7 @@ namespace Org.Renvavo.Core.Interfaces {
 	internal partial class IASTAppendableInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IASTAppendable, IDisposable, IJavaObject, IJavaPeerable {
 		/// <summary>
 		/// The JNI method ID is looked up lazily and cached, so the string lookup costs only one
-		/// call per process.
+		/// call per invoker.
 		/// </summary>
 		public bool IsDirectedInfinity {
 			get {
@@ -58,8 +58,7 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public bool IsDiscreteDistribution {
 			get {
-				// The ID stays valid for as long as the class stays loaded. That is why it can be
-				// shared by every instance through a static field.
+				// The ID stays valid for as long as the class stays loaded.
 				if (id_isDiscreteDistribution == IntPtr.Zero)
 					id_isDiscreteDistribution = JNIEnv.GetMethodID (class_ref, "isDiscreteDistribution", "()Z");
 				// base.Handle must refer to a live Java object. After the peer is disposed, the

@@ -6,8 +6,8 @@ namespace Org.Renvavo.Core.Interfaces {
 	internal partial class IASTAppendableInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IASTAppendable {
 
 		/// <summary>
-		/// The method ID is looked up once and kept in a static field, and IntPtr.Zero means it has
-		/// not been looked up yet. Two threads can race here, but both get the same ID for the same
+		/// The method ID is looked up once and kept in a field, and IntPtr.Zero means it has not
+		/// been looked up yet. Two threads can race here, but both get the same ID for the same
 		/// class, so the second write does no harm. The "()Z" signature must match the Java method
 		/// exactly (no parameters, boolean result), or GetMethodID fails.
 		/// </summary>

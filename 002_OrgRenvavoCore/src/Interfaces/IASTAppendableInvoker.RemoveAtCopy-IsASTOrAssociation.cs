@@ -8,7 +8,7 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public unsafe global::Org.Renvavo.Core.Interfaces.IASTMutable RemoveAtCopy (int p0)
 		{
-			// The method ID is looked up on first use and then cached in a static. If two threads
+			// The method ID is looked up on first use and then cached in a field. If two threads
 			// race here, both store the same ID, so the race is harmless. If the Java class lacks
 			// a method with this exact name and signature, the lookup throws.
 			if (id_removeAtCopy_I == IntPtr.Zero)

@@ -8,8 +8,8 @@ namespace Org.Renvavo.Core.Interfaces
 
         public unsafe global::Org.Renvavo.Core.Interfaces.IAST Filter(global::Org.Renvavo.Core.Interfaces.IASTAppendable p0, global::Org.Renvavo.Core.Interfaces.IExpr p1)
         {
-            // The method ID is looked up once on first use and cached in a static field. Later
-            // calls reuse it, so the Java name and signature string here must match the Java
+            // The method ID is looked up once on first use and cached in a field. Later calls
+            // reuse it, so the Java name and signature string here must match the Java
             // interface exactly, or the lookup fails at first call.
             if (id_filter_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
                 id_filter_Lorg_renvavo_core_interfaces_IASTAppendable_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID(class_ref, "filter", "(Lorg/renvavo/core/interfaces/IASTAppendable;Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IAST;");

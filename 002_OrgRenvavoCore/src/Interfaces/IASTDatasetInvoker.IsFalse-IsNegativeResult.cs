@@ -26,9 +26,9 @@ namespace Org.Renvavo.Core.Interfaces
         {
             get
             {
-                // The method ID is looked up once and cached in a static field. If two threads
-                // race here, both get the same ID from JNI, so the double assignment does no harm.
-                // The zero check is the only marker that the ID has not been fetched yet.
+                // The method ID is looked up once and cached in a field. If two threads race here,
+                // both get the same ID from JNI, so the double assignment does no harm. The zero
+                // check is the only marker that the ID has not been fetched yet.
                 if (id_isFalse == IntPtr.Zero)
                     id_isFalse = JNIEnv.GetMethodID(class_ref, "isFalse", "()Z");
                 // Handle must still refer to a live Java object. Any exception thrown by the Java
@@ -911,9 +911,9 @@ namespace Org.Renvavo.Core.Interfaces
             {
                 if (id_isNegativeResult == IntPtr.Zero)
                     id_isNegativeResult = JNIEnv.GetMethodID(class_ref, "isNegativeResult", "()Z");
-                // Only method IDs and delegates are cached, and they are shared by every instance
-                // through static fields. The answers themselves are fetched fresh from the Java
-                // object on every access.
+                // Only method IDs and delegates are cached: the method IDs per invoker, the
+                // delegates in static fields shared by every instance. The answers themselves are
+                // fetched fresh from the Java object on every access.
                 return JNIEnv.CallBooleanMethod(Handle, id_isNegativeResult);
             }
         }

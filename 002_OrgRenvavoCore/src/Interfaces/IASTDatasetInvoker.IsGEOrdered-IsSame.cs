@@ -10,7 +10,7 @@ namespace Org.Renvavo.Core.Interfaces
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IASTDataset']/method[@name='isGEOrdered' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
 		public unsafe bool IsGEOrdered (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// The JNI method ID is looked up on first use and cached in a static field, with zero
+			// The JNI method ID is looked up on first use and cached in a field, with zero
 			// meaning "not yet resolved". The name and signature string must match the Java
 			// declaration exactly, or the lookup fails. Two threads making their first call at
 			// once only repeat the lookup and store the same ID.
@@ -123,7 +123,7 @@ namespace Org.Renvavo.Core.Interfaces
 		public unsafe bool IsLTOrdered (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
 			// This follows the same pattern as the other ordering queries. Each one keeps a
-			// separate static ID because the Java method names differ.
+			// separate ID because the Java method names differ.
 			if (id_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero) {
 				id_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "isLTOrdered", "(Lorg/renvavo/core/interfaces/IExpr;)Z");
 			}

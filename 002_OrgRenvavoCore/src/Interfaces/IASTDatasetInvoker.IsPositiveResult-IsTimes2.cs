@@ -150,8 +150,8 @@ internal partial class IASTDatasetInvoker : global::Java.Lang.Object, global::Or
 #pragma warning restore 0169
 
 	/// <summary>
-	/// The ID is cached per method, so each of these properties pays the lookup cost once for the
-	/// process lifetime of this type.
+	/// The ID is cached per method, so each of these properties pays the lookup cost once per
+	/// invoker.
 	/// </summary>
 	public unsafe bool IsPresent {
 		get {

@@ -11,8 +11,8 @@ namespace Org.Renvavo.Core.Interfaces
         /// </summary>
         public unsafe bool IsSame (global::Org.Renvavo.Core.Interfaces.IExpr? p0)
         {
-            // The method ID is looked up once and then kept in a static field. If two threads make
-            // the first call at once, both look it up and store the same result. The name and
+            // The method ID is looked up once and then kept in a field. If two threads make the
+            // first call at once, both look it up and store the same result. The name and
             // signature must match the Java method exactly, or the lookup fails.
             if (id_isSame_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
                 id_isSame_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "isSame", "(Lorg/renvavo/core/interfaces/IExpr;)Z");

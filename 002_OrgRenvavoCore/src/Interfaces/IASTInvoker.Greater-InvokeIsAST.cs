@@ -9,8 +9,8 @@ namespace Org.Renvavo.Core.Interfaces {
 		public IExpr Greater(IExpr p0)
 		{
 			// Method ids are looked up once, by Java name and JNI signature, and then cached in a
-			// static field. The signature string must match the Java declaration exactly,
-			// including parameter and return types, or the lookup fails.
+			// field. The signature string must match the Java declaration exactly, including
+			// parameter and return types, or the lookup fails.
 			if (id_greater_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
 				id_greater_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "greater", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;");
 			JValue[] p=new JValue[1];

@@ -10,8 +10,8 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public unsafe bool InvokeIsAST (global::Org.Renvavo.Core.Interfaces.IExpr p0, int p1, params global::Org.Renvavo.Core.Interfaces.IExpr[] p2)
 		{
-			// The method ID is looked up once, by name and JNI signature, and cached in a static
-			// field. The signature string must match the Java declaration exactly, including the
+			// The method ID is looked up once, by name and JNI signature, and cached in a field.
+			// The signature string must match the Java declaration exactly, including the
 			// trailing Z for the boolean result. If it does not, the lookup fails. Two threads
 			// racing here only repeat the same lookup.
 			if (id_isAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)

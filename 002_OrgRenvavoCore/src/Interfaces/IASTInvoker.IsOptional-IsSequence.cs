@@ -9,9 +9,9 @@ namespace Org.Renvavo.Core.Interfaces {
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IAST']/method[@name='isOptional' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("isOptional", "()Z", "GetIsOptionalHandler")]
 		public unsafe bool IsOptional {
-			// Each property resolves its Java method ID on first read and keeps it in a static
-			// field, so later reads skip the reflective lookup. If two threads race here, both get
-			// the same ID from the same class and signature, so the duplicate write does no harm.
+			// Each property resolves its Java method ID on first read and keeps it in a field, so
+			// later reads skip the reflective lookup. If two threads race here, both get the same
+			// ID from the same class and signature, so the duplicate write does no harm.
 			get {
 				// IntPtr.Zero means the ID has not been looked up yet. A lookup that finds no
 				// method throws rather than returning zero, so a stored ID is always usable.
@@ -137,7 +137,7 @@ namespace Org.Renvavo.Core.Interfaces {
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IAST']/method[@name='isOrderlessAST' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("isOrderlessAST", "()Z", "GetIsOrderlessASTHandler")]
 		public unsafe bool IsOrderlessAST {
-			// The method ID is cached per type, not per instance, so every IASTInvoker shares it.
+			// The method ID is cached per instance, so each IASTInvoker looks it up once.
 			get {
 				if (id_isOrderlessAST == IntPtr.Zero)
 					id_isOrderlessAST = JNIEnv.GetMethodID (class_ref, "isOrderlessAST", "()Z");

@@ -7,8 +7,8 @@ namespace Org.Renvavo.Core.Interfaces {
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IAST']/method[@name='orElse' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IAST']]"
 		public unsafe global::Org.Renvavo.Core.Interfaces.IAST OrElse (global::Org.Renvavo.Core.Interfaces.IAST p0)
 		{
-			// The method ID is looked up once and cached in a static field for every later call.
-			// If two threads race here, both get the same ID, so the extra lookup does no harm.
+			// The method ID is looked up once and cached in a field for every later call. If two
+			// threads race here, both get the same ID, so the extra lookup does no harm.
 			if (id_orElse_Lorg_renvavo_core_interfaces_IAST_ == IntPtr.Zero)
 				id_orElse_Lorg_renvavo_core_interfaces_IAST_ = JNIEnv.GetMethodID (class_ref, "orElse", "(Lorg/renvavo/core/interfaces/IAST;)Lorg/renvavo/core/interfaces/IAST;");
 			// The argument block is stackalloc'd because it only has to last for the duration of

@@ -138,8 +138,8 @@ namespace Org.Renvavo.Core.Interfaces {
 
         public unsafe int EvalFlags {
             get {
-                // The method ID is looked up on first use and cached in a static field. Later
-                // calls, from any instance, skip the GetMethodID lookup.
+                // The method ID is looked up on first use and cached in a field. Later calls
+                // on this invoker skip the GetMethodID lookup.
                 if (id_getEvalFlags == IntPtr.Zero)
                     id_getEvalFlags = JNIEnv.GetMethodID (class_ref, "getEvalFlags", "()I");
                 return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getEvalFlags);

@@ -7,9 +7,9 @@ namespace Org.Renvavo.Core.Interfaces {
 	internal partial class IASTMutableInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IASTMutable {
 		/// <summary>
 		/// Invokes the Java method on the wrapped object. The method ID is looked up once and kept
-		/// in a static field, and IntPtr.Zero marks "not looked up yet". Two threads may both do
-		/// the lookup at first use. That is harmless because both get the same ID for the same
-		/// class and method.
+		/// in a field, and IntPtr.Zero marks "not looked up yet". Two threads may both do the
+		/// lookup at first use. That is harmless because both get the same ID for the same class
+		/// and method.
 		/// </summary>
 		public bool IsInfinity {
 			get {

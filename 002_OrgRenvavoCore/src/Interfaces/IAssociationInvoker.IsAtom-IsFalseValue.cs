@@ -15,9 +15,9 @@ namespace Org.Renvavo.Core.Interfaces {
 				if (id_isAtom == IntPtr.Zero)
 					id_isAtom = JNIEnv.GetMethodID (class_ref, "isAtom", "()Z");
 				// The method ID is looked up once by name and JNI signature on the first read,
-				// then reused from the static field. "()Z" means no arguments and a Java boolean
-				// result. If the Java method is renamed or its signature changes, the lookup fails
-				// the first time this property is read, not when the class loads.
+				// then reused from the field. "()Z" means no arguments and a Java boolean result.
+				// If the Java method is renamed or its signature changes, the lookup fails the
+				// first time this property is read, not when the class loads.
 				return JNIEnv.CallBooleanMethod  (Handle, id_isAtom);
 			}
 		}

@@ -13,7 +13,7 @@ namespace Org.Renvavo.Core.Interfaces
         /// </summary>
         public unsafe bool IsGEOrdered (global::Org.Renvavo.Core.Interfaces.IExpr p0)
         {
-            // The ID is cached in a static field, so the lookup against class_ref happens once per
+            // The ID is cached in a field, so the lookup against class_ref happens once per
             // method. The name and descriptor must match the Java method exactly, or the lookup
             // fails at runtime rather than at build time.
             if (id_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)

@@ -10,11 +10,11 @@ namespace Org.Renvavo.Core.Interfaces {
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IAssociation']/method[@name='isSame' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
 		public unsafe bool IsSame (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// Method IDs are looked up on first use and kept in static fields; zero means not yet
+			// Method IDs are looked up on first use and kept in fields; zero means not yet
 			// resolved. Two threads racing here only repeat the lookup. The signature picks the
-			// overload: "(Lorg/renvavo/core/interfaces/IExpr;)Z" is isSame taking one IExpr
-			// and returning boolean. A signature that matches no Java method makes the lookup fail
-			// on the first call.
+			// overload: "(Lorg/renvavo/core/interfaces/IExpr;)Z" is isSame taking one IExpr and
+			// returning boolean. A signature that matches no Java method makes the lookup fail on
+			// the first call.
 			if (id_isSame_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
 				id_isSame_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "isSame", "(Lorg/renvavo/core/interfaces/IExpr;)Z");
 			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];

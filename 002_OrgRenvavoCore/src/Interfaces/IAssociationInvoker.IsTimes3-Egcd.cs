@@ -19,9 +19,8 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public bool IsTimes3 {
 			get {
-				// Method IDs are looked up once and cached in static fields. Two threads may both
-				// do the lookup, but they store the same ID, so the race costs only a repeated
-				// lookup.
+				// Method IDs are looked up once and cached in fields. Two threads may both do the
+				// lookup, but they store the same ID, so the race costs only a repeated lookup.
 				if (id_isTimes3 == IntPtr.Zero)
 					id_isTimes3 = JNIEnv.GetMethodID (class_ref, "isTimes3", "()Z");
 				// The cast to Java.Lang.Object reaches the peer's JNI handle. This invoker always

@@ -16,11 +16,11 @@ namespace Org.Renvavo.Core.Interfaces
     public bool IsExactNumber {
                 
                 get {
-                    // The JNI method ID is looked up on first use and cached in a static field
-                    // shared by all instances. "()Z" is the JNI signature for a method with no
-                    // arguments that returns a boolean; it must match the Java declaration exactly
-                    // or the lookup fails. If two threads race here, both get the same ID for the
-                    // loaded class, so the race only costs one extra lookup.
+                    // The JNI method ID is looked up on first use and cached in a field of this
+                    // invoker. "()Z" is the JNI signature for a method with no arguments that
+                    // returns a boolean; it must match the Java declaration exactly or the lookup
+                    // fails. If two threads race here, both get the same ID for the loaded class,
+                    // so the race only costs one extra lookup.
                     if (id_isExactNumber == IntPtr.Zero)
                         id_isExactNumber = JNIEnv.GetMethodID (class_ref, "isExactNumber", "()Z");
                     // Every read crosses into Java on the wrapped instance's Handle; nothing is

@@ -13,10 +13,9 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public global::Org.Renvavo.Core.Interfaces.IExpr Im ()
 		{
-			// Method IDs are looked up on first use and cached in a static field, because a JNI
-			// method ID stays valid for its class. Two threads racing here both store the same
-			// value. The signature string must match the Java declaration exactly, or the lookup
-			// fails.
+			// Method IDs are looked up on first use and cached in a field, because a JNI method
+			// ID stays valid for its class. Two threads racing here both store the same value.
+			// The signature string must match the Java declaration exactly, or the lookup fails.
 			if (id_im == IntPtr.Zero)
 				id_im = JNIEnv.GetMethodID (class_ref, "im", "()Lorg/renvavo/core/interfaces/IExpr;");
 

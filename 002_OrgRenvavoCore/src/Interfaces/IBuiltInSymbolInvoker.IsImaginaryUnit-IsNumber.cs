@@ -128,7 +128,7 @@ internal partial class IBuiltInSymbolInvoker : global::Java.Lang.Object, global:
 	[Register ("isInfinity", "()Z", "GetIsInfinityHandler:Org.Renvavo.Core.Interfaces.IBuiltInSymbolInvoker, Symja")]
 	public unsafe     bool IsInfinity {
 		get {
-			// The lazy ID lookup runs once per process per method.
+			// The lazy ID lookup runs once per invoker per method.
 			if (id_isInfinity == IntPtr.Zero)
 				id_isInfinity = JNIEnv.GetMethodID (class_ref, "isInfinity", "()Z");
 			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isInfinity);

@@ -6,7 +6,7 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public bool IsRational {
 			get {
-				// The zero check makes the method ID lookup happen once per process; later reads
+				// The zero check makes the method ID lookup happen once per invoker; later reads
 				// reuse the cached ID. Two threads may both see zero and both look it up, which is
 				// harmless because the same class and signature give the same ID.
 				if (id_isRational == IntPtr.Zero)

@@ -131,7 +131,7 @@ namespace Org.Renvavo.Core.Interfaces
 		/// </summary>
 		public unsafe global::Org.Renvavo.Core.Interfaces.IEvaluator Evaluator {
 			get {
-				// The method ID is looked up once and then reused from a static field for every
+				// The method ID is looked up once and then reused from the field for every
 				// later call.
 				if (id_getEvaluator == IntPtr.Zero)
 					id_getEvaluator = JNIEnv.GetMethodID (class_ref, "getEvaluator", "()Lorg/renvavo/core/interfaces/IEvaluator;");

@@ -11,8 +11,8 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public unsafe bool InvokeIsAST (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// The method ID is looked up once by name and JNI signature, then cached in a static
-			// field. The signature string must match the Java overload exactly. For example,
+			// The method ID is looked up once by name and JNI signature, then cached in a field.
+			// The signature string must match the Java overload exactly. For example,
 			// "(Lorg/renvavo/core/interfaces/IExpr;)Z" means one IExpr argument and a boolean
 			// result. A mismatch fails at the first call, not at build time. Concurrent first
 			// calls may each do the lookup, but they store the same ID.

@@ -60,8 +60,7 @@ namespace Org.Renvavo.Core.Interfaces {
         public bool IsCosh {
             get {
                 // The cached ID is specific to the name "isCosh" and "()Z". Copying this block for
-                // another method needs its own static field, or one ID would answer for two
-                // methods.
+                // another method needs its own field, or one ID would answer for two methods.
                 if (id_isCosh == IntPtr.Zero)
                     id_isCosh = JNIEnv.GetMethodID(class_ref, "isCosh", "()Z");
                 return JNIEnv.CallBooleanMethod(Handle, id_isCosh);

@@ -7,8 +7,8 @@ namespace Org.Renvavo.Core.Interfaces
 	internal partial class IComplexInvoker : Java.Lang.Object, IComplex, IBigNumber, INumber, IExpr, IJavaObject, IDisposable, IJavaPeerable {
 
 		/// <summary>
-		/// Method IDs are looked up once and cached in a static field. If two threads race here,
-		/// both get the same ID for the same class and method, so the duplicate write does no harm.
+		/// Method IDs are looked up once and cached in a field. If two threads race here, both get
+		/// the same ID for the same class and method, so the duplicate write does no harm.
 		/// </summary>
 		public bool IsList2 {
 			get {

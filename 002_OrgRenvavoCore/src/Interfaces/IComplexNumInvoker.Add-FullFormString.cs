@@ -12,9 +12,9 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr Add (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// The method ID is looked up on first use and then cached in a static field. It
-			// depends on class_ref and on the exact JNI signature string, so renaming or changing
-			// the Java method's parameters requires changing this string too.
+			// The method ID is looked up on first use and then cached in a field. It depends on
+			// class_ref and on the exact JNI signature string, so renaming or changing the Java
+			// method's parameters requires changing this string too.
 			if (id_add_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
 				id_add_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "add", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;");
 			// Space for one JValue is reserved on the stack. It only lives for the duration of

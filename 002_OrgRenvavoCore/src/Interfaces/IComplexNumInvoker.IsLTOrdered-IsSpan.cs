@@ -29,10 +29,9 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public unsafe bool IsLTOrdered (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// The method ID is looked up on first use and cached in a static field. IDs stay valid
-			// while the class is loaded, so two threads racing here store the same value. The
-			// descriptor must match the Java declaration exactly, or the lookup fails on the first
-			// call.
+			// The method ID is looked up on first use and cached in a field. IDs stay valid while
+			// the class is loaded, so two threads racing here store the same value. The descriptor
+			// must match the Java declaration exactly, or the lookup fails on the first call.
 			if (id_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
 				id_isLTOrdered_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "isLTOrdered", "(Lorg/renvavo/core/interfaces/IExpr;)Z");
 			// stackalloc keeps the argument block off the heap. It only needs to live until

@@ -8,8 +8,8 @@ namespace Org.Renvavo.Core.Interfaces
 	{
 		/// <summary>
 		/// The invoker wraps a Java object that implements IComplexNum and has no managed subclass
-		/// of its own. Each query resolves its JNI method ID on first use and stores it in a static
-		/// field, so later reads skip the lookup by name.
+		/// of its own. Each query resolves its JNI method ID on first use and stores it in a field,
+		/// so later reads skip the lookup by name.
 		/// </summary>
 		public bool IsOneIdentityAST1 {
 			get {
@@ -62,8 +62,8 @@ namespace Org.Renvavo.Core.Interfaces
 		/// </summary>
 		public bool IsOptional {
 			get {
-				// The ID stays cached for the process because method IDs remain valid while their
-				// class is loaded.
+				// The ID stays cached for the life of this invoker, because method IDs remain
+				// valid while their class is loaded.
 				if (id_isOptional == IntPtr.Zero)
 					id_isOptional = JNIEnv.GetMethodID (class_ref, "isOptional", "()Z");
 				// The cast to Java.Lang.Object picks the base Handle, which is the JNI reference
@@ -177,8 +177,7 @@ namespace Org.Renvavo.Core.Interfaces
 
 		public bool IsPattern {
 			get {
-				// The ID for "isPattern" is cached in a static field, so it is shared by all
-				// instances.
+				// The ID for "isPattern" is cached in a field of this invoker.
 				if (id_isPattern == IntPtr.Zero)
 					id_isPattern = JNIEnv.GetMethodID (class_ref, "isPattern", "()Z");
 				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isPattern);

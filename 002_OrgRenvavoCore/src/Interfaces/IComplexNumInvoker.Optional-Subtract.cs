@@ -14,8 +14,8 @@ namespace Org.Renvavo.Core.Interfaces
 		/// <java-name>optional</java-name>
 		public global::Org.Renvavo.Core.Interfaces.IExpr Optional ()
 		{
-			// The method ID is looked up once and cached in a static field. IntPtr.Zero means not
-			// yet resolved. The name and JNI signature must match the Java method exactly, or the
+			// The method ID is looked up once and cached in a field. IntPtr.Zero means not yet
+			// resolved. The name and JNI signature must match the Java method exactly, or the
 			// lookup fails when the method is first called.
 			if (id_optional == IntPtr.Zero)
 				id_optional = JNIEnv.GetMethodID (class_ref, "optional", "()Lorg/renvavo/core/interfaces/IExpr;");

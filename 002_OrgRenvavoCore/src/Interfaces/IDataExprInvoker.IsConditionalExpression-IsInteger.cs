@@ -24,9 +24,9 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public	 bool IsConditionalExpression {
 			get {
-				// A method ID stays valid while the class is loaded, so it is looked up once and
-				// shared by every instance. Two threads racing here both get the same ID, so the
-				// unsynchronized write only repeats the lookup.
+				// A method ID stays valid while the class is loaded, so each invoker looks it up
+				// once. Two threads racing here both get the same ID, so the unsynchronized
+				// write only repeats the lookup.
 				if (id_isConditionalExpression == IntPtr.Zero)
 					id_isConditionalExpression = JNIEnv.GetMethodID (class_ref, "isConditionalExpression", "()Z");
 				// Dispatches virtually on the Java object behind Handle, so a Java subclass that

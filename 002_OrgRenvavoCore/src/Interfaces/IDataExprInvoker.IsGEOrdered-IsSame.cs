@@ -9,10 +9,10 @@ namespace Org.Renvavo.Core.Interfaces {
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IDataExpr']/method[@name='isGEOrdered' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
 		public unsafe bool IsGEOrdered (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// The method ID is looked up on first use and cached in a static field for later
-			// calls. Name and descriptor must match the Java declaration exactly, or this first
-			// call fails. "(Lorg/renvavo/core/interfaces/IExpr;)Z" reads as one IExpr argument and
-			// a boolean result.
+			// The method ID is looked up on first use and cached in a field for later calls. Name
+			// and descriptor must match the Java declaration exactly, or this first call fails.
+			// "(Lorg/renvavo/core/interfaces/IExpr;)Z" reads as one IExpr argument and a boolean
+			// result.
 			if (id_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
 				id_isGEOrdered_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "isGEOrdered", "(Lorg/renvavo/core/interfaces/IExpr;)Z");
 			// The argument block lives on the stack only for this call. Its length must equal the

@@ -4,8 +4,8 @@ using Android.Runtime;
 namespace Org.Renvavo.Core.Interfaces {
 	internal partial class IDataExprInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IDataExpr {
 		/// <summary>
-		/// Each getter looks up its Java method ID once and keeps it in a static field, so later
-		/// reads skip the lookup. If two threads race on the first read, both store the same ID,
+		/// Each getter looks up its Java method ID once and keeps it in a field, so later reads
+		/// skip the lookup. If two threads race on the first read, both store the same ID,
 		/// because a JNI method ID stays fixed while its class is loaded.
 		/// </summary>
 		public bool IsNumericFunction {

@@ -5,8 +5,8 @@ namespace Org.Renvavo.Core.Interfaces {
 	internal partial class IDataExprInvoker {
 		/// <summary>
 		/// Each property below is a proxy for a Java method on an engine-side expression object.
-		/// The method ID is looked up on first use and kept in a static field, because a JNI lookup
-		/// on every call would cost a string search through the class. IntPtr.Zero means it has not
+		/// The method ID is looked up on first use and kept in a field, because a JNI lookup on
+		/// every call would cost a string search through the class. IntPtr.Zero means it has not
 		/// been looked up yet. Two threads may race here and both do the lookup, which is harmless
 		/// because they store the same ID.
 		/// </summary>

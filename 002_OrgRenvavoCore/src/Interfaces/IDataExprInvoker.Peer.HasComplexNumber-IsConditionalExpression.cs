@@ -119,17 +119,17 @@ internal partial class IDataExprInvoker : global::Java.Lang.Object, global::Org.
 
 #pragma warning disable 0169
 	/// <summary>
-	/// Each boolean query below repeats the pattern of this property: a lazily cached static method
-	/// ID, then a CallBooleanMethod on Handle. The handler and n_ pair above it follows the same
-	/// rules as the pair for HasComplexNumber.
+	/// Each boolean query below repeats the pattern of this property: a lazily cached method ID,
+	/// then a CallBooleanMethod on Handle. The handler and n_ pair above it follows the same rules
+	/// as the pair for HasComplexNumber.
 	/// </summary>
 	public unsafe bool HasComplexNumber {
 		get {
-			// Method IDs are cached in static fields, so the lookup happens once, against the
-			// class of the first instance that asks, and later instances reuse that ID. The field
-			// is only written while it is still zero. "()Z" is the JNI signature for no arguments
-			// and a boolean result. If the Java method is renamed or its signature changes, this
-			// string must change too, or the lookup fails at runtime rather than at build time.
+			// Method IDs are cached in fields of this invoker, so the lookup happens once per
+			// instance, against its own class_ref. The field is only written while it is still
+			// zero. "()Z" is the JNI signature for no arguments and a boolean result. If the Java
+			// method is renamed or its signature changes, this string must change too, or the
+			// lookup fails at runtime rather than at build time.
 			if (id_hasComplexNumber == IntPtr.Zero)
 				id_hasComplexNumber = JNIEnv.GetMethodID (class_ref, "hasComplexNumber", "()Z");
 			// The call runs on the Java object behind Handle. A Java exception thrown by

@@ -22,8 +22,8 @@ namespace Org.Renvavo.Core.Interfaces {
 		[Register ("addEvalFlags", "(I)Lorg/renvavo/core/interfaces/IExpr;", "")]
 		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr AddEvalFlags (int p0)
 		{
-			// The method ID is looked up once and cached in a static field. Two threads may both
-			// look it up, but they store the same ID, so the race is harmless.
+			// The method ID is looked up once and cached in a field. Two threads may both look
+			// it up, but they store the same ID, so the race is harmless.
 			if (id_addEvalFlags_I == IntPtr.Zero)
 				id_addEvalFlags_I = JNIEnv.GetMethodID (class_ref, "addEvalFlags", "(I)Lorg/renvavo/core/interfaces/IExpr;");
 			// The argument block lives on the stack, which holds only because the JNI call below

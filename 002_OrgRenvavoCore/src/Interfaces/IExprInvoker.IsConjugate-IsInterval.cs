@@ -61,8 +61,8 @@ namespace Org.Renvavo.Core.Interfaces {
 		public bool IsConstantAttribute {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isConstantAttribute' and count(parameter)=0]"
 			get {
-				// The ID is cached per member. Each property keeps its own static ID field, so a
-				// lookup for one member never fills in another.
+				// The ID is cached per member. Each property keeps its own ID field, so a lookup
+				// for one member never fills in another.
 				if (id_isConstantAttribute == IntPtr.Zero)
 					id_isConstantAttribute = JNIEnv.GetMethodID (class_ref, "isConstantAttribute", "()Z");
 				// Handle must refer to a live Java object. After Dispose the handle is zero, and

@@ -129,7 +129,7 @@ namespace Org.Renvavo.Core.Interfaces {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// The method ID is looked up once and kept in a static field, so later reads skip the
+		/// The method ID is looked up once and kept in a field, so later reads skip the
 		/// lookup. "()Z" is the JNI signature for no arguments and a boolean return.
 		/// </summary>
 		public bool HasComplexNumber {
@@ -184,8 +184,8 @@ namespace Org.Renvavo.Core.Interfaces {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Each numbered variant binds its own Java method and static ID field. Copying one getter
-		/// to make another needs the method name, the signature and the field all changed together.
+		/// Each numbered variant binds its own Java method and ID field. Copying one getter to make
+		/// another needs the method name, the signature and the field all changed together.
 		/// </summary>
 		public bool IsAST0 {
 			get {

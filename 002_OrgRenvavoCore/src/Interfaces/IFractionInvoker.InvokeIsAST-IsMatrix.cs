@@ -8,9 +8,9 @@ namespace Org.Renvavo.Core.Interfaces {
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IFraction']/method[@name='isAST' and count(parameter)=3 and parameter[1][@type='org.renvavo.core.interfaces.IExpr'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 		public unsafe bool InvokeIsAST (global::Org.Renvavo.Core.Interfaces.IExpr p0, int p1, int p2)
 		{
-			// The method ID is looked up on first use and cached in a static field. A JNI method
-			// ID stays valid while the class is loaded, so two threads racing here would both
-			// store the same value. The descriptor must match the Java signature exactly.
+			// The method ID is looked up on first use and cached in a field. A JNI method ID
+			// stays valid while the class is loaded, so two threads racing here would both store
+			// the same value. The descriptor must match the Java signature exactly.
 			// "(Lorg/renvavo/core/interfaces/IExpr;II)Z" reads as one IExpr and two ints
 			// returning boolean. It is what separates this overload from the array overload of
 			// isAST.

@@ -64,8 +64,7 @@ namespace Org.Renvavo.Core.Interfaces
 		/// </summary>
 		public bool IsDistribution {
 			get {
-				// The cached ID is shared by all instances because it is tied to class_ref, not to
-				// any one object.
+				// The cached ID belongs to this invoker, because it is tied to its class_ref.
 				if (id_isDistribution == IntPtr.Zero)
 					id_isDistribution = JNIEnv.GetMethodID (class_ref, "isDistribution", "()Z");
 				return JNIEnv.CallBooleanMethod  (Handle, id_isDistribution);

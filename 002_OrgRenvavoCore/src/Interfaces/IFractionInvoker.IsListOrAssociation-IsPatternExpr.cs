@@ -205,7 +205,7 @@ namespace Org.Renvavo.Core.Interfaces
             get {
                 if (id_isNegativeImaginaryUnit == IntPtr.Zero)
                     id_isNegativeImaginaryUnit = JNIEnv.GetMethodID (class_ref, "isNegativeImaginaryUnit", "()Z");
-                // Each property stores its ID in its own static field. Sharing a field between two
+                // Each property stores its ID in its own field. Sharing a field between two
                 // methods would send one question to the wrong Java method.
                 return JNIEnv.CallBooleanMethod (Handle, id_isNegativeImaginaryUnit);
             }
@@ -494,8 +494,7 @@ namespace Org.Renvavo.Core.Interfaces
             get {
                 if (id_isNumericAST == IntPtr.Zero)
                     id_isNumericAST = JNIEnv.GetMethodID (class_ref, "isNumericAST", "()Z");
-                // The method ID is reused for any instance, since it belongs to the interface
-                // method and not to a particular object.
+                // The method ID is reused for every later call on this invoker.
                 return JNIEnv.CallBooleanMethod (Handle, id_isNumericAST);
             }
         }

@@ -61,7 +61,7 @@ namespace Org.Renvavo.Core.Interfaces {
 		public bool IsPatternMatchingFunction {
 			get {
 				// Same lazy lookup as the other properties. The cached ID is only valid for the
-				// class it was resolved against, so every instance must share that class.
+				// class it was resolved against, which is this invoker's class_ref.
 				if (id_isPatternMatchingFunction == IntPtr.Zero)
 					id_isPatternMatchingFunction = JNIEnv.GetMethodID (class_ref, "isPatternMatchingFunction", "()Z");
 				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isPatternMatchingFunction);
@@ -145,7 +145,7 @@ namespace Org.Renvavo.Core.Interfaces {
 		public bool IsPlus {
 			get {
 				// Same caching rule: a zero ID triggers one lookup, after which the stored ID is
-				// reused for every instance.
+				// reused for every later call on this invoker.
 				if (id_isPlus == IntPtr.Zero)
 					id_isPlus = JNIEnv.GetMethodID (class_ref, "isPlus", "()Z");
 				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isPlus);

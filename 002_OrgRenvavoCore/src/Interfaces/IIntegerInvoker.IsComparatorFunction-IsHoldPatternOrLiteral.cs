@@ -48,7 +48,7 @@ namespace Org.Renvavo.Core.Interfaces
 		/// </summary>
 		public bool IsComparatorFunction {
 			get {
-				// The method ID is resolved once and kept in a static field, with IntPtr.Zero
+				// The method ID is resolved once and kept in a field, with IntPtr.Zero
 				// meaning it has not been looked up yet. The name and the "()Z" signature (no
 				// arguments, boolean result) must match the Java declaration exactly, or the
 				// lookup fails with NoSuchMethodError.

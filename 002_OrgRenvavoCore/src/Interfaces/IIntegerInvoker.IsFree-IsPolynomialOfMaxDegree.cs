@@ -8,9 +8,9 @@ namespace Org.Renvavo.Core.Interfaces
 		// committed to memory with alloc and global ref
 		public unsafe bool IsFree (global::Org.Renvavo.Core.Interfaces.IExpr p0, bool p1)
 		{
-			// The JNI method ID is looked up on first use and kept in a static field, so later
-			// calls skip the lookup. The descriptor on the next line must match the Java signature
-			// exactly, or the lookup fails and the call is never made.
+			// The JNI method ID is looked up on first use and kept in a field, so later calls skip
+			// the lookup. The descriptor on the next line must match the Java signature exactly,
+			// or the lookup fails and the call is never made.
 			if (id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z == IntPtr.Zero) {
 				id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z = JNIEnv.GetMethodID (class_ref, "isFree", "(Lorg/renvavo/core/interfaces/IExpr;Z)Z");
 			}
@@ -64,8 +64,8 @@ namespace Org.Renvavo.Core.Interfaces
 		// committed to memory with alloc and global ref
 		public unsafe bool IsFreeAST (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// The ID is cached per method and signature. Each Java method here has its own static
-			// field, and none of them is shared.
+			// The ID is cached per method and signature. Each Java method here has its own field,
+			// and none of them is shared.
 			if (id_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero) {
 				id_isFreeAST_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "isFreeAST", "(Lorg/renvavo/core/interfaces/IExpr;)Z");
 			}

@@ -12,8 +12,8 @@ namespace Org.Renvavo.Core.Interfaces
 		/// </summary>
 		public bool IsHoldPatternOrLiteral {
 			get {
-				// The method ID is looked up lazily and cached in a static field; IntPtr.Zero
-				// means "not yet resolved". Two threads may both resolve it, which is harmless
+				// The method ID is looked up lazily and cached in a field; IntPtr.Zero means
+				// "not yet resolved". Two threads may both resolve it, which is harmless
 				// because they obtain the same ID.
 				if (id_isHoldPatternOrLiteral == IntPtr.Zero)
 					id_isHoldPatternOrLiteral = JNIEnv.GetMethodID (class_ref, "isHoldPatternOrLiteral", "()Z");

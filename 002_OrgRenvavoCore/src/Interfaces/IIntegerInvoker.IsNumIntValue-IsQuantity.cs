@@ -9,8 +9,8 @@ namespace Org.Renvavo.Core.Interfaces
 		[Register ("isNumIntValue", "()Z", "GetIsNumIntValueHandler:Org.Renvavo.Core.Interfaces.IIntegerInvoker, Xamarin.Android.Symja.Android")]
 		public unsafe bool IsNumIntValue {
 			get {
-				// The method ID is looked up once, on first use, and kept in a static field for
-				// every later call. A zero ID means it has not been looked up yet. Two threads
+				// The method ID is looked up once, on first use, and kept in a field for every
+				// later call. A zero ID means it has not been looked up yet. Two threads
 				// arriving together may both run the lookup, which only repeats the same store.
 				if (id_isNumIntValue == IntPtr.Zero)
 					id_isNumIntValue = JNIEnv.GetMethodID (class_ref, "isNumIntValue", "()Z");
@@ -136,7 +136,7 @@ namespace Org.Renvavo.Core.Interfaces
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isNumericArgument' and count(parameter)=0]"
 		[Register ("isNumericArgument", "()Z", "GetIsNumericArgumentHandler:Org.Renvavo.Core.Interfaces.IIntegerInvoker, Xamarin.Android.Symja.Android")]
 		public unsafe bool IsNumericArgument {
-			// Same lookup-once pattern. The ID field is shared by all instances of this invoker
+			// Same lookup-once pattern. The ID field belongs to each instance of this invoker
 			// type.
 			get {
 				if (id_isNumericArgument == IntPtr.Zero)

@@ -21,8 +21,8 @@ namespace Org.Renvavo.Core.Interfaces {
 		public bool IsUnevaluated {
 			[Register ("isUnevaluated", "()Z", "")]
 			get {
-				// The method ID is looked up once, on the first call, and kept in a static field.
-				// Until then it is IntPtr.Zero, so a zero value is what triggers the lookup.
+				// The method ID is looked up once, on the first call, and kept in a field. Until
+				// then it is IntPtr.Zero, so a zero value is what triggers the lookup.
 				if (id_isUnevaluated == IntPtr.Zero)
 					id_isUnevaluated = JNIEnv.GetMethodID (class_ref, "isUnevaluated", "()Z");
 				return JNIEnv.CallBooleanMethod (Handle, id_isUnevaluated);

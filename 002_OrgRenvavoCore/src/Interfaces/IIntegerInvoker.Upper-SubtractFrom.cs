@@ -23,9 +23,9 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public global::Org.Renvavo.Core.Interfaces.IExpr Upper ()
 		{
-			// The method ID is looked up on first use and cached in a static field. The descriptor
-			// string must match the Java signature exactly, and a mismatch only shows up when this
-			// lookup first runs.
+			// The method ID is looked up on first use and cached in a field. The descriptor string
+			// must match the Java signature exactly, and a mismatch only shows up when this lookup
+			// first runs.
 			if (id_upper == IntPtr.Zero)
 				id_upper = JNIEnv.GetMethodID (class_ref, "upper", "()Lorg/renvavo/core/interfaces/IExpr;");
 			// TransferLocalRef hands the local reference returned by CallObjectMethod to the

@@ -5,8 +5,8 @@ namespace Org.Renvavo.Core.Interfaces {
 	internal partial class INumInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.INum {
 		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr AddEvalFlags (int p0)
 		{
-			// The method ID is looked up once and then cached in the static field. The name and
-			// the descriptor must match the Java method exactly. For example,
+			// The method ID is looked up once and then cached in a field. The name and the
+			// descriptor must match the Java method exactly. For example,
 			// "(I)Lorg/renvavo/core/interfaces/IExpr;" means one int in and an IExpr out. A
 			// mismatch makes the lookup fail at the first call, not at build time.
 			if (id_addEvalFlags_I == IntPtr.Zero)

@@ -20,9 +20,9 @@ internal partial class INumInvoker : global::Java.Lang.Object, global::Org.Renva
 			// registered.
 			const string __id = "isAST.(Lorg/renvavo/core/interfaces/IExpr;I)Z";
 
-			// The method ID is looked up once per JNI signature and kept in a static field, so
-			// later calls skip the lookup. Two threads may both run the lookup, but both store the
-			// same ID, because a JNI method ID stays fixed while its class is loaded.
+			// The method ID is looked up once per JNI signature and kept in a field, so later
+			// calls skip the lookup. Two threads may both run the lookup, but both store the same
+			// ID, because a JNI method ID stays fixed while its class is loaded.
 			if (id_isAST_Lorg_renvavo_core_interfaces_IExpr_I == IntPtr.Zero)
 				id_isAST_Lorg_renvavo_core_interfaces_IExpr_I = JNIEnv.GetMethodID (class_ref, "isAST", "(Lorg/renvavo/core/interfaces/IExpr;I)Z");
 			// stackalloc puts the argument block in this method's stack frame. It is valid only

@@ -44,10 +44,10 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public bool IsInexactNumber {
 			get {
-				// The method ID is looked up once per property and cached in a static field.
-				// IntPtr.Zero means it has not been resolved yet. The lookup runs against
-				// class_ref, so class_ref must be valid before the first access. The race between
-				// threads only repeats the lookup, and every lookup returns the same ID.
+				// The method ID is looked up once per property and cached in a field. IntPtr.Zero
+				// means it has not been resolved yet. The lookup runs against class_ref, so
+				// class_ref must be valid before the first access. The race between threads only
+				// repeats the lookup, and every lookup returns the same ID.
 				if (id_isInexactNumber == IntPtr.Zero)
 					id_isInexactNumber = JNIEnv.GetMethodID (class_ref, "isInexactNumber", "()Z");
 				// The call goes through this object's own JNI handle, so it only works while that

@@ -37,9 +37,9 @@ namespace Org.Renvavo.Core.Interfaces {
 		}
 
 		/// <summary>
-		/// The Java method ID is looked up once and then reused from the static field. "(Z)Z" must
-		/// match the Java signature exactly: one boolean parameter and a boolean result. A mismatch
-		/// makes the lookup fail rather than pick another overload.
+		/// The Java method ID is looked up once and then reused from the field. "(Z)Z" must match
+		/// the Java signature exactly: one boolean parameter and a boolean result. A mismatch makes
+		/// the lookup fail rather than pick another overload.
 		/// </summary>
 		public unsafe bool IsListOfRulesOrAssociation (bool p0)
 		{

@@ -110,7 +110,7 @@ namespace Org.Renvavo.Core.Interfaces
 			// depends on exactly that shape.
 			[global::Android.Runtime.Register ("isOneIdentityAST1", "()Z", "GetIsOneIdentityAST1Handler")]
 			get {
-				// Lazy method ID lookup, done once per process and keyed on the static field.
+				// Lazy method ID lookup, done once per invoker and kept in the field.
 				if (id_isOneIdentityAST1 == IntPtr.Zero)
 					id_isOneIdentityAST1 = JNIEnv.GetMethodID (class_ref, "isOneIdentityAST1", "()Z");
 				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_isOneIdentityAST1);
@@ -213,7 +213,8 @@ namespace Org.Renvavo.Core.Interfaces
 			// Java name "isOr", no arguments, returns boolean.
 			[global::Android.Runtime.Register ("isOr", "()Z", "GetIsOrHandler")]
 			get {
-				// The method ID is kept for the life of the process, tied to class_ref.
+				// The method ID is kept for the life of this invoker, tied to its
+				// class_ref.
 				if (id_isOr == IntPtr.Zero)
 					id_isOr = JNIEnv.GetMethodID (class_ref, "isOr", "()Z");
 				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_isOr);

@@ -149,7 +149,7 @@ namespace Org.Renvavo.Core.Interfaces
 
         public unsafe global::Org.Renvavo.Core.Interfaces.INum Add (global::Org.Renvavo.Core.Interfaces.INum p0)
         {
-            // The ID is cached in a static field after the first lookup, so later calls skip
+            // The ID is cached in a field after the first lookup, so later calls skip
             // GetMethodID. The descriptor takes one INum and returns an INum.
             if (id_add_Lorg_renvavo_core_interfaces_INum_ == IntPtr.Zero)
                 id_add_Lorg_renvavo_core_interfaces_INum_ = JNIEnv.GetMethodID (class_ref, "add", "(Lorg/renvavo/core/interfaces/INum;)Lorg/renvavo/core/interfaces/INum;");

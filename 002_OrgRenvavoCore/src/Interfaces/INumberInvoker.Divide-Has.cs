@@ -30,10 +30,10 @@ namespace Org.Renvavo.Core.Interfaces
         // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='INumber']/method[@name='divide' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
         public unsafe global::Org.Renvavo.Core.Interfaces.IExpr Divide(global::Org.Renvavo.Core.Interfaces.IExpr p0)
         {
-            // The method ID is looked up once and kept in a static field. Threads racing here
-            // fetch the same ID for the same class and signature, so a second store changes
-            // nothing. The signature string must match the Java declaration exactly, or the lookup
-            // fails with a Java NoSuchMethodError.
+            // The method ID is looked up once and kept in a field. Threads racing here fetch the
+            // same ID for the same class and signature, so a second store changes nothing. The
+            // signature string must match the Java declaration exactly, or the lookup fails with a
+            // Java NoSuchMethodError.
             if (id_divide_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
                 id_divide_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID(class_ref, "divide", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;");
             // There is one JValue slot per Java parameter, in declaration order. The stack buffer

@@ -7,9 +7,9 @@ namespace Org.Renvavo.Core.Interfaces
 	internal partial class INumberInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.INumber {
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='INumber']/method[@name='has' and count(parameter)=2 and parameter[1][@type='org.renvavo.core.interfaces.IExpr'] and parameter[2][@type='boolean']]"
 		public unsafe bool Has (global::Org.Renvavo.Core.Interfaces.IExpr p0, bool p1) {
-			// The method ID is resolved on first use and cached in a static field; IntPtr.Zero
-			// means it has not been resolved yet. A JNI method ID stays the same while the class
-			// is loaded, so concurrent first calls only store the same value twice.
+			// The method ID is resolved on first use and cached in a field; IntPtr.Zero means it
+			// has not been resolved yet. A JNI method ID stays the same while the class is
+			// loaded, so concurrent first calls only store the same value twice.
 			if (id_has_Lorg_renvavo_core_interfaces_IExpr_Z == IntPtr.Zero)
 				id_has_Lorg_renvavo_core_interfaces_IExpr_Z = JNIEnv.GetMethodID (class_ref, "has", "(Lorg/renvavo/core/interfaces/IExpr;Z)Z");
 			// The argument block lives on the stack for this call only. Its slots must follow the

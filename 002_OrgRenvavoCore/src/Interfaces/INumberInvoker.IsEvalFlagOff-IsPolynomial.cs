@@ -15,11 +15,11 @@ namespace Org.Renvavo.Core.Interfaces
 		/// </summary>
 		public unsafe bool IsEvalFlagOff (int p0)
 		{
-			// The method ID is looked up on the first call and cached in a static field that all
-			// instances share. If two threads make the first call together, both look up and store
-			// an ID for the same method, so the race only repeats work. The signature string
-			// "(I)Z" must match the Java parameter and return types exactly. A mismatch is only
-			// found at the first call, when the lookup fails.
+			// The method ID is looked up on the first call and cached in a field of this invoker.
+			// If two threads make the first call together, both look up and store an ID for the
+			// same method, so the race only repeats work. The signature string "(I)Z" must match
+			// the Java parameter and return types exactly. A mismatch is only found at the first
+			// call, when the lookup fails.
 			if (id_isEvalFlagOff_I == IntPtr.Zero)
 				id_isEvalFlagOff_I = JNIEnv.GetMethodID (class_ref, "isEvalFlagOff", "(I)Z");
 			// There is one JValue slot per Java parameter, in Java parameter order. The slots live

@@ -26,8 +26,8 @@ namespace Org.Renvavo.Core.Interfaces {
 		public bool IsFalseValue {
 			get {
 				// IntPtr.Zero means the method ID has not been looked up yet. It is looked up once
-				// by name and cached in a static field, so later calls skip the lookup. If two
-				// threads race here, both get the same ID, so the duplicate store does no harm.
+				// by name and cached in a field, so later calls skip the lookup. If two threads
+				// race here, both get the same ID, so the duplicate store does no harm.
 				if (id_isFalseValue == IntPtr.Zero)
 					id_isFalseValue = JNIEnv.GetMethodID (class_ref, "isFalseValue", "()Z");
 				// The cast picks the Handle of Java.Lang.Object, which is the JNI reference to the

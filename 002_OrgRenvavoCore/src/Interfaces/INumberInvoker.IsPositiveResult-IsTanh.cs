@@ -197,7 +197,7 @@ namespace Org.Renvavo.Core.Interfaces {
 		}
 
 		/// <summary>
-		/// Forwards to Java isPureFunction, looking up the method ID once per process.
+		/// Forwards to Java isPureFunction, looking up the method ID once per invoker.
 		/// </summary>
 		public bool IsPureFunction {
 			[Register ("isPureFunction", "()Z", "GetIsPureFunctionHandler")]

@@ -418,7 +418,7 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// Calls Java add(IExpr). The JNI signature string must match the Java declaration exactly,
 		/// including the fully qualified interface names. Otherwise GetMethodID fails and a Java
 		/// NoSuchMethodError is raised. The method ID is looked up on first use and cached in a
-		/// static field. If two threads race here, both store the same ID.
+		/// field. If two threads race here, both store the same ID.
 		/// </summary>
 		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr Add (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{

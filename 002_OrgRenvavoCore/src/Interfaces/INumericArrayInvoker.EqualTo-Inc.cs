@@ -15,10 +15,10 @@ namespace Org.Renvavo.Core.Interfaces
         /// </summary>
         public unsafe global::Org.Renvavo.Core.Interfaces.IExpr EqualTo (global::Org.Renvavo.Core.Interfaces.IExpr p0)
         {
-            // The method ID is looked up on first use and cached in a static field. JNI method IDs
-            // stay valid while the class is loaded, so a racing second lookup only stores another
-            // valid ID. The name and descriptor must match the Java method exactly, or GetMethodID
-            // fails with NoSuchMethodError.
+            // The method ID is looked up on first use and cached in a field. JNI method IDs stay
+            // valid while the class is loaded, so a racing second lookup only stores another valid
+            // ID. The name and descriptor must match the Java method exactly, or GetMethodID fails
+            // with NoSuchMethodError.
             if (id_equalTo_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
                 id_equalTo_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "equalTo", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;");
             // Stack memory lasts only until this method returns, which is enough because the Java

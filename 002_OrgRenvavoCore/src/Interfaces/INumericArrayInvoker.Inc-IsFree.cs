@@ -7,9 +7,9 @@ namespace Org.Renvavo.Core.Interfaces
     internal partial class INumericArrayInvoker : Java.Lang.Object, INumericArray
     {
         /// <summary>
-        /// Each method ID is looked up on first use and kept in a static field. A method ID stays
-        /// valid while its class is loaded, so later calls skip the lookup. The name and JNI
-        /// signature must match the Java declaration exactly, or the lookup fails.
+        /// Each method ID is looked up on first use and kept in a field. A method ID stays valid
+        /// while its class is loaded, so later calls skip the lookup. The name and JNI signature
+        /// must match the Java declaration exactly, or the lookup fails.
         /// </summary>
         public IExpr Inc()
         {

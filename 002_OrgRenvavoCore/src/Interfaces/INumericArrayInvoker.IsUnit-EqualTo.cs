@@ -8,9 +8,9 @@ namespace Org.Renvavo.Core.Interfaces;
 internal partial class INumericArrayInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.INumericArray, global::Org.Renvavo.Core.Interfaces.IDataExpr, global::Org.Renvavo.Core.Interfaces.IExpr, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 {
 	/// <summary>
-	/// The JNI method ID is looked up once and cached in a static field. Method IDs stay valid
-	/// while class_ref is loaded, so later calls skip the lookup. Two threads may both do the
-	/// lookup the first time, and they store the same ID.
+	/// The JNI method ID is looked up once and cached in a field. Method IDs stay valid while
+	/// class_ref is loaded, so later calls skip the lookup. Two threads may both do the lookup
+	/// the first time, and they store the same ID.
 	/// </summary>
 	public unsafe bool IsUnit {
 		get {

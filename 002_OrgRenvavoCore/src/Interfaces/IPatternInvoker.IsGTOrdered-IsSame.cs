@@ -13,8 +13,8 @@ namespace Org.Renvavo.Core.Interfaces
 		/// </summary>
 		public unsafe bool IsGTOrdered (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// The method ID is looked up on first use and kept in a static field for later calls.
-			// The signature string must match the Java declaration exactly. If it does not,
+			// The method ID is looked up on first use and kept in a field for later calls. The
+			// signature string must match the Java declaration exactly. If it does not,
 			// GetMethodID fails on the first call, not when the class loads.
 			if (id_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
 				id_isGTOrdered_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "isGTOrdered", "(Lorg/renvavo/core/interfaces/IExpr;)Z");

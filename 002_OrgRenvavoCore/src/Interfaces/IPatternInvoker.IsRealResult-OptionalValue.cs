@@ -821,10 +821,10 @@ namespace Org.Renvavo.Core.Interfaces
 		/// </summary>
 		public bool IsZERO {
 			get {
-				// Method IDs are looked up lazily and stored in static fields. Two threads racing
-				// on the first call both resolve the same ID, so the race costs only one extra
-				// lookup. A wrong name or descriptor throws NoSuchMethodError on the first access,
-				// not when the class loads.
+				// Method IDs are looked up lazily and stored in fields. Two threads racing on the
+				// first call both resolve the same ID, so the race costs only one extra lookup. A
+				// wrong name or descriptor throws NoSuchMethodError on the first access, not when
+				// the class loads.
 				if (id_isZERO == IntPtr.Zero)
 					id_isZERO = JNIEnv.GetMethodID (class_ref, "isZERO", "()Z");
 				return JNIEnv.CallBooleanMethod (Handle, id_isZERO);

@@ -8,8 +8,8 @@ namespace Org.Renvavo.Core.Interfaces
 	{
 		public global::Org.Renvavo.Core.Interfaces.IExpr OptionalValue {
 			get {
-				// Method IDs are looked up lazily once and cached in a static field; a zero ID
-				// means not yet resolved. Concurrent first calls may both resolve it, which is
+				// Method IDs are looked up lazily once and cached in a field; a zero ID means
+				// not yet resolved. Concurrent first calls may both resolve it, which is
 				// harmless because they store the same ID.
 				if (id_getOptionalValue == IntPtr.Zero)
 					id_getOptionalValue = JNIEnv.GetMethodID (class_ref, "getOptionalValue", "()Lorg/renvavo/core/interfaces/IExpr;");

@@ -11,8 +11,8 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public unsafe int IndexOf (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// The method ID is looked up once and kept in a static field, so later calls skip the
-			// lookup by name and signature.
+			// The method ID is looked up once and kept in a field, so later calls skip the lookup
+			// by name and signature.
 			if (id_indexOf_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
 				id_indexOf_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "indexOf", "(Lorg/renvavo/core/interfaces/IExpr;)I");
 			// The JNI arguments live on the stack only for this call, which is long enough because

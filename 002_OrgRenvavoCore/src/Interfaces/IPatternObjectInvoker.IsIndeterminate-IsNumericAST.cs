@@ -10,9 +10,9 @@ namespace Org.Renvavo.Core.Interfaces
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IPatternObject']/method[@name='isIndeterminate' and count(parameter)=0]"
 			[Register ("isIndeterminate", "()Z", "GetIsIndeterminateHandler")]
 			get {
-				// The method ID is looked up once per process and kept in a static field;
-				// IntPtr.Zero means it has not been looked up yet. A JNI method ID stays valid as
-				// long as the class behind class_ref stays loaded, so it is never refreshed.
+				// The method ID is looked up once per invoker and kept in a field; IntPtr.Zero
+				// means it has not been looked up yet. A JNI method ID stays valid as long as the
+				// class behind class_ref stays loaded, so it is never refreshed.
 				if (id_isIndeterminate == IntPtr.Zero)
 					id_isIndeterminate = JNIEnv.GetMethodID (class_ref, "isIndeterminate", "()Z");
 				// Calls through the Java interface method, so whichever Java class implements it

@@ -9,8 +9,8 @@ namespace Org.Renvavo.Core.Interfaces
 
 		public bool IsReal {
 			get {
-				// Same lazy, cached method-ID lookup as the other checks. The ID is shared by all
-				// instances because method IDs belong to the class, not to an object.
+				// Same lazy, cached method-ID lookup as the other checks. The ID is kept per
+				// instance, against this invoker's class_ref.
 				if (id_isReal == IntPtr.Zero)
 					id_isReal = JNIEnv.GetMethodID (class_ref, "isReal", "()Z");
 				// Dispatches virtually on the Java object, so a Java subclass that overrides
@@ -48,8 +48,8 @@ namespace Org.Renvavo.Core.Interfaces
 
 		/// <summary>
 		/// Managed callers read this property to reach the Java isRealConstant method. The method
-		/// ID is looked up once per process and reused for every instance, because it depends only
-		/// on class_ref and the signature.
+		/// ID is looked up once per invoker and reused for later calls; it depends on class_ref
+		/// and the signature.
 		/// </summary>
 		public bool IsRealConstant {
 			get {

@@ -87,9 +87,8 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public bool IsCondition {
 			get {
-				// The method ID cache is static and shared by all instances. The ID depends only
-				// on the class and the method, never on the receiver, so one lookup serves every
-				// wrapped object.
+				// The method ID cache is an instance field, so each wrapped object does its own
+				// first lookup against its class_ref.
 				if (id_isCondition == IntPtr.Zero)
 					id_isCondition = JNIEnv.GetMethodID (class_ref, "isCondition", "()Z");
 				return JNIEnv.CallBooleanMethod (Handle, id_isCondition);

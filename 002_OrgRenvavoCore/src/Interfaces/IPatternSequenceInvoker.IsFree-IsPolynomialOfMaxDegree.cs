@@ -12,11 +12,10 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public unsafe bool IsFree (global::Org.Renvavo.Core.Interfaces.IExpr? p0, bool p1)
 		{
-			// The method ID is looked up once and cached in a static field. A JNI method ID stays
-			// valid while its class is loaded, so two threads racing here only repeat the same
-			// lookup. The name and signature must match the Java declaration exactly: (IExpr,
-			// boolean) returning boolean. A mismatch only fails at the first call, not at build
-			// time.
+			// The method ID is looked up once and cached in a field. A JNI method ID stays valid
+			// while its class is loaded, so two threads racing here only repeat the same lookup.
+			// The name and signature must match the Java declaration exactly: (IExpr, boolean)
+			// returning boolean. A mismatch only fails at the first call, not at build time.
 			if (id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z == IntPtr.Zero)
 				id_isFree_Lorg_renvavo_core_interfaces_IExpr_Z = JNIEnv.GetMethodID (class_ref, "isFree", "(Lorg/renvavo/core/interfaces/IExpr;Z)Z");
 			// Arguments go in the order of the Java signature. The buffer lives on the stack and

@@ -11,9 +11,9 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public bool IsValue {
 			get {
-				// The method ID is looked up on first use and cached in a static field, so later
-				// calls skip the JNI lookup; the "()Z" signature must match the Java method
-				// exactly or the lookup fails.
+				// The method ID is looked up on first use and cached in a field, so later calls
+				// skip the JNI lookup; the "()Z" signature must match the Java method exactly or
+				// the lookup fails.
 				if (id_isValue == IntPtr.Zero)
 					id_isValue = JNIEnv.GetMethodID (class_ref, "isValue", "()Z");
 				return JNIEnv.CallBooleanMethod (Handle, id_isValue);

@@ -11,10 +11,9 @@ namespace Org.Renvavo.Core.Interfaces {
 			get {
 				// Each member here implements IRational by forwarding the call through JNI to the
 				// Java object behind Handle. The method ID is looked up once and cached in a
-				// static field. Looking it up against the interface class still dispatches to the
-				// Java object's own implementation. If two threads make the first call together,
-				// both may do the lookup, which only repeats the work because both store an ID for
-				// the same method.
+				// field. The lookup runs against class_ref, the Java object's own class. If two
+				// threads make the first call together, both may do the lookup, which only repeats
+				// the work because both store an ID for the same method.
 				if (id_getImaginary == IntPtr.Zero)
 					id_getImaginary = JNIEnv.GetMethodID (class_ref, "getImaginary", "()D");
 				// Java's double result is returned as is, with no conversion beyond the JNI double

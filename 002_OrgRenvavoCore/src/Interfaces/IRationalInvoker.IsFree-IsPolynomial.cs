@@ -37,10 +37,9 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public unsafe bool IsFree (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// The method ID is looked up once and then reused from the static field. The
-			// descriptor string must match the Java method exactly: one IExpr argument and a
-			// boolean result. A mismatch makes the lookup fail on the first call, not at build
-			// time.
+			// The method ID is looked up once and then reused from the field. The descriptor
+			// string must match the Java method exactly: one IExpr argument and a boolean
+			// result. A mismatch makes the lookup fail on the first call, not at build time.
 			if (id_isFree_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
 				id_isFree_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "isFree", "(Lorg/renvavo/core/interfaces/IExpr;)Z");
 			// stackalloc keeps the argument block on the stack only for the duration of the call.

@@ -40,9 +40,9 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public bool IsFreeOfPatterns {
 			get  {
-				// The method ID is looked up once and cached in a static field. IntPtr.Zero is the
-				// "not yet resolved" marker. Two threads may both resolve it at the same time.
-				// That is harmless, because both store the same ID.
+				// The method ID is looked up once and cached in a field. IntPtr.Zero is the "not
+				// yet resolved" marker. Two threads may both resolve it at the same time. That is
+				// harmless, because both store the same ID.
 				if (id_isFreeOfPatterns == IntPtr.Zero)
 					id_isFreeOfPatterns = JNIEnv.GetMethodID (class_ref, "isFreeOfPatterns", "()Z");
 				// The call is made on the Java object behind Handle, so that object must still be
@@ -237,7 +237,7 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		/// <summary>
 		/// The lazy lookup pattern here matches every other property in this class. Each property
-		/// has its own static ID field, so IDs are never shared between methods.
+		/// has its own ID field, so IDs are never shared between methods.
 		/// </summary>
 		public bool IsInexactNumber {
 			get {
@@ -719,8 +719,8 @@ namespace Org.Renvavo.Core.Interfaces {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// The cached ID is process-wide. It stays valid as long as the class behind class_ref
-		/// stays loaded.
+		/// The cached ID belongs to this invoker. It stays valid as long as the class behind
+		/// class_ref stays loaded.
 		/// </summary>
 		public bool IsNegative {
 			get {

@@ -21,7 +21,7 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr GreaterEqualThan (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
-			// The method ID is looked up on the first call and cached in a static field. The
+			// The method ID is looked up on the first call and cached in a field. The
 			// descriptor must match the Java method exactly, including the return type, or the
 			// lookup fails at that first call.
 			if (id_greaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)

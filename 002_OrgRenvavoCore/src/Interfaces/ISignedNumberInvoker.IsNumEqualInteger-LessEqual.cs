@@ -23,9 +23,9 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public unsafe bool IsNumEqualInteger (global::Org.Renvavo.Core.Interfaces.IInteger p0)
 		{
-			// The method ID is resolved on the first call and cached in a static field. If two
-			// threads race here, both store the same ID. The name and descriptor must match the
-			// Java method exactly, or the lookup fails.
+			// The method ID is resolved on the first call and cached in a field. If two threads
+			// race here, both store the same ID. The name and descriptor must match the Java
+			// method exactly, or the lookup fails.
 			if (id_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_ == IntPtr.Zero)
 				id_isNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_ = JNIEnv.GetMethodID (class_ref, "isNumEqualInteger", "(Lorg/renvavo/core/interfaces/IInteger;)Z");
 			// The stackalloc length must equal the number of parameters in the JNI descriptor. The

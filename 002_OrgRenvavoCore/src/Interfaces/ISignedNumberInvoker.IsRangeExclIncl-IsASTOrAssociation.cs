@@ -11,9 +11,9 @@ internal partial class ISignedNumberInvoker : global::Java.Lang.Object, global::
 	/// </summary>
 	public unsafe bool IsRangeExclIncl (global::Org.Renvavo.Core.Interfaces.ISignedNumber? p0, global::Org.Renvavo.Core.Interfaces.ISignedNumber? p1)
 	{
-		// The method ID is looked up once and kept in a static field. Later calls skip the lookup.
-		// If two threads race here, both store the same ID for the same class and signature, so
-		// the outcome is the same.
+		// The method ID is looked up once and kept in a field. Later calls skip the lookup. If two
+		// threads race here, both store the same ID for the same class and signature, so the
+		// outcome is the same.
 		if (id_isRangeExclIncl_Lorg_renvavo_core_interfaces_ISignedNumber_Lorg_renvavo_core_interfaces_ISignedNumber_ == IntPtr.Zero)
 			id_isRangeExclIncl_Lorg_renvavo_core_interfaces_ISignedNumber_Lorg_renvavo_core_interfaces_ISignedNumber_ = JNIEnv.GetMethodID (class_ref, "isRangeExclIncl", "(Lorg/renvavo/core/interfaces/ISignedNumber;Lorg/renvavo/core/interfaces/ISignedNumber;)Z");
 		// The array length must equal the parameter count in the JNI signature, here 2. A mismatch

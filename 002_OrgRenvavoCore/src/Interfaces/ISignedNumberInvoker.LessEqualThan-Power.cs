@@ -43,7 +43,7 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr? LessEqualThan (global::Org.Renvavo.Core.Interfaces.IExpr? p0)
 		{
-			// The method ID is resolved once per process and then reused. Zero means it is not yet
+			// The method ID is resolved once per invoker and then reused. Zero means it is not yet
 			// resolved. If two threads race here, both store the ID for the same class and
 			// descriptor, so the race is harmless. The name and descriptor must match the Java
 			// declaration exactly.

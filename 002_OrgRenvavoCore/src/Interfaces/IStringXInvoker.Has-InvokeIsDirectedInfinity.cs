@@ -21,8 +21,8 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public unsafe bool Has (global::Org.Renvavo.Core.Interfaces.IExpr? p0)
 		{
-			// Method IDs are looked up once by name and JNI signature and then kept in static
-			// fields; zero means not yet looked up. The signature string selects the overload, so
+			// Method IDs are looked up once by name and JNI signature and then kept in fields;
+			// zero means not yet looked up. The signature string selects the overload, so
 			// "(Lorg/renvavo/core/interfaces/IExpr;)Z" and
 			// "(Lorg/renvavo/core/interfaces/IExpr;Z)Z" resolve to separate IDs for has.
 			if (id_has_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)

@@ -7,10 +7,10 @@ namespace Org.Renvavo.Core.Interfaces {
 	internal partial class ISymbolInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.ISymbol {
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='ISymbol']/method[@name='isComplexNumeric' and count(parameter)=0]"
 		public unsafe bool IsComplexNumeric {
-			// The JNI method ID is looked up on first use and cached in a static field.
-			// IntPtr.Zero means it has not been looked up yet. "()Z" is the JNI signature for no
-			// parameters and a boolean return. It must match the Java declaration exactly, or the
-			// lookup fails.
+			// The JNI method ID is looked up on first use and cached in a field. IntPtr.Zero
+			// means it has not been looked up yet. "()Z" is the JNI signature for no parameters
+			// and a boolean return. It must match the Java declaration exactly, or the lookup
+			// fails.
 			get {
 				if (id_isComplexNumeric == IntPtr.Zero)
 					id_isComplexNumeric = JNIEnv.GetMethodID (class_ref, "isComplexNumeric", "()Z");
@@ -294,8 +294,8 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='ISymbol']/method[@name='isDataset' and count(parameter)=0]"
 		public unsafe bool IsDataset {
-			// The lookup for isDataset happens once per process, not once per instance, because
-			// the ID field is static.
+			// The lookup for isDataset happens once per instance, because the ID field is an
+			// instance field.
 			get {
 				if (id_isDataset == IntPtr.Zero)
 					id_isDataset = JNIEnv.GetMethodID (class_ref, "isDataset", "()Z");

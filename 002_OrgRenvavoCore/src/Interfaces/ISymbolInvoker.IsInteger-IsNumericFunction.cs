@@ -25,10 +25,9 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public bool IsInteger {
 			get {
-				// The method ID is looked up once and then kept in a static field. It stays valid
-				// while the class is loaded, so all instances share it. Two threads reaching this
-				// test together only repeat the lookup and store the same value, so no lock is
-				// needed.
+				// The method ID is looked up once and then kept in a field. It stays valid while
+				// the class is loaded. Two threads reaching this test together only repeat the
+				// lookup and store the same value, so no lock is needed.
 				if (id_isInteger == IntPtr.Zero)
 					id_isInteger = JNIEnv.GetMethodID (class_ref, "isInteger", "()Z");
 				// CallBooleanMethod dispatches through the Java object's own class, so the
@@ -97,7 +96,7 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		/// <summary>
 		/// Asks the Java symbol whether it is an interval. The ID field is filled on first read and
-		/// then reused by every instance.
+		/// then reused by this instance.
 		/// </summary>
 		public bool IsInterval {
 			get {

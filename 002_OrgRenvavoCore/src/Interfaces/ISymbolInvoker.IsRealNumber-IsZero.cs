@@ -8,8 +8,8 @@ namespace Org.Renvavo.Core.Interfaces {
 	internal partial class ISymbolInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.ISymbol {
 		/// <summary>
 		/// Each property below forwards to the Java object behind Handle through JNI. The method ID
-		/// is looked up on first use and then kept in a static field, so later reads skip the name
-		/// and signature lookup. "()Z" is the JNI signature for a method with no parameters that
+		/// is looked up on first use and then kept in a field, so later reads skip the name and
+		/// signature lookup. "()Z" is the JNI signature for a method with no parameters that
 		/// returns a Java boolean.
 		/// </summary>
 		public bool IsRealNumber {

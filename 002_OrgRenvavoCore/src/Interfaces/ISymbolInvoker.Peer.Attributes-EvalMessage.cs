@@ -149,7 +149,7 @@ namespace Org.Renvavo.Core.Interfaces {
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Naming is done to match the equivalent Java declaration, not .NET guidelines.")]
 			get {
 				// The method ID is looked up by name and JNI descriptor only on first use and then
-				// cached in a static field. IntPtr.Zero means it has not been looked up yet.
+				// cached in a field. IntPtr.Zero means it has not been looked up yet.
 				if (id_getAttributes == IntPtr.Zero)
 					id_getAttributes = JNIEnv.GetMethodID (class_ref, "getAttributes", "()I");
 				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getAttributes);

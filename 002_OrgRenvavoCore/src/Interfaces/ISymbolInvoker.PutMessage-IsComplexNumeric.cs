@@ -28,9 +28,9 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// </summary>
 		public unsafe void PutMessage (int p0, string p1, global::Org.Renvavo.Core.Interfaces.IStringX p2)
 		{
-			// Looks up the method ID once and keeps it in a static field for later calls. Method
-			// IDs stay valid for the class, so if two threads both do the lookup they store the
-			// same value.
+			// Looks up the method ID once and keeps it in a field for later calls. Method IDs
+			// stay valid for the class, so if two threads both do the lookup they store the same
+			// value.
 			if (id_putMessage_ILjava_lang_String_Lorg_renvavo_core_interfaces_IStringX_ == IntPtr.Zero)
 				id_putMessage_ILjava_lang_String_Lorg_renvavo_core_interfaces_IStringX_ = JNIEnv.GetMethodID (class_ref, "putMessage", "(ILjava/lang/String;Lorg/renvavo/core/interfaces/IStringX;)V");
 			// NewString creates a JNI local reference that this method owns. It is deleted right
