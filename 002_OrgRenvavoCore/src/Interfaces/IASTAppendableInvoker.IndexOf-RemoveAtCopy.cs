@@ -33,9 +33,9 @@ namespace Org.Renvavo.Core.Interfaces
 		public unsafe int IndexOf (global::Org.Renvavo.Core.Interfaces.IExpr? p0)
 		{
 			// JNI method IDs stay valid for as long as the class is loaded, so the lookup is
-			// cached after the first call. The cache needs class_ref to refer to the interface
-			// that declares indexOf. The check is not locked, but a racing lookup returns the same
-			// ID, so a duplicate write does no harm.
+			// cached after the first call. The lookup needs class_ref, the class of the wrapped
+			// object, to be set. The check is not locked, but a racing lookup returns the same ID,
+			// so a duplicate write does no harm.
 			if (id_indexOf_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
 				id_indexOf_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "indexOf", "(Lorg/renvavo/core/interfaces/IExpr;)I");
 			// stackalloc keeps the argument array off the managed heap. The buffer is valid only

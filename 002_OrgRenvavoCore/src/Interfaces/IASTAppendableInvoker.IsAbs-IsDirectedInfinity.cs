@@ -48,8 +48,8 @@ namespace Org.Renvavo.Core.Interfaces {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IASTAppendable']/method[@name='isAbs' and count(parameter)=0]"
 			get {
 				// Looks up the method ID on first use only. class_ref must already refer to the
-				// Java interface class before this runs. "()Z" is the JNI descriptor for a method
-				// with no parameters that returns a boolean.
+				// wrapped object's Java class before this runs. "()Z" is the JNI descriptor for a
+				// method with no parameters that returns a boolean.
 				if (id_isAbs == IntPtr.Zero)
 					id_isAbs = JNIEnv.GetMethodID (class_ref, "isAbs", "()Z");
 				// Calls the Java method on the object behind Handle and returns its boolean

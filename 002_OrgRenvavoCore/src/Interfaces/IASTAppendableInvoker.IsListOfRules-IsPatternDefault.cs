@@ -122,8 +122,7 @@ namespace Org.Renvavo.Core.Interfaces {
 		}
 
 		/// <summary>
-		/// The ID is resolved against class_ref, the interface class, rather than the object's
-		/// runtime class, so one cached ID serves every implementation.
+		/// The ID is resolved against class_ref, the object's runtime class.
 		/// </summary>
 		public bool IsMachineNumber {
 			get {

@@ -748,8 +748,8 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public bool IsExp {
 			get {
-				// The lookup uses class_ref, the interface's class reference, so the ID resolves
-				// on the interface method and dispatches to whatever the Java object implements.
+				// The lookup uses class_ref, the class of the wrapped object, so the ID resolves
+				// on the method that object implements.
 				if (id_isExp == IntPtr.Zero)
 					id_isExp = JNIEnv.GetMethodID (class_ref, "isExp", "()Z");
 				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isExp);

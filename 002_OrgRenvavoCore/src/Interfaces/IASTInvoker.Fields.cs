@@ -7,9 +7,9 @@ namespace Org.Renvavo.Core.Interfaces {
 	internal partial class IASTInvoker : Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IAST {
 
 		/// <summary>
-		/// This holds a JNI reference to the Java interface class. Method IDs are looked up against
-		/// it. It is a per-instance handle, so it must stay valid for as long as any id_ field
-		/// below is still in use.
+		/// This holds a JNI reference to the wrapped object's Java class. Method IDs are looked up
+		/// against it. It is a per-instance handle, so it must stay valid for as long as any id_
+		/// field below is still in use.
 		/// </summary>
 		IntPtr class_ref;
 

@@ -17,9 +17,8 @@ namespace Org.Renvavo.Core.Interfaces {
 				// method throws rather than returning zero, so a stored ID is always usable.
 				if (id_isOptional == IntPtr.Zero)
 					id_isOptional = JNIEnv.GetMethodID (class_ref, "isOptional", "()Z");
-				// The call goes through this wrapper's own Java handle. Because the ID comes from
-				// the interface class, the JVM dispatches it to whatever Java class really
-				// implements the object.
+				// The call goes through this wrapper's own Java handle. The JVM dispatches it to
+				// whatever Java class really implements the object.
 				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isOptional);
 			}
 		}

@@ -76,8 +76,6 @@ namespace Org.Renvavo.Core.Interfaces {
 		{
 			if (id_argSize == IntPtr.Zero)
 				id_argSize = JNIEnv.GetMethodID (class_ref, "argSize", "()I");
-			// The cast to Java.Lang.Object is needed to reach Handle, which the interface type
-			// does not expose.
 			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_argSize);
 		}
 

@@ -55,8 +55,7 @@ namespace Org.Renvavo.Core.Interfaces
             __args [0] = new JValue (p0);
             __args [1] = new JValue (p1);
             __args [2] = new JValue (p2);
-            // The cast is needed because the interface does not expose Handle. The call targets
-            // the Java object this invoker wraps.
+            // The call targets the Java object this invoker wraps.
             bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_appendAll_Lorg_renvavo_core_interfaces_IAST_II, __args);
             return __ret;
         }

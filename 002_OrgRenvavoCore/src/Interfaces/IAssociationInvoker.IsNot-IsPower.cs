@@ -19,8 +19,8 @@ namespace Org.Renvavo.Core.Interfaces
         {
             get
             {
-                // The lookup is lazy. class_ref must already point to the Java interface class,
-                // because GetMethodID resolves the name and signature against it.
+                // The lookup is lazy. class_ref must already point to the wrapped object's Java
+                // class, because GetMethodID resolves the name and signature against it.
                 if (id_isNot == IntPtr.Zero)
                     id_isNot = JNIEnv.GetMethodID(class_ref, "isNot", "()Z");
                 // "()Z" is the JNI signature for a method with no arguments that returns a Java

@@ -775,8 +775,8 @@ namespace Org.Renvavo.Core.Interfaces
 		}
 
 		/// <summary>
-		/// base is resolved by name and signature on this interface's class_ref, so the Java method
-		/// must be declared on the class that class_ref refers to.
+		/// base is resolved by name and signature on class_ref, the wrapped object's class, so that
+		/// class must have the Java method.
 		/// </summary>
 		public IExpr Base()
 		{

@@ -80,8 +80,7 @@ namespace Org.Renvavo.Core.Interfaces
 #pragma warning restore 0169
 
 		/// <summary>
-		/// The method ID comes from class_ref, the interface class, so one ID serves every Java
-		/// object that implements the interface, whatever its concrete class.
+		/// The method ID comes from class_ref, the concrete class of this object.
 		/// </summary>
 		public bool IsCos {
 			get {

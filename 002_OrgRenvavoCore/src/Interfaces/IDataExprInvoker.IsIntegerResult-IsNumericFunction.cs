@@ -88,8 +88,8 @@ namespace Org.Renvavo.Core.Interfaces {
 		IntPtr id_isInterval;
 		public unsafe bool IsInterval {
 			get {
-				// The lookup runs against class_ref, so the method resolves on the interface type
-				// and not on the runtime class.
+				// The lookup runs against class_ref, so the method resolves on the object's
+				// runtime class.
 				if (id_isInterval == IntPtr.Zero)
 					id_isInterval = JNIEnv.GetMethodID (class_ref, "isInterval", "()Z");
 				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isInterval);

@@ -9,9 +9,6 @@ namespace Org.Renvavo.Core.Interfaces
     [global::Android.Runtime.Register("org/renvavo/core/interfaces/IEvaluator", "", "Org.Renvavo.Core.Interfaces.IEvaluatorInvoker")]
 	public interface IEvaluator : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 		
-		/// <summary>
-		/// The Java name is "await", a C# contextual keyword, hence the name Await.
-		/// </summary>
 		[Register ("await", "()V", "GetAwaitHandler:Org.Renvavo.Core.Interfaces.IEvaluatorInvoker, Symja")]
 		void Await ();
 		

@@ -96,8 +96,7 @@ namespace Org.Renvavo.Core.Interfaces {
 		public bool IsContinuousDistribution {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isContinuousDistribution' and count(parameter)=0]"
 			get {
-				// The ID is looked up against class_ref, the interface class. It can then be used
-				// on any object that implements the interface.
+				// The ID is looked up against class_ref, the class of this object.
 				if (id_isContinuousDistribution == IntPtr.Zero)
 					id_isContinuousDistribution = JNIEnv.GetMethodID (class_ref, "isContinuousDistribution", "()Z");
 				return JNIEnv.CallBooleanMethod (Handle, id_isContinuousDistribution);

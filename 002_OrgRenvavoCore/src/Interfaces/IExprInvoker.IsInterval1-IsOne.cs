@@ -181,8 +181,7 @@ namespace Org.Renvavo.Core.Interfaces
 
 		public bool IsListOfLists {
 			get {
-				// The ID is looked up on class_ref, the interface type, so it also applies to any
-				// Java class that implements the interface.
+				// The ID is looked up on class_ref, the class of this object.
 				if (id_isListOfLists == IntPtr.Zero)
 					id_isListOfLists = JNIEnv.GetMethodID (class_ref, "isListOfLists", "()Z");
 				return JNIEnv.CallBooleanMethod  (Handle, id_isListOfLists);

@@ -50,8 +50,7 @@ namespace Org.Renvavo.Core.Interfaces
 
         public bool IsLog {
             get {
-                // The ID is resolved against class_ref, the interface class, so one cached ID
-                // serves every object that implements it.
+                // The ID is resolved against class_ref, the class of this object.
                 if (id_isLog == IntPtr.Zero)
                     id_isLog = JNIEnv.GetMethodID (class_ref, "isLog", "()Z");
                 return JNIEnv.CallBooleanMethod (Handle, id_isLog);

@@ -162,8 +162,7 @@ namespace Org.Renvavo.Core.Interfaces
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isNumericArray' and count(parameter)=0]"
 		[Register ("isNumericArray", "()Z", "GetIsNumericArrayHandler:Org.Renvavo.Core.Interfaces.IIntegerInvoker, Xamarin.Android.Symja.Android")]
 		public unsafe bool IsNumericArray {
-			// The method ID is resolved against class_ref. It is therefore valid for any object
-			// whose class implements that interface method.
+			// The method ID is resolved against class_ref, the class of this object.
 			get {
 				if (id_isNumericArray == IntPtr.Zero)
 					id_isNumericArray = JNIEnv.GetMethodID (class_ref, "isNumericArray", "()Z");

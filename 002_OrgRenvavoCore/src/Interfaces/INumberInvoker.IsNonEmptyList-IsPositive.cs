@@ -48,8 +48,7 @@ namespace Org.Renvavo.Core.Interfaces
         /// </summary>
         public unsafe bool IsNonEmptyList {
             get {
-                // Lookup happens against class_ref, the interface class, so the ID stays valid for
-                // any object implementing that interface, whatever its concrete class.
+                // Lookup happens against class_ref, the concrete class of this object.
                 if (id_isNonEmptyList == IntPtr.Zero)
                     id_isNonEmptyList = JNIEnv.GetMethodID (class_ref, "isNonEmptyList", "()Z");
                 // The cast to Java.Lang.Object reaches the JNI handle of this invoker. The call is

@@ -30,9 +30,7 @@ namespace Org.Renvavo.Core.Interfaces {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// The cast to Java.Lang.Object is needed because Handle lives on that base class and not
-		/// on the INumber interface. The boolean signature ()Z maps directly to bool, so no handle
-		/// cleanup is needed.
+		/// The boolean signature ()Z maps directly to bool, so no handle cleanup is needed.
 		/// </summary>
 		public bool IsTimes {
 			get {

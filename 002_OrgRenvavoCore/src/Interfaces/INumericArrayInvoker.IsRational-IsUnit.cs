@@ -60,8 +60,7 @@ namespace Org.Renvavo.Core.Interfaces
     /// </summary>
     public bool IsRationalResult {
         get {
-            // The ID is resolved against class_ref, the interface class. The JVM then dispatches
-            // the call to the runtime class of Handle.
+            // The ID is resolved against class_ref, the runtime class of Handle.
             if (id_isRationalResult == IntPtr.Zero)
                 id_isRationalResult = JNIEnv.GetMethodID (class_ref, "isRationalResult", "()Z");
             return JNIEnv.CallBooleanMethod (Handle, id_isRationalResult);

@@ -32,8 +32,8 @@ namespace Org.Renvavo.Core.Interfaces {
 				if (id_isIntegerResult == IntPtr.Zero)
 					id_isIntegerResult = JNIEnv.GetMethodID (class_ref, "isIntegerResult", "()Z");
 				// The call goes through the object's own Handle, so Java's virtual dispatch picks
-				// the implementing class's override. It does not bind to the interface declared in
-				// class_ref. If the handle has been disposed, the call fails.
+				// the implementing class's override. If the handle has been disposed, the call
+				// fails.
 				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isIntegerResult);
 			}
 		}

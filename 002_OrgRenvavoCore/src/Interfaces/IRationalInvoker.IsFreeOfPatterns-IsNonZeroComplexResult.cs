@@ -74,9 +74,7 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		public bool IsFunction {
 			get {
-				// The ID is resolved against class_ref, the Java interface type. Resolving it
-				// against the object's concrete class would give an ID that may not match other
-				// implementations.
+				// The ID is resolved against class_ref, the object's concrete class.
 				if (id_isFunction == IntPtr.Zero)
 					id_isFunction = JNIEnv.GetMethodID (class_ref, "isFunction", "()Z");
 				return JNIEnv.CallBooleanMethod (Handle, id_isFunction);

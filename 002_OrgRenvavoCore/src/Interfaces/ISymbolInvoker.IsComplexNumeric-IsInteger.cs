@@ -15,8 +15,8 @@ namespace Org.Renvavo.Core.Interfaces {
 				if (id_isComplexNumeric == IntPtr.Zero)
 					id_isComplexNumeric = JNIEnv.GetMethodID (class_ref, "isComplexNumeric", "()Z");
 				// Handle is the JNI reference to the wrapped Java object. The ID comes from
-				// class_ref, so one ID serves every Java object implementing the interface, and
-				// the call dispatches to that object's own isComplexNumeric.
+				// class_ref, the wrapped object's class, and the call dispatches to that
+				// object's own isComplexNumeric.
 				return JNIEnv.CallBooleanMethod (Handle, id_isComplexNumeric);
 			}
 		}
@@ -97,8 +97,7 @@ namespace Org.Renvavo.Core.Interfaces {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='ISymbol']/method[@name='isConditionalExpression' and count(parameter)=0]"
 		public unsafe bool IsConditionalExpression {
-			// The cached ID is valid for any object implementing the interface, because it comes
-			// from class_ref.
+			// The cached ID comes from class_ref, the class of this object.
 			get {
 				if (id_isConditionalExpression == IntPtr.Zero)
 					id_isConditionalExpression = JNIEnv.GetMethodID (class_ref, "isConditionalExpression", "()Z");
