@@ -42,9 +42,9 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 	private IntPtr id_getValue_Lorg_renvavo_core_interfaces_IExpr_;
 
 	/// <summary>
-	/// This select takes one IAST. The field at 32 is a separate overload that takes two IExpr
-	/// arguments. Each overload needs its own cb_/id_ pair, because a JNI method ID identifies a
-	/// single signature.
+	/// This select takes one IAST. The select field after it is a separate overload that takes
+	/// two IExpr arguments. Each overload needs its own cb_/id_ pair, because a JNI method ID
+	/// identifies a single signature.
 	/// </summary>
 	private static Delegate cb_select_Lorg_renvavo_core_interfaces_IAST_;
 
@@ -72,8 +72,8 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 
 	/// <summary>
 	/// The getter and setter for eval flags are split around each other: both cb_ fields come
-	/// first, then both id_ fields at 52 and 54. Field order has no effect on binding, so the
-	/// pairing goes by name, not by position.
+	/// first, then both id_ fields. Field order has no effect on binding, so the pairing goes
+	/// by name, not by position.
 	/// </summary>
 	private static Delegate cb_getEvalFlags;
 
@@ -84,12 +84,12 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 	private static Delegate cb_setEvalFlags_I;
 
 	/// <summary>
-	/// This field pairs with cb_getEvalFlags at 48, not with the delegate just above it.
+	/// This field pairs with cb_getEvalFlags, not with the delegate just above it.
 	/// </summary>
 	private IntPtr id_getEvalFlags;
 
 	/// <summary>
-	/// This field pairs with cb_setEvalFlags_I at 50.
+	/// This field pairs with cb_setEvalFlags_I.
 	/// </summary>
 	private IntPtr id_setEvalFlags_I;
 
@@ -227,7 +227,7 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 
 	/// <summary>
 	/// The Ljava_lang_String_ suffix marks a java.lang.String parameter. This getRule overload is
-	/// therefore distinct from the IExpr one at 232.
+	/// therefore distinct from the IExpr one below.
 	/// </summary>
 	private static Delegate cb_getRule_Ljava_lang_String_;
 
@@ -1016,7 +1016,7 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 
 	/// <summary>
 	/// The trailing Z marks a boolean parameter, so this has overload takes (IExpr, boolean) and
-	/// differs from the one-argument form at 1156.
+	/// differs from the one-argument form.
 	/// </summary>
 	private static Delegate cb_has_Lorg_renvavo_core_interfaces_IExpr_Z;
 
@@ -1208,7 +1208,7 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 
 	/// <summary>
 	/// D is the JNI code for double, so this isSame overload takes (IExpr, double). The
-	/// one-argument form at 1328 is separate.
+	/// one-argument form is separate.
 	/// </summary>
 	private static Delegate cb_isSame_Lorg_renvavo_core_interfaces_IExpr_D;
 
@@ -1271,7 +1271,7 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 	private IntPtr id_mod_Lorg_renvavo_core_interfaces_IExpr_;
 
 	/// <summary>
-	/// multiply_I takes an int, while multiply at 1396 takes an IExpr. They are separate Java
+	/// multiply_I takes an int, while multiply takes an IExpr. They are separate Java
 	/// methods, so each has its own ID.
 	/// </summary>
 	private static Delegate cb_multiply_I;
@@ -1323,8 +1323,8 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 	private IntPtr id_plus_Lorg_renvavo_core_interfaces_IExpr_;
 
 	/// <summary>
-	/// power_J takes a long, whereas power at 1444 takes an IExpr. The descriptor letter is the
-	/// only thing that tells them apart.
+	/// power_J takes a long, whereas power takes an IExpr. The descriptor letter is the only
+	/// thing that tells them apart.
 	/// </summary>
 	private static Delegate cb_power_J;
 
@@ -1399,7 +1399,7 @@ internal partial class IASTDatasetInvoker : Java.Lang.Object, IASTDataset, IASTM
 	private IntPtr id_toDoubleVectorIgnore;
 
 	/// <summary>
-	/// toIntDefault with no suffix and toIntDefault_I at 1516 are the parameterless and
+	/// toIntDefault with no suffix and toIntDefault_I are the parameterless and
 	/// int-argument overloads, and each is cached separately.
 	/// </summary>
 	private static Delegate cb_toIntDefault;

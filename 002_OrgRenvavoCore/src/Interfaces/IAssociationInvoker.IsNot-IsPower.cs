@@ -237,7 +237,7 @@ namespace Org.Renvavo.Core.Interfaces
 
         /// <summary>
         /// This builds the callback for isNumIntValue. The Java name is spelled isNumIntValue, and
-        /// the string on line 191 must match it exactly or GetMethodID fails.
+        /// the name string in the IsNumIntValue getter must match it exactly or GetMethodID fails.
         /// </summary>
         private static Delegate GetIsNumIntValueHandler()
         {
@@ -425,8 +425,8 @@ namespace Org.Renvavo.Core.Interfaces
         }
 
         /// <summary>
-        /// Only the callback factory and its target are marked obsolete. The IsONE property on line
-        /// 364 is not, so calls from C# into Java compile without a warning.
+        /// Only the callback factory and its target are marked obsolete. The IsONE property is not,
+        /// so calls from C# into Java compile without a warning.
         /// </summary>
         [global::System.ObsoleteAttribute]
         private static Delegate GetIsONEHandler()
@@ -487,7 +487,7 @@ namespace Org.Renvavo.Core.Interfaces
         {
             get
             {
-                // This must stay "isOne". See the note on line 368.
+                // This must stay "isOne". See the note in IsONE.
                 if (id_isOne == IntPtr.Zero)
                     id_isOne = JNIEnv.GetMethodID(class_ref, "isOne", "()Z");
                 return JNIEnv.CallBooleanMethod(((global::Java.Lang.Object)this).Handle, id_isOne);
@@ -720,8 +720,7 @@ namespace Org.Renvavo.Core.Interfaces
         }
 
         /// <summary>
-        /// This is the lazy callback for isPatternOptional, which is separate from isOptional on
-        /// line 424.
+        /// This is the lazy callback for isPatternOptional, which is separate from isOptional.
         /// </summary>
         private static Delegate GetIsPatternOptionalHandler()
         {

@@ -893,7 +893,8 @@ namespace Org.Renvavo.Core.Interfaces
         {
             // As with the other callbacks, the receiver reference is not taken over. If
             // native__this has no managed peer implementing the interface, the property access
-            // fails, and the wrapper created at line 821 handles that failure at the boundary.
+            // fails, and the wrapper that JNINativeWrapper.CreateDelegate built in
+            // GetIsNegativeHandler handles that failure at the boundary.
             return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IBigNumber> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsNegative;
         }
     #pragma warning restore 0169

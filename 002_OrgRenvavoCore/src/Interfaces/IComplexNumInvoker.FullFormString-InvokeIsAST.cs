@@ -264,7 +264,8 @@ internal partial class IComplexNumInvoker : global::Java.Lang.Object, global::Or
 
 	/// <summary>
 	/// Two Java overloads are named has. Only the descriptor tells them apart: "(...IExpr;)Z" here
-	/// and "(...IExpr;Z)Z" at 263. Each overload keeps its own cached ID so the lookups never mix.
+	/// and "(...IExpr;Z)Z" for the two-argument one below. Each overload keeps its own cached ID
+	/// so the lookups never mix.
 	/// </summary>
 	IntPtr id_has_Lorg_renvavo_core_interfaces_IExpr_;
 	public unsafe bool Has (global::Org.Renvavo.Core.Interfaces.IExpr p0)
@@ -487,7 +488,7 @@ internal partial class IComplexNumInvoker : global::Java.Lang.Object, global::Or
 		if (id_internalFormString_ZI == IntPtr.Zero)
 			id_internalFormString_ZI = JNIEnv.GetMethodID (class_ref, "internalFormString", "(ZI)Ljava/lang/String;");
 		// The slot order, flag first and then the int, must follow the descriptor "(ZI)". The same
-		// holds at 465.
+		// holds for InternalScalaString.
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (p0);
 		__args [1] = new JValue (p1);

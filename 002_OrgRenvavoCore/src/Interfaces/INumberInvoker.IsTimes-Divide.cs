@@ -286,8 +286,8 @@ namespace Org.Renvavo.Core.Interfaces {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// isZERO and isZero (line 302) are separate Java methods, and each gets its own cached ID.
-		/// The name lookup is case-sensitive, so folding them into one would call the wrong method.
+		/// isZERO and isZero are separate Java methods, and each gets its own cached ID. The name
+		/// lookup is case-sensitive, so folding them into one would call the wrong method.
 		/// </summary>
 		public bool IsZERO {
 			get {
@@ -502,7 +502,7 @@ namespace Org.Renvavo.Core.Interfaces {
 		/// Runs when Java calls apply(IExpr[]). The Java array is turned into a managed array
 		/// without taking ownership of native_p0. After Apply returns, its elements are copied back
 		/// into the Java array. This lets Java see any entries the managed implementation
-		/// overwrote, in the same way as the outgoing direction at line 456.
+		/// overwrote, in the same way as the outgoing Apply below.
 		/// </summary>
 		static IntPtr n_Apply_arrayLorg_renvavo_core_interfaces_IExpr_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
