@@ -49,10 +49,6 @@ namespace Org.Renvavo.Core.Interfaces {
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// Each isAST overload keeps its own cached ID, because JNI tells overloads apart only by
-		/// signature. Sharing one field would call whichever overload was resolved first.
-		/// </summary>
 		IntPtr id_indexOf_Lorg_renvavo_core_interfaces_IExpr_;
 		public unsafe int IndexOf (global::Org.Renvavo.Core.Interfaces.IExpr p0)
 		{
