@@ -1,654 +1,1927 @@
 using System;
 using Android.Runtime;
-
-
-namespace Org.Renvavo.Core.Interfaces {
-
-
-
-	internal partial class IExprInvoker : global::Java.Lang.Object, global::Org.Renvavo.Core.Interfaces.IExpr {
-
-		static IntPtr n_AddEvalFlags_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			// Java owns the reference to this object, so DoNotTransfer wraps it without releasing
-			// it.
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// ToLocalJniHandle returns a new local reference for Java to own. A null result
-			// becomes a zero handle, which Java sees as null.
-			return JNIEnv.ToLocalJniHandle (__this.AddEvalFlags (p0));
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='addEvalFlags' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("addEvalFlags", "(I)Lorg/renvavo/core/interfaces/IExpr;", "")]
-		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr AddEvalFlags (int p0)
-		{
-			// The method ID is looked up once and cached in a static field. Two threads may both
-			// look it up, but they store the same ID, so the race is harmless.
-			if (id_addEvalFlags_I == IntPtr.Zero)
-				id_addEvalFlags_I = JNIEnv.GetMethodID (class_ref, "addEvalFlags", "(I)Lorg/renvavo/core/interfaces/IExpr;");
-			// The argument block lives on the stack, which holds only because the JNI call below
-			// returns before this method does.
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
-			// The result is a new local reference, and TransferLocalRef hands it to the wrapper so
-			// it is released once wrapped; passing DoNotTransfer here would leak one local
-			// reference per call.
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_addEvalFlags_I, __args), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetAnd_Lorg_renvavo_core_interfaces_IExpr_Handler ()
-		{
-			// The marshalling delegate is created on first request and kept in a static field.
-			// Every registration then reuses the same delegate, and the field keeps it reachable
-			// while native code holds its pointer.
-			if (cb_and_Lorg_renvavo_core_interfaces_IExpr_ == null)
-				cb_and_Lorg_renvavo_core_interfaces_IExpr_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_And_Lorg_renvavo_core_interfaces_IExpr_));
-			return cb_and_Lorg_renvavo_core_interfaces_IExpr_;
-		}
-
-		/// <summary>
-		/// This is the callback path used when Java calls and() on a managed implementation. Both
-		/// handles are borrowed from the Java frame, hence DoNotTransfer.
-		/// </summary>
-		static IntPtr n_And_Lorg_renvavo_core_interfaces_IExpr_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (native_p0, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.And (p0));
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='and' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
-		[Register ("and", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetAnd_Lorg_renvavo_core_interfaces_IExpr_Handler")]
-		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr And (global::Org.Renvavo.Core.Interfaces.IExpr p0)
-		{
-			if (id_and_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
-				id_and_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "and", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;");
-			JValue* __args = stackalloc JValue [1];
-			// A null argument is passed as a zero handle, which Java receives as null. Any
-			// non-null p0 must be a Java.Lang.Object, or the cast throws InvalidCastException.
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_and_Lorg_renvavo_core_interfaces_IExpr_, __args), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetApply_arrayLorg_renvavo_core_interfaces_IExpr_Handler ()
-		{
-			if (cb_apply_arrayLorg_renvavo_core_interfaces_IExpr_ == null)
-				cb_apply_arrayLorg_renvavo_core_interfaces_IExpr_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_Apply_arrayLorg_renvavo_core_interfaces_IExpr_));
-			return cb_apply_arrayLorg_renvavo_core_interfaces_IExpr_;
-		}
-
-		static IntPtr n_Apply_arrayLorg_renvavo_core_interfaces_IExpr_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Java calls into a managed implementation here. The Java array is read into a new
-			// managed array with DoNotTransfer, because the reference belongs to the Java caller's
-			// frame.
-			var p0 = (global::Org.Renvavo.Core.Interfaces.IExpr[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (global::Org.Renvavo.Core.Interfaces.IExpr));
-			// The return handle is taken before the copy-back, so any changes the implementation
-			// made to p0's elements are written into the caller's Java array afterwards.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Apply (p0));
-			// GetArray yields null for a null Java array, and then there is nothing to copy back.
-			if (p0 != null)
-				JNIEnv.CopyArray (p0, native_p0);
-			return __ret;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='apply' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr[]'] and parameter[1][@managedArray='true']]"
-		[Register ("apply", "([Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetApply_arrayLorg_renvavo_core_interfaces_IExpr_Handler")]
-		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr Apply (params global::Org.Renvavo.Core.Interfaces.IExpr[]? p0)
-		{
-			if (id_apply_arrayLorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
-				id_apply_arrayLorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "apply", "([Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;");
-			// The managed array is copied into a new Java array. Java works on that copy, not on
-			// p0 itself. When p0 is null, native_p0 is zero and Java receives null.
-			IntPtr native_p0 = JNIEnv.NewArray (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			// The result is wrapped before the copy-back, so the returned object never depends on
-			// the state of the array after the call.
-			global::Org.Renvavo.Core.Interfaces.IExpr __rm = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_apply_arrayLorg_renvavo_core_interfaces_IExpr_, __args), JniHandleOwnership.TransferLocalRef);
-			// After the call, the Java array is copied back into p0 so that element changes made
-			// on the Java side reach the caller. The local reference is deleted only here, because
-			// for a null p0 there is nothing to copy or delete.
-			if (p0 != null) {
-				JNIEnv.CopyArray (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
-			}
-			return __rm;
-		}
-
-		static Delegate GetArgSizeHandler ()
-		{
-			if (cb_argSize == null)
-				cb_argSize = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_ArgSize));
-			return cb_argSize;
-		}
-
-		static int n_ArgSize (IntPtr jnienv, IntPtr native__this)
-		{
-			// Each callback first recovers the managed object from the borrowed Java handle, then
-			// dispatches through the interface, so any managed implementation of IExpr is reached.
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.ArgSize ();
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='argSize' and count(parameter)=0]"
-		[Register ("argSize", "()I", "GetArgSizeHandler")]
-		public int ArgSize ()
-		{
-			if (id_argSize == IntPtr.Zero)
-				id_argSize = JNIEnv.GetMethodID (class_ref, "argSize", "()I");
-			// Primitive results such as this int need no handle ownership handling.
-			return JNIEnv.CallIntMethod (Handle, id_argSize);
-		}
-
-		static Delegate GetBaseHandler ()
-		{
-			if (cb_base == null)
-				cb_base = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Base));
-			return cb_base;
-		}
-
-		static IntPtr n_Base (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Base ());
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='base' and count(parameter)=0]"
-		[Register ("base", "()Lorg/renvavo/core/interfaces/IExpr;", "GetBaseHandler")]
-		public global::Org.Renvavo.Core.Interfaces.IExpr Base ()
-		{
-			if (id_base == IntPtr.Zero)
-				id_base = JNIEnv.GetMethodID (class_ref, "base", "()Lorg/renvavo/core/interfaces/IExpr;");
-			// Like every object result in this class, the returned reference is taken over by the
-			// wrapper with TransferLocalRef.
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_base), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetCompareTo_Lorg_renvavo_core_interfaces_IExpr_Handler ()
-		{
-			if (cb_compareTo_Lorg_renvavo_core_interfaces_IExpr_ == null)
-				cb_compareTo_Lorg_renvavo_core_interfaces_IExpr_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_I (n_CompareTo_Lorg_renvavo_core_interfaces_IExpr_));
-			return cb_compareTo_Lorg_renvavo_core_interfaces_IExpr_;
-		}
-
-		/// <summary>
-		/// The int result passes straight through, so the sign convention of the managed CompareTo
-		/// is what Java sees.
-		/// </summary>
-		static int n_CompareTo_Lorg_renvavo_core_interfaces_IExpr_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (native_p0, JniHandleOwnership.DoNotTransfer);
-			return __this.CompareTo (p0);
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='compareTo' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
-		[Register ("compareTo", "(Lorg/renvavo/core/interfaces/IExpr;)I", "GetCompareTo_Lorg_renvavo_core_interfaces_IExpr_Handler")]
-		public unsafe int CompareTo (global::Org.Renvavo.Core.Interfaces.IExpr p0)
-		{
-			if (id_compareTo_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
-				id_compareTo_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "compareTo", "(Lorg/renvavo/core/interfaces/IExpr;)I");
-			JValue* __args = stackalloc JValue [1];
-			// Same null rule as the other object arguments: null becomes a Java null and is not
-			// rejected here. How compareTo treats it is up to the Java side.
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			return JNIEnv.CallIntMethod (Handle, id_compareTo_Lorg_renvavo_core_interfaces_IExpr_, __args);
-		}
-
-		static Delegate GetComplexArgHandler ()
-		{
-			if (cb_complexArg == null)
-				cb_complexArg = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_ComplexArg));
-			return cb_complexArg;
-		}
-
-		static IntPtr n_ComplexArg (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.ComplexArg ());
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='complexArg' and count(parameter)=0]"
-		[Register ("complexArg", "()Lorg/renvavo/core/interfaces/IExpr;", "GetComplexArgHandler")]
-		public global::Org.Renvavo.Core.Interfaces.IExpr ComplexArg ()
-		{
-			if (id_complexArg == IntPtr.Zero)
-				id_complexArg = JNIEnv.GetMethodID (class_ref, "complexArg", "()Lorg/renvavo/core/interfaces/IExpr;");
-			// ComplexArg forwards with no arguments. Its result follows the same TransferLocalRef
-			// ownership rule.
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_complexArg), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetConjugateHandler ()
-		{
-			if (cb_conjugate == null)
-				cb_conjugate = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Conjugate));
-			return cb_conjugate;
-		}
-
-		static IntPtr n_Conjugate (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Conjugate ());
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='conjugate' and count(parameter)=0]"
-		[Register ("conjugate", "()Lorg/renvavo/core/interfaces/IExpr;", "GetConjugateHandler")]
-		public global::Org.Renvavo.Core.Interfaces.IExpr Conjugate ()
-		{
-			if (id_conjugate == IntPtr.Zero)
-				id_conjugate = JNIEnv.GetMethodID (class_ref, "conjugate", "()Lorg/renvavo/core/interfaces/IExpr;");
-			// Conjugate is forwarded unchanged, and its result is owned by the returned wrapper.
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_conjugate), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetCopySign_Lorg_renvavo_core_interfaces_ISignedNumber_Handler ()
-		{
-			if (cb_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_ == null)
-				cb_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_CopySign_Lorg_renvavo_core_interfaces_ISignedNumber_));
-			return cb_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_;
-		}
-
-		static IntPtr n_CopySign_Lorg_renvavo_core_interfaces_ISignedNumber_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.ISignedNumber> (native_p0, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.CopySign (p0));
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='copySign' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.ISignedNumber']]"
-		[Register ("copySign", "(Lorg/renvavo/core/interfaces/ISignedNumber;)Lorg/renvavo/core/interfaces/IExpr;", "GetCopySign_Lorg_renvavo_core_interfaces_ISignedNumber_Handler")]
-		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr CopySign (global::Org.Renvavo.Core.Interfaces.ISignedNumber p0)
-		{
-			if (id_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_ == IntPtr.Zero)
-				id_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_ = JNIEnv.GetMethodID (class_ref, "copySign", "(Lorg/renvavo/core/interfaces/ISignedNumber;)Lorg/renvavo/core/interfaces/IExpr;");
-			JValue* __args = stackalloc JValue [1];
-			// The parameter is typed as ISignedNumber on both sides. The JNI signature must keep
-			// the ISignedNumber descriptor, or GetMethodID will not find the method.
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_copySign_Lorg_renvavo_core_interfaces_ISignedNumber_, __args), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetDecHandler ()
-		{
-			if (cb_dec == null)
-				cb_dec = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Dec));
-			return cb_dec;
-		}
-
-		static IntPtr n_Dec (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Dec ());
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='dec' and count(parameter)=0]"
-		[Register ("dec", "()Lorg/renvavo/core/interfaces/IExpr;", "GetDecHandler")]
-		public global::Org.Renvavo.Core.Interfaces.IExpr Dec ()
-		{
-			if (id_dec == IntPtr.Zero)
-				id_dec = JNIEnv.GetMethodID (class_ref, "dec", "()Lorg/renvavo/core/interfaces/IExpr;");
-			// Dec takes no arguments, so no argument block is allocated. JNIEnv.CallObjectMethod
-			// is called with the ID alone.
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_dec), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetDepthHandler ()
-		{
-			if (cb_depth == null)
-				cb_depth = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_Depth));
-			return cb_depth;
-		}
-
-		static int n_Depth (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.Depth ();
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='depth' and count(parameter)=0]"
-		[Register ("depth", "()I", "GetDepthHandler")]
-		public int Depth ()
-		{
-			if (id_depth == IntPtr.Zero)
-				id_depth = JNIEnv.GetMethodID (class_ref, "depth", "()I");
-			// Depth is a plain int call, so no references are created or released.
-			return JNIEnv.CallIntMethod (Handle, id_depth);
-		}
-
-		static Delegate GetDeterminePrecisionHandler ()
-		{
-			if (cb_determinePrecision == null)
-				cb_determinePrecision = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_J (n_DeterminePrecision));
-			return cb_determinePrecision;
-		}
-
-		/// <summary>
-		/// The descriptor J is a 64-bit Java long, so the managed type must stay long. An int would
-		/// truncate the value.
-		/// </summary>
-		static long n_DeterminePrecision (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.DeterminePrecision ();
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='determinePrecision' and count(parameter)=0]"
-		[Register ("determinePrecision", "()J", "GetDeterminePrecisionHandler")]
-		public long DeterminePrecision ()
-		{
-			if (id_determinePrecision == IntPtr.Zero)
-				id_determinePrecision = JNIEnv.GetMethodID (class_ref, "determinePrecision", "()J");
-			// CallLongMethod matches the J return descriptor. Calling through a method with a
-			// different return type would not be type-checked by JNI.
-			return JNIEnv.CallLongMethod (Handle, id_determinePrecision);
-		}
-
-		static Delegate GetDivide_Lorg_renvavo_core_interfaces_IExpr_Handler ()
-		{
-			if (cb_divide_Lorg_renvavo_core_interfaces_IExpr_ == null)
-				cb_divide_Lorg_renvavo_core_interfaces_IExpr_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_Divide_Lorg_renvavo_core_interfaces_IExpr_));
-			return cb_divide_Lorg_renvavo_core_interfaces_IExpr_;
-		}
-
-		static IntPtr n_Divide_Lorg_renvavo_core_interfaces_IExpr_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (native_p0, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Divide (p0));
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='divide' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
-		[Register ("divide", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetDivide_Lorg_renvavo_core_interfaces_IExpr_Handler")]
-		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr Divide (global::Org.Renvavo.Core.Interfaces.IExpr p0)
-		{
-			if (id_divide_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
-				id_divide_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "divide", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;");
-			JValue* __args = stackalloc JValue [1];
-			// As in the other single-argument calls, the handle of p0 is borrowed, not
-			// transferred. The wrapper of p0 keeps ownership and must stay alive until the call
-			// returns, which holds because the call is synchronous.
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_divide_Lorg_renvavo_core_interfaces_IExpr_, __args), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetEgcd_Lorg_renvavo_core_interfaces_IExpr_Handler ()
-		{
-			if (cb_egcd_Lorg_renvavo_core_interfaces_IExpr_ == null)
-				cb_egcd_Lorg_renvavo_core_interfaces_IExpr_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_Egcd_Lorg_renvavo_core_interfaces_IExpr_));
-			return cb_egcd_Lorg_renvavo_core_interfaces_IExpr_;
-		}
-
-		static IntPtr n_Egcd_Lorg_renvavo_core_interfaces_IExpr_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (native_p0, JniHandleOwnership.DoNotTransfer);
-			// Array results cannot use ToLocalJniHandle. NewArray builds a fresh Java array of the
-			// wrapped elements and returns a local reference that the Java caller owns.
-			return JNIEnv.NewArray (__this.Egcd (p0));
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='egcd' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
-		[Register ("egcd", "(Lorg/renvavo/core/interfaces/IExpr;)[Lorg/renvavo/core/interfaces/IExpr;", "GetEgcd_Lorg_renvavo_core_interfaces_IExpr_Handler")]
-		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr[] Egcd (global::Org.Renvavo.Core.Interfaces.IExpr p0)
-		{
-			if (id_egcd_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
-				id_egcd_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "egcd", "(Lorg/renvavo/core/interfaces/IExpr;)[Lorg/renvavo/core/interfaces/IExpr;");
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			// GetArray with TransferLocalRef copies the Java array into a managed IExpr[] and
-			// releases the local reference. A null Java result yields null, despite the
-			// non-nullable return type.
-			return (global::Org.Renvavo.Core.Interfaces.IExpr[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_egcd_Lorg_renvavo_core_interfaces_IExpr_, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Org.Renvavo.Core.Interfaces.IExpr));
-		}
-
-		static Delegate GetEqualTo_Lorg_renvavo_core_interfaces_IExpr_Handler ()
-		{
-			if (cb_equalTo_Lorg_renvavo_core_interfaces_IExpr_ == null)
-				cb_equalTo_Lorg_renvavo_core_interfaces_IExpr_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_EqualTo_Lorg_renvavo_core_interfaces_IExpr_));
-			return cb_equalTo_Lorg_renvavo_core_interfaces_IExpr_;
-		}
-
-		static IntPtr n_EqualTo_Lorg_renvavo_core_interfaces_IExpr_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p0 = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (native_p0, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.EqualTo (p0));
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='equalTo' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
-		[Register ("equalTo", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetEqualTo_Lorg_renvavo_core_interfaces_IExpr_Handler")]
-		public unsafe global::Org.Renvavo.Core.Interfaces.IExpr EqualTo (global::Org.Renvavo.Core.Interfaces.IExpr p0)
-		{
-			if (id_equalTo_Lorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
-				id_equalTo_Lorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "equalTo", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;");
-			JValue* __args = stackalloc JValue [1];
-			// EqualTo returns an IExpr, not a bool. Its result is wrapped like any other object
-			// result.
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_equalTo_Lorg_renvavo_core_interfaces_IExpr_, __args), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetEqualsAt_ILorg_renvavo_core_interfaces_IExpr_Handler ()
-		{
-			if (cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_ == null)
-				cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPIL_Z (n_EqualsAt_ILorg_renvavo_core_interfaces_IExpr_));
-			return cb_equalsAt_ILorg_renvavo_core_interfaces_IExpr_;
-		}
-
-		/// <summary>
-		/// Argument order follows the descriptor (ILorg/...;)Z: the int comes first, then the
-		/// object handle.
-		/// </summary>
-		static bool n_EqualsAt_ILorg_renvavo_core_interfaces_IExpr_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (native_p1, JniHandleOwnership.DoNotTransfer);
-			return __this.EqualsAt (p0, p1);
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='equalsAt' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='org.renvavo.core.interfaces.IExpr']]"
-		[Register ("equalsAt", "(ILorg/renvavo/core/interfaces/IExpr;)Z", "GetEqualsAt_ILorg_renvavo_core_interfaces_IExpr_Handler")]
-		public unsafe bool EqualsAt (int p0, global::Org.Renvavo.Core.Interfaces.IExpr p1)
-		{
-			if (id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_ == IntPtr.Zero)
-				id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_ = JNIEnv.GetMethodID (class_ref, "equalsAt", "(ILorg/renvavo/core/interfaces/IExpr;)Z");
-			// Two slots are needed, and their order must match the descriptor: index 0 is the int
-			// and index 1 is the object handle.
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			// The JNI boolean is converted to a managed bool by CallBooleanMethod.
-			return JNIEnv.CallBooleanMethod (Handle, id_equalsAt_ILorg_renvavo_core_interfaces_IExpr_, __args);
-		}
-
-		static Delegate GetEvalDoubleHandler ()
-		{
-			if (cb_evalDouble == null)
-				cb_evalDouble = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_D (n_EvalDouble));
-			return cb_evalDouble;
-		}
-
-		/// <summary>
-		/// Doubles cross the boundary by value, with no references to manage.
-		/// </summary>
-		static double n_EvalDouble (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.EvalDouble ();
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='evalDouble' and count(parameter)=0]"
-		[Register ("evalDouble", "()D", "GetEvalDoubleHandler")]
-		public double EvalDouble ()
-		{
-			if (id_evalDouble == IntPtr.Zero)
-				id_evalDouble = JNIEnv.GetMethodID (class_ref, "evalDouble", "()D");
-			return JNIEnv.CallDoubleMethod (Handle, id_evalDouble);
-		}
-
-		static Delegate GetEvalNumberHandler ()
-		{
-			if (cb_evalNumber == null)
-				cb_evalNumber = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_EvalNumber));
-			return cb_evalNumber;
-		}
-
-		static IntPtr n_EvalNumber (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.EvalNumber ());
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='evalNumber' and count(parameter)=0]"
-		[Register ("evalNumber", "()Lorg/renvavo/core/interfaces/INumber;", "GetEvalNumberHandler")]
-		public global::Org.Renvavo.Core.Interfaces.INumber? EvalNumber ()
-		{
-			if (id_evalNumber == IntPtr.Zero)
-				id_evalNumber = JNIEnv.GetMethodID (class_ref, "evalNumber", "()Lorg/renvavo/core/interfaces/INumber;");
-			// EvalNumber may return null. GetObject turns a zero handle into null, which is why
-			// the return type is nullable.
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.INumber> (JNIEnv.CallObjectMethod (Handle, id_evalNumber), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetEvalRealHandler ()
-		{
-			if (cb_evalReal == null)
-				cb_evalReal = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_EvalReal));
-			return cb_evalReal;
-		}
-
-		static IntPtr n_EvalReal (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// A managed null from EvalReal becomes a Java null in the same way.
-			return JNIEnv.ToLocalJniHandle (__this.EvalReal ());
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='evalReal' and count(parameter)=0]"
-		[Register ("evalReal", "()Lorg/renvavo/core/interfaces/ISignedNumber;", "GetEvalRealHandler")]
-		public global::Org.Renvavo.Core.Interfaces.ISignedNumber? EvalReal ()
-		{
-			if (id_evalReal == IntPtr.Zero)
-				id_evalReal = JNIEnv.GetMethodID (class_ref, "evalReal", "()Lorg/renvavo/core/interfaces/ISignedNumber;");
-			// As with EvalNumber, a null Java result comes back as a managed null.
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.ISignedNumber> (JNIEnv.CallObjectMethod (Handle, id_evalReal), JniHandleOwnership.TransferLocalRef);
-		}
-
-		/// <summary>
-		/// Obsolete is repeated on the handler and the callback so that wiring up the deprecated
-		/// evalSignedNumber does not itself raise warnings elsewhere. Registration must still keep
-		/// these members.
-		/// </summary>
-		[global::System.Obsolete]
-		static Delegate GetEvalSignedNumberHandler ()
-		{
-			if (cb_evalSignedNumber == null)
-				cb_evalSignedNumber = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_EvalSignedNumber));
-			return cb_evalSignedNumber;
-		}
-
-		[global::System.Obsolete]
-		static IntPtr n_EvalSignedNumber (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.EvalSignedNumber ());
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='evalSignedNumber' and count(parameter)=0]"
-		[Register ("evalSignedNumber", "()Lorg/renvavo/core/interfaces/ISignedNumber;", "GetEvalSignedNumberHandler")]
-		public global::Org.Renvavo.Core.Interfaces.ISignedNumber? EvalSignedNumber ()
-		{
-			if (id_evalSignedNumber == IntPtr.Zero)
-				id_evalSignedNumber = JNIEnv.GetMethodID (class_ref, "evalSignedNumber", "()Lorg/renvavo/core/interfaces/ISignedNumber;");
-			// This still calls evalSignedNumber on the Java side. Only the managed attribute on
-			// the interface marks it obsolete.
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.ISignedNumber> (JNIEnv.CallObjectMethod (Handle, id_evalSignedNumber), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetExponentHandler ()
-		{
-			if (cb_exponent == null)
-				cb_exponent = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_Exponent));
-			return cb_exponent;
-		}
-
-		/// <summary>
-		/// A null from the managed Exponent becomes a zero handle, which Java receives as null.
-		/// </summary>
-		static IntPtr n_Exponent (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Exponent ());
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='exponent' and count(parameter)=0]"
-		[Register ("exponent", "()Lorg/renvavo/core/interfaces/IExpr;", "GetExponentHandler")]
-		public global::Org.Renvavo.Core.Interfaces.IExpr? Exponent ()
-		{
-			if (id_exponent == IntPtr.Zero)
-				id_exponent = JNIEnv.GetMethodID (class_ref, "exponent", "()Lorg/renvavo/core/interfaces/IExpr;");
-			// Exponent is declared nullable, so a Java null comes back as a managed null rather
-			// than throwing.
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_exponent), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetFirstHandler ()
-		{
-			if (cb_first == null)
-				cb_first = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_First));
-			return cb_first;
-		}
-
-		/// <summary>
-		/// All object-returning callbacks share this shape: borrow this, call the managed method,
-		/// and return a fresh local reference for Java to own.
-		/// </summary>
-		static IntPtr n_First (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.First ());
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='first' and count(parameter)=0]"
-		[Register ("first", "()Lorg/renvavo/core/interfaces/IExpr;", "GetFirstHandler")]
-		public global::Org.Renvavo.Core.Interfaces.IExpr First ()
-		{
-			if (id_first == IntPtr.Zero)
-				id_first = JNIEnv.GetMethodID (class_ref, "first", "()Lorg/renvavo/core/interfaces/IExpr;");
-			// The return type is non-nullable, but GetObject still returns null if Java returns
-			// null. Callers are not shielded from that.
-			return global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (JNIEnv.CallObjectMethod (Handle, id_first), JniHandleOwnership.TransferLocalRef);
-		}
-
-		static Delegate GetFullFormStringHandler ()
-		{
-			if (cb_fullFormString == null)
-				cb_fullFormString = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_FullFormString));
-			return cb_fullFormString;
-		}
-
-		static IntPtr n_FullFormString (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<global::Org.Renvavo.Core.Interfaces.IExpr> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Strings need NewString, which creates a Java string as a new local reference owned
-			// by the caller. A null managed string becomes a Java null.
-			return JNIEnv.NewString (__this.FullFormString ());
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='fullFormString' and count(parameter)=0]"
-		[Register ("fullFormString", "()Ljava/lang/String;", "GetFullFormStringHandler")]
-		public string FullFormString ()
-		{
-			if (id_fullFormString == IntPtr.Zero)
-				id_fullFormString = JNIEnv.GetMethodID (class_ref, "fullFormString", "()Ljava/lang/String;");
-			// GetString reads the Java string into a managed string and, with TransferLocalRef,
-			// releases the local reference. A null Java string yields null.
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_fullFormString), JniHandleOwnership.TransferLocalRef);
-		}
-
-	}
-
+using Java.Interop;
+
+namespace Org.Renvavo.Core.Interfaces
+{
+    // Metadata.xml XPath interface reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']"
+    [Register("org/renvavo/core/interfaces/IExpr", "", "Org.Renvavo.Core.Interfaces.IExprInvoker")]
+    public interface IExpr : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    {
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='abs' and count(parameter)=0]"
+        [Register("abs", "()Lorg/renvavo/core/interfaces/IExpr;", "GetAbsHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Abs();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='add' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("add", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetAdd_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Add(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='addEvalFlags' and count(parameter)=1 and parameter[1][@type='int']]"
+        [Register("addEvalFlags", "(I)Lorg/renvavo/core/interfaces/IExpr;", "GetAddEvalFlags_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? AddEvalFlags(int p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='and' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("and", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetAnd_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? And(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='apply' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr[]']]"
+        [Register("apply", "([Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetApply_arrayLorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Apply(params global::Org.Renvavo.Core.Interfaces.IExpr?[]? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='argSize' and count(parameter)=0]"
+        [Register("argSize", "()I", "GetArgSizeHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int ArgSize();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='base' and count(parameter)=0]"
+        [Register("base", "()Lorg/renvavo/core/interfaces/IExpr;", "GetBaseHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Base();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='compareTo' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("compareTo", "(Lorg/renvavo/core/interfaces/IExpr;)I", "GetCompareTo_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int CompareTo(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='complexArg' and count(parameter)=0]"
+        [Register("complexArg", "()Lorg/renvavo/core/interfaces/IExpr;", "GetComplexArgHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? ComplexArg();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='conjugate' and count(parameter)=0]"
+        [Register("conjugate", "()Lorg/renvavo/core/interfaces/IExpr;", "GetConjugateHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Conjugate();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='copySign' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.ISignedNumber']]"
+        [Register("copySign", "(Lorg/renvavo/core/interfaces/ISignedNumber;)Lorg/renvavo/core/interfaces/IExpr;", "GetCopySign_Lorg_renvavo_core_interfaces_ISignedNumber_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? CopySign(global::Org.Renvavo.Core.Interfaces.ISignedNumber? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='dec' and count(parameter)=0]"
+        [Register("dec", "()Lorg/renvavo/core/interfaces/IExpr;", "GetDecHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Dec();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='depth' and count(parameter)=0]"
+        [Register("depth", "()I", "GetDepthHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int Depth();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='determinePrecision' and count(parameter)=0]"
+        [Register("determinePrecision", "()J", "GetDeterminePrecisionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        long DeterminePrecision();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='divide' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("divide", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetDivide_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Divide(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='egcd' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("egcd", "(Lorg/renvavo/core/interfaces/IExpr;)[Lorg/renvavo/core/interfaces/IExpr;", "GetEgcd_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr?[]? Egcd(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='equalTo' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("equalTo", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetEqualTo_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? EqualTo(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='equalsAt' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("equalsAt", "(ILorg/renvavo/core/interfaces/IExpr;)Z", "GetEqualsAt_ILorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool EqualsAt(int p0, global::Org.Renvavo.Core.Interfaces.IExpr? p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='evalDouble' and count(parameter)=0]"
+        [Register("evalDouble", "()D", "GetEvalDoubleHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        double EvalDouble();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='evalNumber' and count(parameter)=0]"
+        [Register("evalNumber", "()Lorg/renvavo/core/interfaces/INumber;", "GetEvalNumberHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.INumber? EvalNumber();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='evalReal' and count(parameter)=0]"
+        [Register("evalReal", "()Lorg/renvavo/core/interfaces/ISignedNumber;", "GetEvalRealHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.ISignedNumber? EvalReal();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='evalSignedNumber' and count(parameter)=0]"
+        [Obsolete("deprecated")]
+        [Register("evalSignedNumber", "()Lorg/renvavo/core/interfaces/ISignedNumber;", "GetEvalSignedNumberHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.ISignedNumber? EvalSignedNumber();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='exponent' and count(parameter)=0]"
+        [Register("exponent", "()Lorg/renvavo/core/interfaces/IExpr;", "GetExponentHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Exponent();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='first' and count(parameter)=0]"
+        [Register("first", "()Lorg/renvavo/core/interfaces/IExpr;", "GetFirstHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? First();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='fullFormString' and count(parameter)=0]"
+        [Register("fullFormString", "()Ljava/lang/String;", "GetFullFormStringHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        string? FullFormString();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='gaussianIntegers' and count(parameter)=0]"
+        [Register("gaussianIntegers", "()[Lorg/renvavo/core/interfaces/IInteger;", "GetGaussianIntegersHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IInteger?[]? GaussianIntegers();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='gcd' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("gcd", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetGcd_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Gcd(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='getAt' and count(parameter)=1 and parameter[1][@type='int']]"
+        [Register("getAt", "(I)Lorg/renvavo/core/interfaces/IExpr;", "GetGetAt_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? GetAt(int p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='greater' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("greater", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetGreater_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Greater(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='greaterEqual' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("greaterEqual", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetGreaterEqual_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? GreaterEqual(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='greaterEqualThan' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("greaterEqualThan", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetGreaterEqualThan_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? GreaterEqualThan(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='greaterThan' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("greaterThan", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetGreaterThan_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? GreaterThan(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='has' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("has", "(Lorg/renvavo/core/interfaces/IExpr;)Z", "GetHas_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool Has(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='has' and count(parameter)=2 and parameter[1][@type='org.renvavo.core.interfaces.IExpr'] and parameter[2][@type='boolean']]"
+        [Register("has", "(Lorg/renvavo/core/interfaces/IExpr;Z)Z", "GetHas_Lorg_renvavo_core_interfaces_IExpr_ZHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool Has(global::Org.Renvavo.Core.Interfaces.IExpr? p0, bool p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='head' and count(parameter)=0]"
+        [Register("head", "()Lorg/renvavo/core/interfaces/IExpr;", "GetHeadHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Head();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='headID' and count(parameter)=0]"
+        [Register("headID", "()I", "GetHeadIDHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int HeadID();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='hierarchy' and count(parameter)=0]"
+        [Register("hierarchy", "()I", "GetHierarchyHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int Hierarchy();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='im' and count(parameter)=0]"
+        [Register("im", "()Lorg/renvavo/core/interfaces/IExpr;", "GetImHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Im();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='inc' and count(parameter)=0]"
+        [Register("inc", "()Lorg/renvavo/core/interfaces/IExpr;", "GetIncHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Inc();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='indexOf' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("indexOf", "(Lorg/renvavo/core/interfaces/IExpr;)I", "GetIndexOf_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int IndexOf(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='internalFormString' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='int']]"
+        [Register("internalFormString", "(ZI)Ljava/lang/String;", "GetInternalFormString_ZIHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        string? InternalFormString(bool p0, int p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='internalScalaString' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='int']]"
+        [Register("internalScalaString", "(ZI)Ljava/lang/String;", "GetInternalScalaString_ZIHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        string? InternalScalaString(bool p0, int p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='inverse' and count(parameter)=0]"
+        [Register("inverse", "()Lorg/renvavo/core/interfaces/IExpr;", "GetInverseHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Inverse();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isAST' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register("isAST", "(Ljava/lang/String;)Z", "GetInvokeIsAST_Ljava_lang_String_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool InvokeIsAST(string? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isAST' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
+        [Register("isAST", "(Ljava/lang/String;I)Z", "GetInvokeIsAST_Ljava_lang_String_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool InvokeIsAST(string? p0, int p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isAST' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("isAST", "(Lorg/renvavo/core/interfaces/IExpr;)Z", "GetInvokeIsAST_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool InvokeIsAST(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isAST' and count(parameter)=2 and parameter[1][@type='org.renvavo.core.interfaces.IExpr'] and parameter[2][@type='int']]"
+        [Register("isAST", "(Lorg/renvavo/core/interfaces/IExpr;I)Z", "GetInvokeIsAST_Lorg_renvavo_core_interfaces_IExpr_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool InvokeIsAST(global::Org.Renvavo.Core.Interfaces.IExpr? p0, int p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isAST' and count(parameter)=3 and parameter[1][@type='org.renvavo.core.interfaces.IExpr'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
+        [Register("isAST", "(Lorg/renvavo/core/interfaces/IExpr;II)Z", "GetInvokeIsAST_Lorg_renvavo_core_interfaces_IExpr_IIHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool InvokeIsAST(global::Org.Renvavo.Core.Interfaces.IExpr? p0, int p1, int p2);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isAST' and count(parameter)=3 and parameter[1][@type='org.renvavo.core.interfaces.IExpr'] and parameter[2][@type='int'] and parameter[3][@type='org.renvavo.core.interfaces.IExpr[]']]"
+        [Register("isAST", "(Lorg/renvavo/core/interfaces/IExpr;I[Lorg/renvavo/core/interfaces/IExpr;)Z", "GetInvokeIsAST_Lorg_renvavo_core_interfaces_IExpr_IarrayLorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool InvokeIsAST(global::Org.Renvavo.Core.Interfaces.IExpr? p0, int p1, params global::Org.Renvavo.Core.Interfaces.IExpr?[]? p2);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isASTSizeGE' and count(parameter)=2 and parameter[1][@type='org.renvavo.core.interfaces.IExpr'] and parameter[2][@type='int']]"
+        [Register("isASTSizeGE", "(Lorg/renvavo/core/interfaces/IExpr;I)Z", "GetIsASTSizeGE_Lorg_renvavo_core_interfaces_IExpr_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsASTSizeGE(global::Org.Renvavo.Core.Interfaces.IExpr? p0, int p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isDerivative' and count(parameter)=0]"
+        [Register("isDerivative", "()[Lorg/renvavo/core/interfaces/IAST;", "GetIsDerivativeHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IAST?[]? IsDerivative();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isDerivativeAST1' and count(parameter)=0]"
+        [Register("isDerivativeAST1", "()[Lorg/renvavo/core/interfaces/IAST;", "GetIsDerivativeAST1Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IAST?[]? IsDerivativeAST1();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isDirectedInfinity' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("isDirectedInfinity", "(Lorg/renvavo/core/interfaces/IExpr;)Z", "GetInvokeIsDirectedInfinity_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool InvokeIsDirectedInfinity(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isE' and count(parameter)=0]"
+        [Register("isE", "()Z", "GetIsEHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsE();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isEvalFlagOff' and count(parameter)=1 and parameter[1][@type='int']]"
+        [Register("isEvalFlagOff", "(I)Z", "GetIsEvalFlagOff_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsEvalFlagOff(int p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isEvalFlagOn' and count(parameter)=1 and parameter[1][@type='int']]"
+        [Register("isEvalFlagOn", "(I)Z", "GetIsEvalFlagOn_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsEvalFlagOn(int p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isFree' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("isFree", "(Lorg/renvavo/core/interfaces/IExpr;)Z", "GetIsFree_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsFree(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isFree' and count(parameter)=2 and parameter[1][@type='org.renvavo.core.interfaces.IExpr'] and parameter[2][@type='boolean']]"
+        [Register("isFree", "(Lorg/renvavo/core/interfaces/IExpr;Z)Z", "GetIsFree_Lorg_renvavo_core_interfaces_IExpr_ZHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsFree(global::Org.Renvavo.Core.Interfaces.IExpr? p0, bool p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isFreeAST' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("isFreeAST", "(Lorg/renvavo/core/interfaces/IExpr;)Z", "GetIsFreeAST_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsFreeAST(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isGEOrdered' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("isGEOrdered", "(Lorg/renvavo/core/interfaces/IExpr;)Z", "GetIsGEOrdered_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsGEOrdered(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isGTOrdered' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("isGTOrdered", "(Lorg/renvavo/core/interfaces/IExpr;)Z", "GetIsGTOrdered_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsGTOrdered(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isLEOrdered' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("isLEOrdered", "(Lorg/renvavo/core/interfaces/IExpr;)Z", "GetIsLEOrdered_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsLEOrdered(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isLTOrdered' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("isLTOrdered", "(Lorg/renvavo/core/interfaces/IExpr;)Z", "GetIsLTOrdered_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsLTOrdered(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isListOfRules' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        [Register("isListOfRules", "(Z)Z", "GetInvokeIsListOfRules_ZHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool InvokeIsListOfRules(bool p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isListOfRulesOrAssociation' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        [Register("isListOfRulesOrAssociation", "(Z)Z", "GetIsListOfRulesOrAssociation_ZHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsListOfRulesOrAssociation(bool p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isMatrix' and count(parameter)=0]"
+        [Register("isMatrix", "()[I", "GetIsMatrixHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int[]? IsMatrix();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isMatrix' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        [Register("isMatrix", "(Z)[I", "GetIsMatrix_ZHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int[]? IsMatrix(bool p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isMatrixIgnore' and count(parameter)=0]"
+        [Register("isMatrixIgnore", "()[I", "GetIsMatrixIgnoreHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int[]? IsMatrixIgnore();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isMember' and count(parameter)=2 and parameter[1][@type='org.renvavo.core.interfaces.IExpr'] and parameter[2][@type='boolean']]"
+        [Register("isMember", "(Lorg/renvavo/core/interfaces/IExpr;Z)Z", "GetIsMember_Lorg_renvavo_core_interfaces_IExpr_ZHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsMember(global::Org.Renvavo.Core.Interfaces.IExpr? p0, bool p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isNumEqualInteger' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IInteger']]"
+        [Register("isNumEqualInteger", "(Lorg/renvavo/core/interfaces/IInteger;)Z", "GetIsNumEqualInteger_Lorg_renvavo_core_interfaces_IInteger_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsNumEqualInteger(global::Org.Renvavo.Core.Interfaces.IInteger? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isNumEqualRational' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IRational']]"
+        [Register("isNumEqualRational", "(Lorg/renvavo/core/interfaces/IRational;)Z", "GetIsNumEqualRational_Lorg_renvavo_core_interfaces_IRational_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsNumEqualRational(global::Org.Renvavo.Core.Interfaces.IRational? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isNumericFunction' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        [Register("isNumericFunction", "(Z)Z", "GetInvokeIsNumericFunction_ZHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool InvokeIsNumericFunction(bool p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isPatternSequence' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        [Register("isPatternSequence", "(Z)Z", "GetIsPatternSequence_ZHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsPatternSequence(bool p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isPiecewise' and count(parameter)=0]"
+        [Register("isPiecewise", "()[I", "GetIsPiecewiseHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int[]? IsPiecewise();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isPolynomial' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IAST']]"
+        [Register("isPolynomial", "(Lorg/renvavo/core/interfaces/IAST;)Z", "GetIsPolynomial_Lorg_renvavo_core_interfaces_IAST_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsPolynomial(global::Org.Renvavo.Core.Interfaces.IAST? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isPolynomial' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("isPolynomial", "(Lorg/renvavo/core/interfaces/IExpr;)Z", "GetIsPolynomial_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsPolynomial(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isPolynomialOfMaxDegree' and count(parameter)=2 and parameter[1][@type='org.renvavo.core.interfaces.ISymbol'] and parameter[2][@type='long']]"
+        [Register("isPolynomialOfMaxDegree", "(Lorg/renvavo/core/interfaces/ISymbol;J)Z", "GetIsPolynomialOfMaxDegree_Lorg_renvavo_core_interfaces_ISymbol_JHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsPolynomialOfMaxDegree(global::Org.Renvavo.Core.Interfaces.ISymbol? p0, long p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isRationalValue' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IRational']]"
+        [Register("isRationalValue", "(Lorg/renvavo/core/interfaces/IRational;)Z", "GetIsRationalValue_Lorg_renvavo_core_interfaces_IRational_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsRationalValue(global::Org.Renvavo.Core.Interfaces.IRational? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isSame' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("isSame", "(Lorg/renvavo/core/interfaces/IExpr;)Z", "GetIsSame_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsSame(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isSame' and count(parameter)=2 and parameter[1][@type='org.renvavo.core.interfaces.IExpr'] and parameter[2][@type='double']]"
+        [Register("isSame", "(Lorg/renvavo/core/interfaces/IExpr;D)Z", "GetIsSame_Lorg_renvavo_core_interfaces_IExpr_DHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsSame(global::Org.Renvavo.Core.Interfaces.IExpr? p0, double p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isSameHeadSizeGE' and count(parameter)=2 and parameter[1][@type='org.renvavo.core.interfaces.ISymbol'] and parameter[2][@type='int']]"
+        [Register("isSameHeadSizeGE", "(Lorg/renvavo/core/interfaces/ISymbol;I)Z", "GetIsSameHeadSizeGE_Lorg_renvavo_core_interfaces_ISymbol_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool IsSameHeadSizeGE(global::Org.Renvavo.Core.Interfaces.ISymbol? p0, int p1);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isSpan' and count(parameter)=1 and parameter[1][@type='int']]"
+        [Register("isSpan", "(I)[I", "GetIsSpan_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int[]? IsSpan(int p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isString' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register("isString", "(Ljava/lang/String;)Z", "GetInvokeIsString_Ljava_lang_String_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        bool InvokeIsString(string? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='isVector' and count(parameter)=0]"
+        [Register("isVector", "()I", "GetIsVectorHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int IsVector();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='last' and count(parameter)=0]"
+        [Register("last", "()Lorg/renvavo/core/interfaces/IExpr;", "GetLastHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Last();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='leafCount' and count(parameter)=0]"
+        [Register("leafCount", "()J", "GetLeafCountHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        long LeafCount();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='leafCountSimplify' and count(parameter)=0]"
+        [Register("leafCountSimplify", "()J", "GetLeafCountSimplifyHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        long LeafCountSimplify();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='less' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("less", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetLess_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Less(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='lessEqual' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("lessEqual", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetLessEqual_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? LessEqual(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='lessEqualThan' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("lessEqualThan", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetLessEqualThan_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? LessEqualThan(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='lessThan' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("lessThan", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetLessThan_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? LessThan(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='linear' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("linear", "(Lorg/renvavo/core/interfaces/IExpr;)[Lorg/renvavo/core/interfaces/IExpr;", "GetLinear_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr?[]? Linear(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='linearPower' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("linearPower", "(Lorg/renvavo/core/interfaces/IExpr;)[Lorg/renvavo/core/interfaces/IExpr;", "GetLinearPower_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr?[]? LinearPower(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='lower' and count(parameter)=0]"
+        [Register("lower", "()Lorg/renvavo/core/interfaces/IExpr;", "GetLowerHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Lower();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='minus' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("minus", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetMinus_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Minus(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='mod' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("mod", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetMod_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Mod(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='multiply' and count(parameter)=1 and parameter[1][@type='int']]"
+        [Register("multiply", "(I)Lorg/renvavo/core/interfaces/IExpr;", "GetMultiply_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Multiply(int p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='multiply' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("multiply", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetMultiply_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Multiply(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='multiplyDistributed' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("multiplyDistributed", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetMultiplyDistributed_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? MultiplyDistributed(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='negate' and count(parameter)=0]"
+        [Register("negate", "()Lorg/renvavo/core/interfaces/IExpr;", "GetNegateHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Negate();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='negative' and count(parameter)=0]"
+        [Register("negative", "()Lorg/renvavo/core/interfaces/IExpr;", "GetNegativeHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Negative();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='normal' and count(parameter)=1 and parameter[1][@type='boolean']]"
+        [Register("normal", "(Z)Lorg/renvavo/core/interfaces/IExpr;", "GetNormal_ZHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Normal(bool p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='opposite' and count(parameter)=0]"
+        [Register("opposite", "()Lorg/renvavo/core/interfaces/IExpr;", "GetOppositeHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Opposite();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='optional' and count(parameter)=0]"
+        [Register("optional", "()Lorg/renvavo/core/interfaces/IExpr;", "GetOptionalHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Optional();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='or' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("or", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetOr_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Or(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='orElse' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("orElse", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetOrElse_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? OrElse(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='orNewList' and count(parameter)=0]"
+        [Register("orNewList", "()Lorg/renvavo/core/interfaces/IAST;", "GetOrNewListHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IAST? OrNewList();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='plus' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("plus", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetPlus_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Plus(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='power' and count(parameter)=1 and parameter[1][@type='long']]"
+        [Register("power", "(J)Lorg/renvavo/core/interfaces/IExpr;", "GetPower_JHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Power(long p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='power' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("power", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetPower_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Power(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='re' and count(parameter)=0]"
+        [Register("re", "()Lorg/renvavo/core/interfaces/IExpr;", "GetReHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Re();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='reciprocal' and count(parameter)=0]"
+        [Register("reciprocal", "()Lorg/renvavo/core/interfaces/IExpr;", "GetReciprocalHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Reciprocal();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='remainder' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("remainder", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetRemainder_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Remainder(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='replaceAll' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IAST']]"
+        [Register("replaceAll", "(Lorg/renvavo/core/interfaces/IAST;)Lorg/renvavo/core/interfaces/IExpr;", "GetReplaceAll_Lorg_renvavo_core_interfaces_IAST_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? ReplaceAll(global::Org.Renvavo.Core.Interfaces.IAST? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='replacePart' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IAST']]"
+        [Register("replacePart", "(Lorg/renvavo/core/interfaces/IAST;)Lorg/renvavo/core/interfaces/IExpr;", "GetReplacePart_Lorg_renvavo_core_interfaces_IAST_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? ReplacePart(global::Org.Renvavo.Core.Interfaces.IAST? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='replaceRepeated' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IAST']]"
+        [Register("replaceRepeated", "(Lorg/renvavo/core/interfaces/IAST;)Lorg/renvavo/core/interfaces/IExpr;", "GetReplaceRepeated_Lorg_renvavo_core_interfaces_IAST_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? ReplaceRepeated(global::Org.Renvavo.Core.Interfaces.IAST? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='replaceSlots' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IAST']]"
+        [Obsolete("deprecated")]
+        [Register("replaceSlots", "(Lorg/renvavo/core/interfaces/IAST;)Lorg/renvavo/core/interfaces/IExpr;", "GetReplaceSlots_Lorg_renvavo_core_interfaces_IAST_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? ReplaceSlots(global::Org.Renvavo.Core.Interfaces.IAST? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='rest' and count(parameter)=0]"
+        [Register("rest", "()Lorg/renvavo/core/interfaces/IAST;", "GetRestHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IAST? Rest();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='rewrite' and count(parameter)=1 and parameter[1][@type='int']]"
+        [Register("rewrite", "(I)Lorg/renvavo/core/interfaces/IExpr;", "GetRewrite_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Rewrite(int p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='second' and count(parameter)=0]"
+        [Register("second", "()Lorg/renvavo/core/interfaces/IExpr;", "GetSecondHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Second();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='signum' and count(parameter)=0]"
+        [Obsolete("deprecated")]
+        [Register("signum", "()I", "GetSignumHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int Signum();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='size' and count(parameter)=0]"
+        [Register("size", "()I", "GetSizeHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int Size();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='sqrt' and count(parameter)=0]"
+        [Register("sqrt", "()Lorg/renvavo/core/interfaces/IExpr;", "GetSqrtHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Sqrt();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='subtract' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("subtract", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetSubtract_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Subtract(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='sum' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("sum", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetSum_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Sum(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='times' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("times", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetTimes_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Times(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='timesDistributed' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("timesDistributed", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetTimesDistributed_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? TimesDistributed(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='toDoubleVector' and count(parameter)=0]"
+        [Register("toDoubleVector", "()[D", "GetToDoubleVectorHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        double[]? ToDoubleVector();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='toDoubleVectorIgnore' and count(parameter)=0]"
+        [Register("toDoubleVectorIgnore", "()[D", "GetToDoubleVectorIgnoreHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        double[]? ToDoubleVectorIgnore();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='toIntDefault' and count(parameter)=0]"
+        [Register("toIntDefault", "()I", "GetToIntDefaultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int ToIntDefault();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='toIntDefault' and count(parameter)=1 and parameter[1][@type='int']]"
+        [Register("toIntDefault", "(I)I", "GetToIntDefault_IHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int ToIntDefault(int p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='toIntVector' and count(parameter)=0]"
+        [Register("toIntVector", "()[I", "GetToIntVectorHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        int[]? ToIntVector();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='toMMA' and count(parameter)=0]"
+        [Register("toMMA", "()Ljava/lang/String;", "GetToMMAHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        string? ToMMA();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='toScript' and count(parameter)=0]"
+        [Register("toScript", "()Ljava/lang/String;", "GetToScriptHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        string? ToScript();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='toScriptFactory' and count(parameter)=0]"
+        [Register("toScriptFactory", "()Ljava/lang/String;", "GetToScriptFactoryHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        string? ToScriptFactory();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='toString' and count(parameter)=0]"
+        [Register("toString", "()Ljava/lang/String;", "GetToStringHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        string? ToString();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='topHead' and count(parameter)=0]"
+        [Register("topHead", "()Lorg/renvavo/core/interfaces/ISymbol;", "GetTopHeadHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.ISymbol? TopHead();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='unequalTo' and count(parameter)=1 and parameter[1][@type='org.renvavo.core.interfaces.IExpr']]"
+        [Register("unequalTo", "(Lorg/renvavo/core/interfaces/IExpr;)Lorg/renvavo/core/interfaces/IExpr;", "GetUnequalTo_Lorg_renvavo_core_interfaces_IExpr_Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? UnequalTo(global::Org.Renvavo.Core.Interfaces.IExpr? p0);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='unitStep' and count(parameter)=0]"
+        [Register("unitStep", "()Lorg/renvavo/core/interfaces/IExpr;", "GetUnitStepHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? UnitStep();
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/method[@name='upper' and count(parameter)=0]"
+        [Register("upper", "()Lorg/renvavo/core/interfaces/IExpr;", "GetUpperHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+        global::Org.Renvavo.Core.Interfaces.IExpr? Upper();
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='hasComplexNumber']"
+        bool HasComplexNumber
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='hasComplexNumber']"
+            [Register("hasComplexNumber", "()Z", "GetHasComplexNumberHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAST']"
+        bool IsAST
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAST']"
+            [Register("isAST", "()Z", "GetIsASTHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAST0']"
+        bool IsAST0
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAST0']"
+            [Register("isAST0", "()Z", "GetIsAST0Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAST1']"
+        bool IsAST1
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAST1']"
+            [Register("isAST1", "()Z", "GetIsAST1Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAST2']"
+        bool IsAST2
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAST2']"
+            [Register("isAST2", "()Z", "GetIsAST2Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAST3']"
+        bool IsAST3
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAST3']"
+            [Register("isAST3", "()Z", "GetIsAST3Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isASTOrAssociation']"
+        bool IsASTOrAssociation
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isASTOrAssociation']"
+            [Register("isASTOrAssociation", "()Z", "GetIsASTOrAssociationHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAbs']"
+        bool IsAbs
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAbs']"
+            [Register("isAbs", "()Z", "GetIsAbsHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAllExpanded']"
+        bool IsAllExpanded
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAllExpanded']"
+            [Register("isAllExpanded", "()Z", "GetIsAllExpandedHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAlternatives']"
+        bool IsAlternatives
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAlternatives']"
+            [Register("isAlternatives", "()Z", "GetIsAlternativesHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAnd']"
+        bool IsAnd
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAnd']"
+            [Register("isAnd", "()Z", "GetIsAndHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcCos']"
+        bool IsArcCos
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcCos']"
+            [Register("isArcCos", "()Z", "GetIsArcCosHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcCosh']"
+        bool IsArcCosh
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcCosh']"
+            [Register("isArcCosh", "()Z", "GetIsArcCoshHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcSin']"
+        bool IsArcSin
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcSin']"
+            [Register("isArcSin", "()Z", "GetIsArcSinHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcSinh']"
+        bool IsArcSinh
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcSinh']"
+            [Register("isArcSinh", "()Z", "GetIsArcSinhHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcTan']"
+        bool IsArcTan
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcTan']"
+            [Register("isArcTan", "()Z", "GetIsArcTanHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcTanh']"
+        bool IsArcTanh
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isArcTanh']"
+            [Register("isArcTanh", "()Z", "GetIsArcTanhHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAssociation']"
+        bool IsAssociation
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAssociation']"
+            [Register("isAssociation", "()Z", "GetIsAssociationHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAtom']"
+        bool IsAtom
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isAtom']"
+            [Register("isAtom", "()Z", "GetIsAtomHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBlank']"
+        bool IsBlank
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBlank']"
+            [Register("isBlank", "()Z", "GetIsBlankHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBooleanFormula']"
+        bool IsBooleanFormula
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBooleanFormula']"
+            [Register("isBooleanFormula", "()Z", "GetIsBooleanFormulaHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBooleanFormulaSymbol']"
+        bool IsBooleanFormulaSymbol
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBooleanFormulaSymbol']"
+            [Register("isBooleanFormulaSymbol", "()Z", "GetIsBooleanFormulaSymbolHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBooleanFunction']"
+        bool IsBooleanFunction
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBooleanFunction']"
+            [Register("isBooleanFunction", "()Z", "GetIsBooleanFunctionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBooleanResult']"
+        bool IsBooleanResult
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBooleanResult']"
+            [Register("isBooleanResult", "()Z", "GetIsBooleanResultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBuiltInSymbol']"
+        bool IsBuiltInSymbol
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isBuiltInSymbol']"
+            [Register("isBuiltInSymbol", "()Z", "GetIsBuiltInSymbolHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isComparatorFunction']"
+        bool IsComparatorFunction
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isComparatorFunction']"
+            [Register("isComparatorFunction", "()Z", "GetIsComparatorFunctionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isComparatorFunctionSymbol']"
+        bool IsComparatorFunctionSymbol
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isComparatorFunctionSymbol']"
+            [Register("isComparatorFunctionSymbol", "()Z", "GetIsComparatorFunctionSymbolHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isComplex']"
+        bool IsComplex
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isComplex']"
+            [Register("isComplex", "()Z", "GetIsComplexHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isComplexInfinity']"
+        bool IsComplexInfinity
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isComplexInfinity']"
+            [Register("isComplexInfinity", "()Z", "GetIsComplexInfinityHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isComplexNumeric']"
+        bool IsComplexNumeric
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isComplexNumeric']"
+            [Register("isComplexNumeric", "()Z", "GetIsComplexNumericHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isCondition']"
+        bool IsCondition
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isCondition']"
+            [Register("isCondition", "()Z", "GetIsConditionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isConditionalExpression']"
+        bool IsConditionalExpression
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isConditionalExpression']"
+            [Register("isConditionalExpression", "()Z", "GetIsConditionalExpressionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isConjugate']"
+        bool IsConjugate
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isConjugate']"
+            [Register("isConjugate", "()Z", "GetIsConjugateHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isConstantAttribute']"
+        bool IsConstantAttribute
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isConstantAttribute']"
+            [Register("isConstantAttribute", "()Z", "GetIsConstantAttributeHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isContinuousDistribution']"
+        bool IsContinuousDistribution
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isContinuousDistribution']"
+            [Register("isContinuousDistribution", "()Z", "GetIsContinuousDistributionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isCoreFunctionSymbol']"
+        bool IsCoreFunctionSymbol
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isCoreFunctionSymbol']"
+            [Register("isCoreFunctionSymbol", "()Z", "GetIsCoreFunctionSymbolHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isCos']"
+        bool IsCos
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isCos']"
+            [Register("isCos", "()Z", "GetIsCosHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isCosh']"
+        bool IsCosh
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isCosh']"
+            [Register("isCosh", "()Z", "GetIsCoshHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isDataset']"
+        bool IsDataset
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isDataset']"
+            [Register("isDataset", "()Z", "GetIsDatasetHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isDefer']"
+        bool IsDefer
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isDefer']"
+            [Register("isDefer", "()Z", "GetIsDeferHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isDirectedInfinity']"
+        bool IsDirectedInfinity
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isDirectedInfinity']"
+            [Register("isDirectedInfinity", "()Z", "GetIsDirectedInfinityHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isDiscreteDistribution']"
+        bool IsDiscreteDistribution
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isDiscreteDistribution']"
+            [Register("isDiscreteDistribution", "()Z", "GetIsDiscreteDistributionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isDistribution']"
+        bool IsDistribution
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isDistribution']"
+            [Register("isDistribution", "()Z", "GetIsDistributionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isEdge']"
+        bool IsEdge
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isEdge']"
+            [Register("isEdge", "()Z", "GetIsEdgeHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isEmptyList']"
+        bool IsEmptyList
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isEmptyList']"
+            [Register("isEmptyList", "()Z", "GetIsEmptyListHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isEqual']"
+        bool IsEqual
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isEqual']"
+            [Register("isEqual", "()Z", "GetIsEqualHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isEvenResult']"
+        bool IsEvenResult
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isEvenResult']"
+            [Register("isEvenResult", "()Z", "GetIsEvenResultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isExactNumber']"
+        bool IsExactNumber
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isExactNumber']"
+            [Register("isExactNumber", "()Z", "GetIsExactNumberHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isExcept']"
+        bool IsExcept
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isExcept']"
+            [Register("isExcept", "()Z", "GetIsExceptHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isExp']"
+        bool IsExp
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isExp']"
+            [Register("isExp", "()Z", "GetIsExpHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isExpanded']"
+        bool IsExpanded
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isExpanded']"
+            [Register("isExpanded", "()Z", "GetIsExpandedHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFalse']"
+        bool IsFalse
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFalse']"
+            [Register("isFalse", "()Z", "GetIsFalseHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFalseValue']"
+        bool IsFalseValue
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFalseValue']"
+            [Register("isFalseValue", "()Z", "GetIsFalseValueHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFlatAST']"
+        bool IsFlatAST
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFlatAST']"
+            [Register("isFlatAST", "()Z", "GetIsFlatASTHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFraction']"
+        bool IsFraction
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFraction']"
+            [Register("isFraction", "()Z", "GetIsFractionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFreeOfPatterns']"
+        bool IsFreeOfPatterns
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFreeOfPatterns']"
+            [Register("isFreeOfPatterns", "()Z", "GetIsFreeOfPatternsHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFunction']"
+        bool IsFunction
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isFunction']"
+            [Register("isFunction", "()Z", "GetIsFunctionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isHoldOrHoldFormOrDefer']"
+        bool IsHoldOrHoldFormOrDefer
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isHoldOrHoldFormOrDefer']"
+            [Register("isHoldOrHoldFormOrDefer", "()Z", "GetIsHoldOrHoldFormOrDeferHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isHoldPatternOrLiteral']"
+        bool IsHoldPatternOrLiteral
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isHoldPatternOrLiteral']"
+            [Register("isHoldPatternOrLiteral", "()Z", "GetIsHoldPatternOrLiteralHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isHyperbolicFunction']"
+        bool IsHyperbolicFunction
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isHyperbolicFunction']"
+            [Register("isHyperbolicFunction", "()Z", "GetIsHyperbolicFunctionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isImaginaryUnit']"
+        bool IsImaginaryUnit
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isImaginaryUnit']"
+            [Register("isImaginaryUnit", "()Z", "GetIsImaginaryUnitHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isIndeterminate']"
+        bool IsIndeterminate
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isIndeterminate']"
+            [Register("isIndeterminate", "()Z", "GetIsIndeterminateHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isInexactNumber']"
+        bool IsInexactNumber
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isInexactNumber']"
+            [Register("isInexactNumber", "()Z", "GetIsInexactNumberHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isInfinity']"
+        bool IsInfinity
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isInfinity']"
+            [Register("isInfinity", "()Z", "GetIsInfinityHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isInteger']"
+        bool IsInteger
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isInteger']"
+            [Register("isInteger", "()Z", "GetIsIntegerHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isIntegerResult']"
+        bool IsIntegerResult
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isIntegerResult']"
+            [Register("isIntegerResult", "()Z", "GetIsIntegerResultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isInterval']"
+        bool IsInterval
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isInterval']"
+            [Register("isInterval", "()Z", "GetIsIntervalHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isInterval1']"
+        bool IsInterval1
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isInterval1']"
+            [Register("isInterval1", "()Z", "GetIsInterval1Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isList']"
+        bool IsList
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isList']"
+            [Register("isList", "()Z", "GetIsListHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isList1']"
+        bool IsList1
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isList1']"
+            [Register("isList1", "()Z", "GetIsList1Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isList2']"
+        bool IsList2
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isList2']"
+            [Register("isList2", "()Z", "GetIsList2Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isList3']"
+        bool IsList3
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isList3']"
+            [Register("isList3", "()Z", "GetIsList3Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isListOfLists']"
+        bool IsListOfLists
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isListOfLists']"
+            [Register("isListOfLists", "()Z", "GetIsListOfListsHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isListOfMatrices']"
+        bool IsListOfMatrices
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isListOfMatrices']"
+            [Register("isListOfMatrices", "()Z", "GetIsListOfMatricesHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isListOfRules']"
+        bool IsListOfRules
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isListOfRules']"
+            [Register("isListOfRules", "()Z", "GetIsListOfRulesHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isListOrAssociation']"
+        bool IsListOrAssociation
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isListOrAssociation']"
+            [Register("isListOrAssociation", "()Z", "GetIsListOrAssociationHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isLog']"
+        bool IsLog
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isLog']"
+            [Register("isLog", "()Z", "GetIsLogHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isMachineNumber']"
+        bool IsMachineNumber
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isMachineNumber']"
+            [Register("isMachineNumber", "()Z", "GetIsMachineNumberHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isMinusOne']"
+        bool IsMinusOne
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isMinusOne']"
+            [Register("isMinusOne", "()Z", "GetIsMinusOneHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isModule']"
+        bool IsModule
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isModule']"
+            [Register("isModule", "()Z", "GetIsModuleHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isModuleOrWithCondition']"
+        bool IsModuleOrWithCondition
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isModuleOrWithCondition']"
+            [Register("isModuleOrWithCondition", "()Z", "GetIsModuleOrWithConditionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNegative']"
+        bool IsNegative
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNegative']"
+            [Register("isNegative", "()Z", "GetIsNegativeHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNegativeImaginaryUnit']"
+        bool IsNegativeImaginaryUnit
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNegativeImaginaryUnit']"
+            [Register("isNegativeImaginaryUnit", "()Z", "GetIsNegativeImaginaryUnitHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNegativeInfinity']"
+        bool IsNegativeInfinity
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNegativeInfinity']"
+            [Register("isNegativeInfinity", "()Z", "GetIsNegativeInfinityHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNegativeResult']"
+        bool IsNegativeResult
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNegativeResult']"
+            [Register("isNegativeResult", "()Z", "GetIsNegativeResultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNegativeSigned']"
+        bool IsNegativeSigned
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNegativeSigned']"
+            [Register("isNegativeSigned", "()Z", "GetIsNegativeSignedHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNonEmptyList']"
+        bool IsNonEmptyList
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNonEmptyList']"
+            [Register("isNonEmptyList", "()Z", "GetIsNonEmptyListHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNonNegativeResult']"
+        bool IsNonNegativeResult
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNonNegativeResult']"
+            [Register("isNonNegativeResult", "()Z", "GetIsNonNegativeResultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNonZeroComplexResult']"
+        bool IsNonZeroComplexResult
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNonZeroComplexResult']"
+            [Register("isNonZeroComplexResult", "()Z", "GetIsNonZeroComplexResultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNonZeroRealResult']"
+        bool IsNonZeroRealResult
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNonZeroRealResult']"
+            [Register("isNonZeroRealResult", "()Z", "GetIsNonZeroRealResultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNot']"
+        bool IsNot
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNot']"
+            [Register("isNot", "()Z", "GetIsNotHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNotDefined']"
+        bool IsNotDefined
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNotDefined']"
+            [Register("isNotDefined", "()Z", "GetIsNotDefinedHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumIntValue']"
+        bool IsNumIntValue
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumIntValue']"
+            [Register("isNumIntValue", "()Z", "GetIsNumIntValueHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumber']"
+        bool IsNumber
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumber']"
+            [Register("isNumber", "()Z", "GetIsNumberHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumeric']"
+        bool IsNumeric
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumeric']"
+            [Register("isNumeric", "()Z", "GetIsNumericHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumericAST']"
+        bool IsNumericAST
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumericAST']"
+            [Register("isNumericAST", "()Z", "GetIsNumericASTHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumericArgument']"
+        bool IsNumericArgument
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumericArgument']"
+            [Register("isNumericArgument", "()Z", "GetIsNumericArgumentHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumericArray']"
+        bool IsNumericArray
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumericArray']"
+            [Register("isNumericArray", "()Z", "GetIsNumericArrayHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumericFunction']"
+        bool IsNumericFunction
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumericFunction']"
+            [Register("isNumericFunction", "()Z", "GetIsNumericFunctionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumericMode']"
+        bool IsNumericMode
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isNumericMode']"
+            [Register("isNumericMode", "()Z", "GetIsNumericModeHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isONE']"
+        bool IsONE
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isONE']"
+            [Register("isONE", "()Z", "GetIsONEHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOne']"
+        bool IsOne
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOne']"
+            [Register("isOne", "()Z", "GetIsOneHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOneIdentityAST1']"
+        bool IsOneIdentityAST1
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOneIdentityAST1']"
+            [Register("isOneIdentityAST1", "()Z", "GetIsOneIdentityAST1Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOptional']"
+        bool IsOptional
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOptional']"
+            [Register("isOptional", "()Z", "GetIsOptionalHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOptionsPattern']"
+        bool IsOptionsPattern
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOptionsPattern']"
+            [Register("isOptionsPattern", "()Z", "GetIsOptionsPatternHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOr']"
+        bool IsOr
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOr']"
+            [Register("isOr", "()Z", "GetIsOrHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOrderlessAST']"
+        bool IsOrderlessAST
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isOrderlessAST']"
+            [Register("isOrderlessAST", "()Z", "GetIsOrderlessASTHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPattern']"
+        bool IsPattern
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPattern']"
+            [Register("isPattern", "()Z", "GetIsPatternHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPatternDefault']"
+        bool IsPatternDefault
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPatternDefault']"
+            [Register("isPatternDefault", "()Z", "GetIsPatternDefaultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPatternExpr']"
+        bool IsPatternExpr
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPatternExpr']"
+            [Register("isPatternExpr", "()Z", "GetIsPatternExprHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPatternMatchingFunction']"
+        bool IsPatternMatchingFunction
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPatternMatchingFunction']"
+            [Register("isPatternMatchingFunction", "()Z", "GetIsPatternMatchingFunctionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPatternOptional']"
+        bool IsPatternOptional
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPatternOptional']"
+            [Register("isPatternOptional", "()Z", "GetIsPatternOptionalHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPatternTest']"
+        bool IsPatternTest
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPatternTest']"
+            [Register("isPatternTest", "()Z", "GetIsPatternTestHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPi']"
+        bool IsPi
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPi']"
+            [Register("isPi", "()Z", "GetIsPiHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPlus']"
+        bool IsPlus
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPlus']"
+            [Register("isPlus", "()Z", "GetIsPlusHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPlus2']"
+        bool IsPlus2
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPlus2']"
+            [Register("isPlus2", "()Z", "GetIsPlus2Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPlus3']"
+        bool IsPlus3
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPlus3']"
+            [Register("isPlus3", "()Z", "GetIsPlus3Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPlusTimesPower']"
+        bool IsPlusTimesPower
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPlusTimesPower']"
+            [Register("isPlusTimesPower", "()Z", "GetIsPlusTimesPowerHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPolynomialStruct']"
+        bool IsPolynomialStruct
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPolynomialStruct']"
+            [Register("isPolynomialStruct", "()Z", "GetIsPolynomialStructHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPositive']"
+        bool IsPositive
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPositive']"
+            [Register("isPositive", "()Z", "GetIsPositiveHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPositiveResult']"
+        bool IsPositiveResult
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPositiveResult']"
+            [Register("isPositiveResult", "()Z", "GetIsPositiveResultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPower']"
+        bool IsPower
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPower']"
+            [Register("isPower", "()Z", "GetIsPowerHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPowerReciprocal']"
+        bool IsPowerReciprocal
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPowerReciprocal']"
+            [Register("isPowerReciprocal", "()Z", "GetIsPowerReciprocalHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPredicateFunctionSymbol']"
+        bool IsPredicateFunctionSymbol
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPredicateFunctionSymbol']"
+            [Register("isPredicateFunctionSymbol", "()Z", "GetIsPredicateFunctionSymbolHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPresent']"
+        bool IsPresent
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPresent']"
+            [Register("isPresent", "()Z", "GetIsPresentHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPureFunction']"
+        bool IsPureFunction
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isPureFunction']"
+            [Register("isPureFunction", "()Z", "GetIsPureFunctionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isQuantity']"
+        bool IsQuantity
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isQuantity']"
+            [Register("isQuantity", "()Z", "GetIsQuantityHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRational']"
+        bool IsRational
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRational']"
+            [Register("isRational", "()Z", "GetIsRationalHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRationalResult']"
+        bool IsRationalResult
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRationalResult']"
+            [Register("isRationalResult", "()Z", "GetIsRationalResultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isReal']"
+        bool IsReal
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isReal']"
+            [Register("isReal", "()Z", "GetIsRealHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRealConstant']"
+        bool IsRealConstant
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRealConstant']"
+            [Register("isRealConstant", "()Z", "GetIsRealConstantHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRealMatrix']"
+        bool IsRealMatrix
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRealMatrix']"
+            [Register("isRealMatrix", "()Z", "GetIsRealMatrixHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRealNumber']"
+        bool IsRealNumber
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRealNumber']"
+            [Register("isRealNumber", "()Z", "GetIsRealNumberHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRealResult']"
+        bool IsRealResult
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRealResult']"
+            [Register("isRealResult", "()Z", "GetIsRealResultHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRealVector']"
+        bool IsRealVector
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRealVector']"
+            [Register("isRealVector", "()Z", "GetIsRealVectorHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRepeated']"
+        bool IsRepeated
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRepeated']"
+            [Register("isRepeated", "()Z", "GetIsRepeatedHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRule']"
+        bool IsRule
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRule']"
+            [Register("isRule", "()Z", "GetIsRuleHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRuleAST']"
+        bool IsRuleAST
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRuleAST']"
+            [Register("isRuleAST", "()Z", "GetIsRuleASTHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRuleDelayed']"
+        bool IsRuleDelayed
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isRuleDelayed']"
+            [Register("isRuleDelayed", "()Z", "GetIsRuleDelayedHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSequence']"
+        bool IsSequence
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSequence']"
+            [Register("isSequence", "()Z", "GetIsSequenceHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSignedNumber']"
+        bool IsSignedNumber
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSignedNumber']"
+            [Register("isSignedNumber", "()Z", "GetIsSignedNumberHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSignedNumberConstant']"
+        bool IsSignedNumberConstant
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSignedNumberConstant']"
+            [Register("isSignedNumberConstant", "()Z", "GetIsSignedNumberConstantHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSin']"
+        bool IsSin
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSin']"
+            [Register("isSin", "()Z", "GetIsSinHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSinh']"
+        bool IsSinh
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSinh']"
+            [Register("isSinh", "()Z", "GetIsSinhHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSlot']"
+        bool IsSlot
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSlot']"
+            [Register("isSlot", "()Z", "GetIsSlotHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSlotSequence']"
+        bool IsSlotSequence
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSlotSequence']"
+            [Register("isSlotSequence", "()Z", "GetIsSlotSequenceHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSparseArray']"
+        bool IsSparseArray
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSparseArray']"
+            [Register("isSparseArray", "()Z", "GetIsSparseArrayHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSqrt']"
+        bool IsSqrt
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSqrt']"
+            [Register("isSqrt", "()Z", "GetIsSqrtHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSqrtExpr']"
+        bool IsSqrtExpr
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSqrtExpr']"
+            [Register("isSqrtExpr", "()Z", "GetIsSqrtExprHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isString']"
+        bool IsString
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isString']"
+            [Register("isString", "()Z", "GetIsStringHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSubscript']"
+        bool IsSubscript
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSubscript']"
+            [Register("isSubscript", "()Z", "GetIsSubscriptHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSymbol']"
+        bool IsSymbol
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSymbol']"
+            [Register("isSymbol", "()Z", "GetIsSymbolHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSymbolOrPattern']"
+        bool IsSymbolOrPattern
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isSymbolOrPattern']"
+            [Register("isSymbolOrPattern", "()Z", "GetIsSymbolOrPatternHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTan']"
+        bool IsTan
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTan']"
+            [Register("isTan", "()Z", "GetIsTanHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTanh']"
+        bool IsTanh
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTanh']"
+            [Register("isTanh", "()Z", "GetIsTanhHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTimes']"
+        bool IsTimes
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTimes']"
+            [Register("isTimes", "()Z", "GetIsTimesHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTimes2']"
+        bool IsTimes2
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTimes2']"
+            [Register("isTimes2", "()Z", "GetIsTimes2Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTimes3']"
+        bool IsTimes3
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTimes3']"
+            [Register("isTimes3", "()Z", "GetIsTimes3Handler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTrigFunction']"
+        bool IsTrigFunction
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTrigFunction']"
+            [Register("isTrigFunction", "()Z", "GetIsTrigFunctionHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTrue']"
+        bool IsTrue
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTrue']"
+            [Register("isTrue", "()Z", "GetIsTrueHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTrueValue']"
+        bool IsTrueValue
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isTrueValue']"
+            [Register("isTrueValue", "()Z", "GetIsTrueValueHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isUnevaluated']"
+        bool IsUnevaluated
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isUnevaluated']"
+            [Register("isUnevaluated", "()Z", "GetIsUnevaluatedHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isUnit']"
+        bool IsUnit
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isUnit']"
+            [Register("isUnit", "()Z", "GetIsUnitHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isValue']"
+        bool IsValue
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isValue']"
+            [Register("isValue", "()Z", "GetIsValueHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isVariable']"
+        bool IsVariable
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isVariable']"
+            [Register("isVariable", "()Z", "GetIsVariableHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isWith']"
+        bool IsWith
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isWith']"
+            [Register("isWith", "()Z", "GetIsWithHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isZERO']"
+        bool IsZERO
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isZERO']"
+            [Register("isZERO", "()Z", "GetIsZEROHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isZero']"
+        bool IsZero
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='isZero']"
+            [Register("isZero", "()Z", "GetIsZeroHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+
+        // Metadata.xml XPath field reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='getOptionalValue']"
+        global::Org.Renvavo.Core.Interfaces.IExpr? OptionalValue
+        {
+            // Metadata.xml XPath method reference: path="/api/package[@name='org.renvavo.core.interfaces']/interface[@name='IExpr']/field[@name='getOptionalValue']"
+            [Register("getOptionalValue", "()Lorg/renvavo/core/interfaces/IExpr;", "GetGetOptionalValueHandler:Org.Renvavo.Core.Interfaces.IExprInvoker, Symja")]
+            get;
+        }
+    }
 }
