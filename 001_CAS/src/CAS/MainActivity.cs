@@ -121,7 +121,7 @@ namespace CAS
                     rem = rem | (int)SystemUiFlags.Fullscreen;
                     rem = rem | (int)SystemUiFlags.HideNavigation | (int)SystemUiFlags.ImmersiveSticky;
                     // Display cutout mode needs API 28 or later.
-                    if ((int)Android.OS.Build.VERSION.SdkInt >= 28)//P
+                    if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.P)
                     {
                         this.Window.Attributes.LayoutInDisplayCutoutMode = Android.Views.LayoutInDisplayCutoutMode.ShortEdges;
 
@@ -135,7 +135,7 @@ namespace CAS
                     rem = rem & ~(int)SystemUiFlags.Fullscreen;
                     rem = rem & ~(int)SystemUiFlags.HideNavigation;
                     rem = rem & ~(int)SystemUiFlags.ImmersiveSticky;
-                    if ((int)Android.OS.Build.VERSION.SdkInt >= 28)//P
+                    if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.P)
                     {
                         this.Window.Attributes.LayoutInDisplayCutoutMode = Android.Views.LayoutInDisplayCutoutMode.Never;
 
