@@ -70,7 +70,7 @@ namespace CAS.Math
         /// <summary>
         /// Returns the expression without evaluating values of variables.
         /// </summary>
-        /// <param name="mathStack">Stack of Question-Answer apirs.</param>
+        /// <param name="mathStack">Stack of Question-Answer pairs.</param>
         /// <param name="paintSet">The PaintSet to be used in char drawing.</param>
         /// <param name="requestDraw">The Action to request for re-draw.</param>
         /// <returns>The IConsoleDrawable interface of the drawable object of the expression.</returns>
