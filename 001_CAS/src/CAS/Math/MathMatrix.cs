@@ -162,10 +162,10 @@ namespace CAS.Math
 					}),
 					Child.Count, contents.ToArray()
 				);
-			// Assigning Text to itself runs the setter on the last cell's first edit field, so whatever
-			// the setter does also happens when the editor is first built.
-			if ((((EditFunctionMatrix)box).Child.Last() as EditHorizontalOperatorCollection)?.Child?.First()?.Drawable is EditTextDrawable lastOne)
-				lastOne.Text = lastOne.Text;
+			// Assigning Text to itself runs the setter on the last cell's first edit field, so
+			// whatever the setter does also happens when the editor is first built.
+			if ((((EditFunctionMatrix)box).Child.Last() as EditHorizontalOperatorCollection)?.Child?.First()?.Drawable is EditTextDrawable lastCellField)
+				lastCellField.Text = lastCellField.Text;
 			// The matrix editor is wrapped with prefix and postfix slots so it can be edited
 			// inside a larger horizontal expression.
 			box = new EditHorizontalOperatorCollection(mathStack, paintSet, requestDraw, new IDrawable[]
