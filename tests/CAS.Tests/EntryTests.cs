@@ -82,6 +82,24 @@ namespace CAS.Tests
             Select(Top(stack), 1);
             Press(Key("ENTER"), Key("ENTER"));
             Assert.Equal("Divisible[12,3]", await Answer(Top(stack)));
+
+            // ArcTan[x, 2], read from a string, stays as it is; its answer, reused, keeps the 2.
+            Forms.Init(new CAS.MainActivity(), null);
+            stack["MathToExpression/ALG_ToExpression"].Execute(null);
+            Press(Key("2nd"), Key("3"));
+            StringPopup popup = null;
+            await Until(() => (popup = stack.Navigation.ModalStack.LastOrDefault() as StringPopup) != null);
+            popup.SendAppearing();
+            var entry = popup.FindByName<Entry>("_textBox");
+            entry.Text = "ArcTan[x,2]";
+            entry.SendCompleted();
+            await Until(() => stack.Navigation.ModalStack.Count == 0);
+            popup.SendDisappearing();
+            Press(Key("ENTER"));
+            Assert.Equal("ArcTan[x,2]", await Answer(Top(stack)));
+            Select(Top(stack), 1);
+            Press(Key("ENTER"), Key("ENTER"));
+            Assert.Equal("ArcTan[x,2]", await Answer(Top(stack)));
         });
 
         [Fact]

@@ -40,9 +40,9 @@ namespace CAS.Math
 
         public static MathBase FromIExpr(IExpr expr, PaintSet paintSet)
         {
-            // Only the one-argument reading is rebuilt, from element 1; a two-argument ArcTan head
-            // passes this test too, and its second argument is dropped.
-            if (!expr.IsAST || expr.Head().ToString() != "ArcTan")
+            // Only the one-argument reading is rebuilt, from element 1; a two-argument ArcTan is
+            // left to the other converters, so its second argument is kept.
+            if (!expr.IsAST || expr.Head().ToString() != "ArcTan" || expr.Size() != 2)
                 return null;
             var x = MathBase.FromIExpr(expr.GetAt(1), paintSet);
             return new MathArcTan(paintSet, x);
