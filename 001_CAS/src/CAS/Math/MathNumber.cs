@@ -38,10 +38,10 @@ namespace CAS.Math
             // This form copies the value of its single argument but not its display settings;
             // those come from the current static options.
             Value = parameters[0].Value;
-            Drawable = DrawableMaker();
             _displayDigits = DisplayDigits;
             _fixedMode = FixedMode;
             _exponential = Exponential;
+            Drawable = DrawableMaker();
         }
 
         public static Dictionary<string, string> NumberNames { get; } = new Dictionary<string, string>
