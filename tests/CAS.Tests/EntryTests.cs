@@ -23,6 +23,23 @@ namespace CAS.Tests
             ((TapGestureRecognizer)question.Drawable.GestureRecognizers[0]).SendTapped(question.Drawable);
         }
 
+        /// <summary>Opens the string popup with 2nd 3 and types the text into it, as the user does.</summary>
+        static async Task TypeString(MathStack stack, string text)
+        {
+            // StringPopup leaves and restores full screen on the activity that Forms runs in.
+            Forms.Init(new CAS.MainActivity(), null);
+            Press(Key("2nd"), Key("3"));
+            StringPopup popup = null;
+            await Until(() => (popup = stack.Navigation.ModalStack.LastOrDefault() as StringPopup) != null);
+            // No activity shows pages behind the licence, so the test sends what it would.
+            popup.SendAppearing();
+            var entry = popup.FindByName<Entry>("_textBox");
+            entry.Text = text;
+            entry.SendCompleted();
+            await Until(() => stack.Navigation.ModalStack.Count == 0);
+            popup.SendDisappearing();
+        }
+
         [Fact]
         public void ReuseSelectedItemAndAns() => TestForms.Run(async () =>
         {
@@ -84,17 +101,8 @@ namespace CAS.Tests
             Assert.Equal("Divisible[12,3]", await Answer(Top(stack)));
 
             // ArcTan[x, 2], read from a string, stays as it is; its answer, reused, keeps the 2.
-            Forms.Init(new CAS.MainActivity(), null);
             stack["MathToExpression/ALG_ToExpression"].Execute(null);
-            Press(Key("2nd"), Key("3"));
-            StringPopup popup = null;
-            await Until(() => (popup = stack.Navigation.ModalStack.LastOrDefault() as StringPopup) != null);
-            popup.SendAppearing();
-            var entry = popup.FindByName<Entry>("_textBox");
-            entry.Text = "ArcTan[x,2]";
-            entry.SendCompleted();
-            await Until(() => stack.Navigation.ModalStack.Count == 0);
-            popup.SendDisappearing();
+            await TypeString(stack, "ArcTan[x,2]");
             Press(Key("ENTER"));
             Assert.Equal("ArcTan[x,2]", await Answer(Top(stack)));
             Select(Top(stack), 1);
@@ -106,18 +114,7 @@ namespace CAS.Tests
         public void StringFromPopup() => TestForms.Run(async () =>
         {
             var stack = NewPhone(false);
-            // StringPopup leaves and restores full screen on the activity that Forms runs in.
-            Forms.Init(new CAS.MainActivity(), null);
-            Press(Key("2nd"), Key("3"));
-            StringPopup popup = null;
-            await Until(() => (popup = stack.Navigation.ModalStack.LastOrDefault() as StringPopup) != null);
-            // No activity shows pages behind the licence, so the test sends what it would.
-            popup.SendAppearing();
-            var entry = popup.FindByName<Entry>("_textBox");
-            entry.Text = "hello";
-            entry.SendCompleted();
-            await Until(() => stack.Navigation.ModalStack.Count == 0);
-            popup.SendDisappearing();
+            await TypeString(stack, "hello");
             await Until(() => !stack.Console.IsEmpty());
             Press(Key("ENTER"));
             Assert.Equal("hello", await Answer(Items(stack).Last()));
